@@ -1,0 +1,39 @@
+namespace Main.SolriTro
+{
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReportNameExists", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class ReportNameExistsRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://tempuri.org/")]
+        public Main.SolriTro.WebAuthor WebAuthor;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string CompanyID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public string ReportType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public string ReportName;
+        
+        public ReportNameExistsRequest()
+        {
+        }
+        
+        public ReportNameExistsRequest(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string ReportType, string ReportName)
+        {
+            this.WebAuthor = WebAuthor;
+            this.CompanyID = CompanyID;
+            this.ReportType = ReportType;
+            this.ReportName = ReportName;
+        }
+    }
+}
