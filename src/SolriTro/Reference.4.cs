@@ -245,10 +245,10 @@ namespace Main.SolriTro {
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNumberNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetNumberNoResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
         public string OutStrSQL;
 
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
         public string GetNumberNoResult;
         
         public GetNumberNoResponse() {
@@ -305,8 +305,6 @@ namespace Main.SolriTro {
     public interface SolriTroSoapChannel : Main.SolriTro.SolriTroSoap, System.ServiceModel.IClientChannel {
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<Main.SolriTro.SolriTroSoap>, Main.SolriTro.SolriTroSoap {
         
         public void GetDiscountAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string CustomerNo, object userState) {
@@ -384,9 +382,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetUnitPriceCompleted(object state) {
-            if ((this.ci != null)) {
+            if ((this.GetUnitPriceCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ci(this, new GetUnitPriceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetUnitPriceCompleted(this, new GetUnitPriceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -465,9 +463,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetUserNameCompleted(object state) {
-            if ((this.cj != null)) {
+            if ((this.GetUserNameCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cj(this, new GetUserNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetUserNameCompleted(this, new GetUserNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -547,9 +545,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetMaxSalesNoCompleted(object state) {
-            if ((this.ck != null)) {
+            if ((this.GetMaxSalesNoCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ck(this, new GetMaxSalesNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetMaxSalesNoCompleted(this, new GetMaxSalesNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -633,9 +631,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetPrevSalesNoCompleted(object state) {
-            if ((this.cl != null)) {
+            if ((this.GetPrevSalesNoCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cl(this, new GetPrevSalesNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetPrevSalesNoCompleted(this, new GetPrevSalesNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -720,9 +718,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetNextSalesNoCompleted(object state) {
-            if ((this.cm != null)) {
+            if ((this.GetNextSalesNoCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cm(this, new GetNextSalesNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNextSalesNoCompleted(this, new GetNextSalesNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -817,9 +815,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetNumberNoCompleted(object state) {
-            if ((this.cn != null)) {
+            if ((this.GetNumberNoCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.cn(this, new GetNumberNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetNumberNoCompleted(this, new GetNumberNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

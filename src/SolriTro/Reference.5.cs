@@ -14,24 +14,24 @@ namespace Main.SolriTro {
         private string passwordField;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string userID {
+        public string UserID {
             get {
                 return this.userIDField;
             }
             set {
                 this.userIDField = value;
-                this.RaisePropertyChanged("userID");
+                this.RaisePropertyChanged("UserID");
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string password {
+        public string Password {
             get {
                 return this.passwordField;
             }
             set {
                 this.passwordField = value;
-                this.RaisePropertyChanged("password");
+                this.RaisePropertyChanged("Password");
             }
         }
         
@@ -657,15 +657,13 @@ namespace Main.SolriTro {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/", ConfigurationName="SolriTro.SolriTroSoap")]
-    public interface SolriTroSoap {
+    public partial interface SolriTroSoap {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetVersion", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Main.SolriTro.GetVersionResponse GetVersion(Main.SolriTro.GetVersionRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetVersion", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetVersion", ReplyAction="*")]
         System.IAsyncResult BeginGetVersion(Main.SolriTro.GetVersionRequest request, System.AsyncCallback callback, object asyncState);
         
         Main.SolriTro.GetVersionResponse EndGetVersion(System.IAsyncResult result);
@@ -674,7 +672,7 @@ namespace Main.SolriTro {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Main.SolriTro.GetUpdateDataResponse GetUpdateData(Main.SolriTro.GetUpdateDataRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/GetUpdateData", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/GetUpdateData", ReplyAction="*")]
         System.IAsyncResult BeginGetUpdateData(Main.SolriTro.GetUpdateDataRequest request, System.AsyncCallback callback, object asyncState);
         
         Main.SolriTro.GetUpdateDataResponse EndGetUpdateData(System.IAsyncResult result);
@@ -683,7 +681,7 @@ namespace Main.SolriTro {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Main.SolriTro.EditUserPwsResponse EditUserPws(Main.SolriTro.EditUserPwsRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/EditUserPws", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/EditUserPws", ReplyAction="*")]
         System.IAsyncResult BeginEditUserPws(Main.SolriTro.EditUserPwsRequest request, System.AsyncCallback callback, object asyncState);
         
         Main.SolriTro.EditUserPwsResponse EndEditUserPws(System.IAsyncResult result);
@@ -693,7 +691,7 @@ namespace Main.SolriTro {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Main.SolriTro.DeleteAllDataResponse DeleteAllData(Main.SolriTro.DeleteAllDataRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DeleteAllData", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/DeleteAllData", ReplyAction="*")]
         System.IAsyncResult BeginDeleteAllData(Main.SolriTro.DeleteAllDataRequest request, System.AsyncCallback callback, object asyncState);
         
         Main.SolriTro.DeleteAllDataResponse EndDeleteAllData(System.IAsyncResult result);
@@ -703,7 +701,7 @@ namespace Main.SolriTro {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Main.SolriTro.DeleteAllItemDataResponse DeleteAllItemData(Main.SolriTro.DeleteAllItemDataRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DeleteAllItemData", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/DeleteAllItemData", ReplyAction="*")]
         System.IAsyncResult BeginDeleteAllItemData(Main.SolriTro.DeleteAllItemDataRequest request, System.AsyncCallback callback, object asyncState);
         
         Main.SolriTro.DeleteAllItemDataResponse EndDeleteAllItemData(System.IAsyncResult result);
@@ -713,7 +711,7 @@ namespace Main.SolriTro {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Main.SolriTro.DeleteAllCustomerDataResponse DeleteAllCustomerData(Main.SolriTro.DeleteAllCustomerDataRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DeleteAllCustomerData", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/DeleteAllCustomerData", ReplyAction="*")]
         System.IAsyncResult BeginDeleteAllCustomerData(Main.SolriTro.DeleteAllCustomerDataRequest request, System.AsyncCallback callback, object asyncState);
         
         Main.SolriTro.DeleteAllCustomerDataResponse EndDeleteAllCustomerData(System.IAsyncResult result);
@@ -723,7 +721,7 @@ namespace Main.SolriTro {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         Main.SolriTro.DeleteSalesData_byDateResponse DeleteSalesData_byDate(Main.SolriTro.DeleteSalesData_byDateRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DeleteSalesData_byDate", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/DeleteSalesData_byDate", ReplyAction="*")]
         System.IAsyncResult BeginDeleteSalesData_byDate(Main.SolriTro.DeleteSalesData_byDateRequest request, System.AsyncCallback callback, object asyncState);
         
         Main.SolriTro.DeleteSalesData_byDateResponse EndDeleteSalesData_byDate(System.IAsyncResult result);
@@ -925,12 +923,6 @@ namespace Main.SolriTro {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface SolriTroSoapChannel : Main.SolriTro.SolriTroSoap, System.ServiceModel.IClientChannel {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<Main.SolriTro.SolriTroSoap>, Main.SolriTro.SolriTroSoap {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -25,150 +25,6 @@ namespace Main.SolriTro {
     }
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public partial class WebAuthor : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string systemIDField;
-        
-        private string systemPWDField;
-        
-        private string userIDField;
-        
-        private string userPWDField;
-        
-        private string companyCodeField;
-
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SystemID {
-            get {
-                return this.systemIDField;
-            }
-            set {
-                this.systemIDField = value;
-                this.RaisePropertyChanged("SystemID");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SystemPWD {
-            get {
-                return this.systemPWDField;
-            }
-            set {
-                this.systemPWDField = value;
-                this.RaisePropertyChanged("SystemPWD");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserID {
-            get {
-                return this.userIDField;
-            }
-            set {
-                this.userIDField = value;
-                this.RaisePropertyChanged("UserID");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string UserPWD {
-            get {
-                return this.userPWDField;
-            }
-            set {
-                this.userPWDField = value;
-                this.RaisePropertyChanged("UserPWD");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CompanyCode {
-            get {
-                return this.companyCodeField;
-            }
-            set {
-                this.companyCodeField = value;
-                this.RaisePropertyChanged("CompanyCode");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    /// <remarks/>
-    public delegate void DeleteSalesData_byDateCompletedEventHandler(object sender, DeleteSalesData_byDateCompletedEventArgs e);
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSalesData_byDate", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class DeleteSalesData_byDateRequest {
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public Main.SolriTro.WebAuthor WebAuthor;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
-        public string CompanyID;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
-        public string start_date;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=3)]
-        public string end_date;
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=4)]
-        public string ErrMsg;
-        
-        public DeleteSalesData_byDateRequest() {
-        }
-        
-        public DeleteSalesData_byDateRequest(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string start_date, string end_date, string ErrMsg) {
-            this.WebAuthor = WebAuthor;
-            this.CompanyID = CompanyID;
-            this.start_date = start_date;
-            this.end_date = end_date;
-            this.ErrMsg = ErrMsg;
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteSalesData_byDateResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
-    public partial class DeleteSalesData_byDateResponse {
-        
-        /// <remarks/>
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
-        public bool DeleteSalesData_byDateResult;
-        
-        public DeleteSalesData_byDateResponse() {
-        }
-        
-        public DeleteSalesData_byDateResponse(bool DeleteSalesData_byDateResult) {
-            this.DeleteSalesData_byDateResult = DeleteSalesData_byDateResult;
-        }
-    }
-    /// <remarks/>
     public delegate void ComputePaymentCompletedEventHandler(object sender, ComputePaymentCompletedEventArgs e);
 
     /// <remarks/>
@@ -496,31 +352,6 @@ namespace Main.SolriTro {
     }
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface SolriTroSoapChannel : SolriTroSoap, System.ServiceModel.IClientChannel {
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class DeleteSalesData_byDateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        private object[] results;
-        
-        public DeleteSalesData_byDateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ComputePaymentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
@@ -534,7 +365,7 @@ namespace Main.SolriTro {
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
+                return ((bool)(this.results[1]));
             }
         }
         
@@ -542,7 +373,7 @@ namespace Main.SolriTro {
         public string ErrMsg {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
+                return ((string)(this.results[0]));
             }
         }
     }
@@ -562,7 +393,7 @@ namespace Main.SolriTro {
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
+                return ((bool)(this.results[1]));
             }
         }
         
@@ -570,7 +401,7 @@ namespace Main.SolriTro {
         public string ErrMsg {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
+                return ((string)(this.results[0]));
             }
         }
     }
@@ -590,7 +421,7 @@ namespace Main.SolriTro {
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
+                return ((bool)(this.results[3]));
             }
         }
         
@@ -598,7 +429,7 @@ namespace Main.SolriTro {
         public string ComputeName {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
+                return ((string)(this.results[0]));
             }
         }
         
@@ -606,7 +437,7 @@ namespace Main.SolriTro {
         public string ComputeIP {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
+                return ((string)(this.results[1]));
             }
         }
         
@@ -614,7 +445,7 @@ namespace Main.SolriTro {
         public System.DateTime strDate {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((System.DateTime)(this.results[3]));
+                return ((System.DateTime)(this.results[2]));
             }
         }
     }

@@ -7,49 +7,6 @@ namespace Main.SolriTro {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.webservice.example/")]
-    public partial class WebAuthor : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private string webPassWordField;
-        
-        private string userWebIDField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string WebPassWord {
-            get {
-                return this.webPassWordField;
-            }
-            set {
-                this.webPassWordField = value;
-                this.RaisePropertyChanged("WebPassWord");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public string UserWebID {
-            get {
-                return this.userWebIDField;
-            }
-            set {
-                this.userWebIDField = value;
-                this.RaisePropertyChanged("UserWebID");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.webservice.example/")]
     public partial class AddItemRequest {
         
         private WebAuthor webAuthorField;
@@ -935,7 +892,7 @@ namespace Main.SolriTro {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.webservice.example/", ConfigurationName="SolriTro.SolriTroSoap")]
-    public interface SolriTroSoap {
+    public partial interface SolriTroSoap {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://www.webservice.example/AddItem", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -1174,13 +1131,6 @@ namespace Main.SolriTro {
         }
     }
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.webservice.example/", ConfigurationName="SolriTro.SolriTroSoap")]
-    public interface SolriTroSoapChannel : Main.SolriTro.SolriTroSoap, System.ServiceModel.IClientChannel {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<Main.SolriTro.SolriTroSoap>, Main.SolriTro.SolriTroSoap {
         
         public bool AddItem(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string ItemNo, System.Data.DataTable ItemDataTable, System.Data.DataTable ItemCustomerTable, byte[] ItemPic, ref string ErrMsg) {

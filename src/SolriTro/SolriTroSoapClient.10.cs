@@ -3,25 +3,6 @@ namespace Main.SolriTro {
     
 
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<SolriTroSoap>, SolriTroSoap {
-        public event System.EventHandler<DeleteCustomerTableCompletedEventArgs> DeleteCustomerTableCompleted;
-        public event System.EventHandler<GetCustomerNumberCompletedEventArgs> GetCustomerNumberCompleted;
-        public event System.EventHandler<GetFileStreamCompletedEventArgs> GetFileStreamCompleted;
-        public event System.EventHandler<GetReportListCompletedEventArgs> GetReportListCompleted;
-        public event System.EventHandler<GetOneReportFileNameCompletedEventArgs> GetOneReportFileNameCompleted;
-        public event System.EventHandler<ReportNameExistsCompletedEventArgs> ReportNameExistsCompleted;
-        public event System.EventHandler<AddReportCompletedEventArgs> AddReportCompleted;
-        public event System.EventHandler<UpdateReportCompletedEventArgs> UpdateReportCompleted;
-        public event System.EventHandler<RenameReportCompletedEventArgs> RenameReportCompleted;
-        public event System.EventHandler<DeleteReportCompletedEventArgs> DeleteReportCompleted;
-        public event System.EventHandler<InsertUserTableCompletedEventArgs> InsertUserTableCompleted;
-        public event System.EventHandler<UpdateUserTableCompletedEventArgs> UpdateUserTableCompleted;
-        public event System.EventHandler<DeleteUserTableCompletedEventArgs> DeleteUserTableCompleted;
-        public event System.EventHandler<InsertUserTypeTableCompletedEventArgs> InsertUserTypeTableCompleted;
-        public event System.EventHandler<UpdateUserTypeTableCompletedEventArgs> UpdateUserTypeTableCompleted;
-        public event System.EventHandler<DeleteUserTypeTableCompletedEventArgs> DeleteUserTypeTableCompleted;
-        public event System.EventHandler<CheckUserTypewithNodesCompletedEventArgs> CheckUserTypewithNodesCompleted;
-        public event System.EventHandler<CheckUserTypewithUsersCompletedEventArgs> CheckUserTypewithUsersCompleted;
-        public event System.EventHandler<QueryFieldInfoCompletedEventArgs> QueryFieldInfoCompleted;
         
         /// <summary>
         /// Explicit interface member that sends the wrapped request straight to the channel. The

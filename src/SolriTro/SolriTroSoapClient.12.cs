@@ -15,7 +15,7 @@ namespace Main.SolriTro {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDeleteSK_YF(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, string ErrMsg, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDeleteSK_YF(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, string ErrMsg, System.AsyncCallback callback, object asyncState) {
             Main.SolriTro.DeleteSK_YFRequest inValue = new Main.SolriTro.DeleteSK_YFRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;
@@ -50,7 +50,7 @@ namespace Main.SolriTro {
         /// every later cast and fails at run time with an InvalidCastException.
         /// </summary>
         private System.IAsyncResult OnBeginDeleteSK_YF(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Main.Model.WebAuthor WebAuthor = ((Main.Model.WebAuthor)(inValues[0]));
+            Main.SolriTro.WebAuthor WebAuthor = ((Main.SolriTro.WebAuthor)(inValues[0]));
             string CompanyID = ((string)(inValues[1]));
             string PaymentNo = ((string)(inValues[2]));
             string CustomerNo = ((string)(inValues[3]));
@@ -84,11 +84,11 @@ namespace Main.SolriTro {
         private void OnDeleteSK_YFCompleted(object state) {
             // With k null the completion is dropped without error. No result or exception reaches
             // the caller in that case.
-            if ((this.k != null)) {
+            if ((this.DeleteSK_YFCompleted != null)) {
                 // A fault from the End call does not throw here. It arrives in e.Error, and
                 // reading the result from the event args then throws.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.k(this, new DeleteSK_YFCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteSK_YFCompleted(this, new DeleteSK_YFCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -96,7 +96,7 @@ namespace Main.SolriTro {
         /// This is the same as the overload below with a null userState. Callers that start several
         /// deletes at once cannot tell their completions apart this way.
         /// </summary>
-        public void DeleteSK_YFAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, string ErrMsg) {
+        public void DeleteSK_YFAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, string ErrMsg) {
             this.DeleteSK_YFAsync(WebAuthor, CompanyID, PaymentNo, CustomerNo, PaymentPrice, ErrMsg, null);
         }
         
@@ -104,7 +104,7 @@ namespace Main.SolriTro {
         /// The three delegates are created on first use and cached in fields, so later calls reuse
         /// them rather than allocate new ones.
         /// </summary>
-        public void DeleteSK_YFAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, string ErrMsg, object userState) {
+        public void DeleteSK_YFAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, string ErrMsg, object userState) {
             if ((this.onBeginDeleteSK_YFDelegate == null)) {
                 this.onBeginDeleteSK_YFDelegate = new BeginOperationDelegate(this.OnBeginDeleteSK_YF);
             }
@@ -140,7 +140,7 @@ namespace Main.SolriTro {
         /// of returning false. SQL and dtDetail travel to the service unchanged with the other
         /// fields.
         /// </summary>
-        public bool EditSK_YS(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, ref string ErrMsg) {
+        public bool EditSK_YS(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, ref string ErrMsg) {
             Main.SolriTro.EditSK_YSRequest inValue = new Main.SolriTro.EditSK_YSRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;
@@ -178,7 +178,7 @@ namespace Main.SolriTro {
         /// EndEditSK_YS on the returned IAsyncResult.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginEditSK_YS(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, string ErrMsg, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginEditSK_YS(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, string ErrMsg, System.AsyncCallback callback, object asyncState) {
             Main.SolriTro.EditSK_YSRequest inValue = new Main.SolriTro.EditSK_YSRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;
@@ -222,7 +222,7 @@ namespace Main.SolriTro {
         /// InvalidCastException at run time, not at compile time.
         /// </summary>
         private System.IAsyncResult OnBeginEditSK_YS(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Main.Model.WebAuthor WebAuthor = ((Main.Model.WebAuthor)(inValues[0]));
+            Main.SolriTro.WebAuthor WebAuthor = ((Main.SolriTro.WebAuthor)(inValues[0]));
             string CompanyID = ((string)(inValues[1]));
             string PaymentNo = ((string)(inValues[2]));
             string PaymentDate = ((string)(inValues[3]));
@@ -259,13 +259,13 @@ namespace Main.SolriTro {
         /// do not throw here.
         /// </summary>
         private void OnEditSK_YSCompleted(object state) {
-            if ((this.l != null)) {
+            if ((this.EditSK_YSCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.l(this, new EditSK_YSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EditSK_YSCompleted(this, new EditSK_YSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void EditSK_YSAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, string ErrMsg) {
+        public void EditSK_YSAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, string ErrMsg) {
             this.EditSK_YSAsync(WebAuthor, CompanyID, PaymentNo, PaymentDate, CustomerNo, PaymentStatus, PaymentType, PaymentPerson, PaymentInvoiceNo, PaymentOtherNo, PaymentRem, PaymentPrice, PaymentMasterNote, PaymentCreatePerson, SQL, dtDetail, ErrMsg, null);
         }
         
@@ -273,7 +273,7 @@ namespace Main.SolriTro {
         /// The delegates are cached after the first call. The array passed to InvokeAsync must stay
         /// in the same order OnBeginEditSK_YS reads it.
         /// </summary>
-        public void EditSK_YSAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, string ErrMsg, object userState) {
+        public void EditSK_YSAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, string ErrMsg, object userState) {
             if ((this.onBeginEditSK_YSDelegate == null)) {
                 this.onBeginEditSK_YSDelegate = new BeginOperationDelegate(this.OnBeginEditSK_YS);
             }
@@ -316,7 +316,7 @@ namespace Main.SolriTro {
         /// and oldPaymentPrice. Both amounts are sent as given and nothing here compares them.
         /// ErrMsg is replaced with the service's message after the call returns.
         /// </summary>
-        public bool UpdateSK_YS(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, ref string ErrMsg) {
+        public bool UpdateSK_YS(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, ref string ErrMsg) {
             Main.SolriTro.UpdateSK_YSRequest inValue = new Main.SolriTro.UpdateSK_YSRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;
@@ -351,7 +351,7 @@ namespace Main.SolriTro {
         /// This is the non-blocking UpdateSK_YS. Collect the outcome with EndUpdateSK_YS.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginUpdateSK_YS(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, string ErrMsg, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginUpdateSK_YS(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, string ErrMsg, System.AsyncCallback callback, object asyncState) {
             Main.SolriTro.UpdateSK_YSRequest inValue = new Main.SolriTro.UpdateSK_YSRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;
@@ -395,7 +395,7 @@ namespace Main.SolriTro {
         /// each other without renumbering.
         /// </summary>
         private System.IAsyncResult OnBeginUpdateSK_YS(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Main.Model.WebAuthor WebAuthor = ((Main.Model.WebAuthor)(inValues[0]));
+            Main.SolriTro.WebAuthor WebAuthor = ((Main.SolriTro.WebAuthor)(inValues[0]));
             string CompanyID = ((string)(inValues[1]));
             string PaymentNo = ((string)(inValues[2]));
             string PaymentDate = ((string)(inValues[3]));
@@ -435,13 +435,13 @@ namespace Main.SolriTro {
         /// thrown here.
         /// </summary>
         private void OnUpdateSK_YSCompleted(object state) {
-            if ((this.m != null)) {
+            if ((this.UpdateSK_YSCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.m(this, new UpdateSK_YSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.UpdateSK_YSCompleted(this, new UpdateSK_YSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void UpdateSK_YSAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, string ErrMsg) {
+        public void UpdateSK_YSAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, string ErrMsg) {
             this.UpdateSK_YSAsync(WebAuthor, CompanyID, PaymentNo, PaymentDate, CustomerNo, PaymentStatus, PaymentType, PaymentPerson, PaymentInvoiceNo, PaymentOtherNo, PaymentRem, PaymentPrice, oldPaymentPrice, PaymentMasterNote, PaymentCreatePerson, byteDetail, ErrMsg, null);
         }
         
@@ -449,7 +449,7 @@ namespace Main.SolriTro {
         /// The three delegates are built once and reused. The seventeen values must stay in the
         /// order OnBeginUpdateSK_YS unpacks them.
         /// </summary>
-        public void UpdateSK_YSAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, string ErrMsg, object userState) {
+        public void UpdateSK_YSAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, decimal oldPaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, byte[] byteDetail, string ErrMsg, object userState) {
             if ((this.onBeginUpdateSK_YSDelegate == null)) {
                 this.onBeginUpdateSK_YSDelegate = new BeginOperationDelegate(this.OnBeginUpdateSK_YS);
             }
@@ -492,7 +492,7 @@ namespace Main.SolriTro {
         /// the service replies and returns the service's boolean result. Faults throw, and ErrMsg
         /// is replaced by the reply's message.
         /// </summary>
-        public bool DeleteSK_YS(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, ref string ErrMsg) {
+        public bool DeleteSK_YS(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, ref string ErrMsg) {
             Main.SolriTro.DeleteSK_YSRequest inValue = new Main.SolriTro.DeleteSK_YSRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;
@@ -516,7 +516,7 @@ namespace Main.SolriTro {
         /// returned IAsyncResult.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        public System.IAsyncResult BeginDeleteSK_YS(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, string ErrMsg, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginDeleteSK_YS(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, string ErrMsg, System.AsyncCallback callback, object asyncState) {
             Main.SolriTro.DeleteSK_YSRequest inValue = new Main.SolriTro.DeleteSK_YSRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;
@@ -549,7 +549,7 @@ namespace Main.SolriTro {
         /// 5, message at 6. This order differs from DeleteSK_YF, which has no detail table.
         /// </summary>
         private System.IAsyncResult OnBeginDeleteSK_YS(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            Main.Model.WebAuthor WebAuthor = ((Main.Model.WebAuthor)(inValues[0]));
+            Main.SolriTro.WebAuthor WebAuthor = ((Main.SolriTro.WebAuthor)(inValues[0]));
             string CompanyID = ((string)(inValues[1]));
             string PaymentNo = ((string)(inValues[2]));
             string CustomerNo = ((string)(inValues[3]));
@@ -574,13 +574,13 @@ namespace Main.SolriTro {
         /// With n null the completion is ignored. A failed call is reported only through e.Error.
         /// </summary>
         private void OnDeleteSK_YSCompleted(object state) {
-            if ((this.n != null)) {
+            if ((this.DeleteSK_YSCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.n(this, new DeleteSK_YSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteSK_YSCompleted(this, new DeleteSK_YSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void DeleteSK_YSAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, string ErrMsg) {
+        public void DeleteSK_YSAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, string ErrMsg) {
             this.DeleteSK_YSAsync(WebAuthor, CompanyID, PaymentNo, CustomerNo, PaymentPrice, dtDetail, ErrMsg, null);
         }
         
@@ -588,7 +588,7 @@ namespace Main.SolriTro {
         /// The delegates are created lazily and cached. userState flows through unchanged to
         /// e.UserState so concurrent deletes can be told apart.
         /// </summary>
-        public void DeleteSK_YSAsync(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, string ErrMsg, object userState) {
+        public void DeleteSK_YSAsync(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string CustomerNo, decimal PaymentPrice, System.Data.DataTable dtDetail, string ErrMsg, object userState) {
             if ((this.onBeginDeleteSK_YSDelegate == null)) {
                 this.onBeginDeleteSK_YSDelegate = new BeginOperationDelegate(this.OnBeginDeleteSK_YS);
             }
@@ -621,7 +621,7 @@ namespace Main.SolriTro {
         /// with its own request and response types. The call blocks, faults throw, and ErrMsg is
         /// replaced by the service's message.
         /// </summary>
-        public bool EditSK_YFCYS(Main.Model.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, ref string ErrMsg) {
+        public bool EditSK_YFCYS(Main.SolriTro.WebAuthor WebAuthor, string CompanyID, string PaymentNo, string PaymentDate, string CustomerNo, string PaymentStatus, string PaymentType, string PaymentPerson, string PaymentInvoiceNo, string PaymentOtherNo, string PaymentRem, decimal PaymentPrice, string PaymentMasterNote, string PaymentCreatePerson, string SQL, System.Data.DataTable dtDetail, ref string ErrMsg) {
             Main.SolriTro.EditSK_YFCYSRequest inValue = new Main.SolriTro.EditSK_YFCYSRequest();
             inValue.WebAuthor = WebAuthor;
             inValue.CompanyID = CompanyID;

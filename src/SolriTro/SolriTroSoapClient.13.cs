@@ -106,10 +106,10 @@ namespace Main.SolriTro
 		/// </summary>
 		private void OnEditSK_YFCYSCompleted(object state)
 		{
-			if ((this.o != null))
+			if ((this.EditSK_YFCYSCompleted != null))
 			{
 				System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-				this.o(this, new EditSK_YFCYSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.EditSK_YFCYSCompleted(this, new EditSK_YFCYSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -303,10 +303,10 @@ namespace Main.SolriTro
 		/// </summary>
 		private void OnUpdateSK_YFCYSCompleted(object state)
 		{
-			if ((this.p != null))
+			if ((this.UpdateSK_YFCYSCompleted != null))
 			{
 				System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-				this.p(this, new UpdateSK_YFCYSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.UpdateSK_YFCYSCompleted(this, new UpdateSK_YFCYSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -460,10 +460,10 @@ namespace Main.SolriTro
 		/// </summary>
 		private void OnDeleteSK_YFCYSCompleted(object state)
 		{
-			if ((this.q != null))
+			if ((this.DeleteSK_YFCYSCompleted != null))
 			{
 				System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-				this.q(this, new DeleteSK_YFCYSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.DeleteSK_YFCYSCompleted(this, new DeleteSK_YFCYSCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -573,10 +573,10 @@ namespace Main.SolriTro
 		/// </summary>
 		private void OnGetFirstPaymentNoCompleted(object state)
 		{
-			if ((this.r != null))
+			if ((this.GetFirstPaymentNoCompleted != null))
 			{
 				System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-				this.r(this, new GetFirstPaymentNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.GetFirstPaymentNoCompleted(this, new GetFirstPaymentNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 
@@ -680,10 +680,10 @@ namespace Main.SolriTro
 		/// </summary>
 		private void OnGetLastPaymentNoCompleted(object state)
 		{
-			if ((this.s != null))
+			if ((this.GetLastPaymentNoCompleted != null))
 			{
 				System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-				this.s(this, new GetLastPaymentNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.GetLastPaymentNoCompleted(this, new GetLastPaymentNoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 

@@ -1,8 +1,6 @@
 namespace Main.SolriTro {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<SolriTroSoap>, SolriTroSoap {
         
         public void GetLastPaymentNoAsync(WebAuthor WebAuthor, string CompanyID, object userState) {

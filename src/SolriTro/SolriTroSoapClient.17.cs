@@ -1,6 +1,4 @@
 namespace Main.SolriTro {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<Main.SolriTro.SolriTroSoap>, Main.SolriTro.SolriTroSoap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         Main.SolriTro.AddSalesWechatTableResponse Main.SolriTro.SolriTroSoap.AddSalesWechatTable(Main.SolriTro.AddSalesWechatTableRequest request) {

@@ -1,8 +1,6 @@
 namespace Main.SolriTro {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<SolriTroSoap>, SolriTroSoap {
         
         /// <remarks/>
@@ -77,9 +75,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetUserDefineConditionDetailTableCompleted(object state) {
-            if ((this.onGetUserDefineConditionDetailTableCompleted != null)) {
+            if ((this.GetUserDefineConditionDetailTableCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.onGetUserDefineConditionDetailTableCompleted(this, new GetUserDefineConditionDetailTableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetUserDefineConditionDetailTableCompleted(this, new GetUserDefineConditionDetailTableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -167,9 +165,9 @@ namespace Main.SolriTro {
         }
         
         private void OnDeleteUserConditionCompleted(object state) {
-            if ((this.onDeleteUserConditionCompleted != null)) {
+            if ((this.DeleteUserConditionCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.onDeleteUserConditionCompleted(this, new DeleteUserConditionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.DeleteUserConditionCompleted(this, new DeleteUserConditionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -247,9 +245,9 @@ namespace Main.SolriTro {
         }
         
         private void OnExeSQLCompleted(object state) {
-            if ((this.onExeSQLCompleted != null)) {
+            if ((this.ExeSQLCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.onExeSQLCompleted(this, new ExeSQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ExeSQLCompleted(this, new ExeSQLCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -327,9 +325,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetQuotationCompleted(object state) {
-            if ((this.onGetQuotationCompleted != null)) {
+            if ((this.GetQuotationCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.onGetQuotationCompleted(this, new GetQuotationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetQuotationCompleted(this, new GetQuotationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -405,9 +403,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetUserCompleted(object state) {
-            if ((this.onGetUserCompleted != null)) {
+            if ((this.GetUserCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.onGetUserCompleted(this, new GetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetUserCompleted(this, new GetUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -482,9 +480,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetStruTableCompleted(object state) {
-            if ((this.onGetStruTableCompleted != null)) {
+            if ((this.GetStruTableCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.onGetStruTableCompleted(this, new GetStruTableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetStruTableCompleted(this, new GetStruTableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -562,9 +560,9 @@ namespace Main.SolriTro {
         }
         
         private void OnGetDiscountCompleted(object state) {
-            if ((this.onGetDiscountCompleted != null)) {
+            if ((this.GetDiscountCompleted != null)) {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.onGetDiscountCompleted(this, new GetDiscountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetDiscountCompleted(this, new GetDiscountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -3,8 +3,6 @@ namespace Main.SolriTro {
     using System.CodeDom.Compiler;
     
     
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<SolriTroSoap>, SolriTroSoap {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGetSalesReport(WebAuthor WebAuthor, string CompanyID, string SalesNo, System.AsyncCallback callback, object asyncState) {

@@ -5,8 +5,6 @@ namespace Main.SolriTro
 {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<SolriTroSoap>, SolriTroSoap
     {
         public void GetItembyNOAsync(WebAuthor WebAuthor, string CompanyID, string ItemNO, object userState) {

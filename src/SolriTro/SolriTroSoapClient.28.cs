@@ -66,13 +66,13 @@ namespace Main.SolriTro
 
         private void OnGetItemPrice_CustomerLastPriceCompleted(object state)
         {
-            if ((this.du != null))
+            if ((this.GetItemPrice_CustomerLastPriceCompleted != null))
             {
                 // The state is the argument object built by ClientBase.InvokeAsync. Its Results is
                 // the array returned by OnEndGetItemPrice_CustomerLastPrice, with the price at
                 // index 0.
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.du(this, new GetItemPrice_CustomerLastPriceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetItemPrice_CustomerLastPriceCompleted(this, new GetItemPrice_CustomerLastPriceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -176,10 +176,10 @@ namespace Main.SolriTro
 
         private void OnCheckCustomerNameCompleted(object state)
         {
-            if ((this.dv != null))
+            if ((this.CheckCustomerNameCompleted != null))
             {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dv(this, new CheckCustomerNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CheckCustomerNameCompleted(this, new CheckCustomerNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -273,10 +273,10 @@ namespace Main.SolriTro
 
         private void OnCheckItemNameCompleted(object state)
         {
-            if ((this.dw != null))
+            if ((this.CheckItemNameCompleted != null))
             {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dw(this, new CheckItemNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.CheckItemNameCompleted(this, new CheckItemNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -406,10 +406,10 @@ namespace Main.SolriTro
 
         private void OnSaveExcelData_ItemCompleted(object state)
         {
-            if ((this.dx != null))
+            if ((this.SaveExcelData_ItemCompleted != null))
             {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dx(this, new SaveExcelData_ItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SaveExcelData_ItemCompleted(this, new SaveExcelData_ItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -517,10 +517,10 @@ namespace Main.SolriTro
 
         private void OnSaveExcelData_UserCompleted(object state)
         {
-            if ((this.dy != null))
+            if ((this.SaveExcelData_UserCompleted != null))
             {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dy(this, new SaveExcelData_UserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.SaveExcelData_UserCompleted(this, new SaveExcelData_UserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -623,10 +623,10 @@ namespace Main.SolriTro
 
         private void OnEditorExcelData_ItemCompleted(object state)
         {
-            if ((this.dz != null))
+            if ((this.EditorExcelData_ItemCompleted != null))
             {
                 System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SolriTroSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dz(this, new EditorExcelData_ItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.EditorExcelData_ItemCompleted(this, new EditorExcelData_ItemCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

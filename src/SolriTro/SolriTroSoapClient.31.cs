@@ -4,25 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.ServiceModel;
 namespace Main.SolriTro {
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class SolriTroSoapClient : System.ServiceModel.ClientBase<SolriTroSoap>, SolriTroSoap {
-        public void GetSystemTableAsync(WebAuthor WebAuthor, string CompanyID, string UserNo, string UserPasssword, object userState) {
-            if ((this.onBeginGetSystemTableDelegate == null)) {
-                this.onBeginGetSystemTableDelegate = new BeginOperationDelegate(this.OnBeginGetSystemTable);
-            }
-            if ((this.onEndGetSystemTableDelegate == null)) {
-                this.onEndGetSystemTableDelegate = new EndOperationDelegate(this.OnEndGetSystemTable);
-            }
-            if ((this.onGetSystemTableCompletedDelegate == null)) {
-                this.onGetSystemTableCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSystemTableCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetSystemTableDelegate, new object[] {
-                        WebAuthor,
-                        CompanyID,
-                        UserNo,
-                        UserPasssword}, this.onEndGetSystemTableDelegate, this.onGetSystemTableCompletedDelegate, userState);
-        }
         [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         GetCompanyTableResponse SolriTroSoap.GetCompanyTable(GetCompanyTableRequest request) {
             return base.Channel.GetCompanyTable(request);

@@ -1633,18 +1633,6 @@ namespace Main.SolriTro {
         
         public event System.EventHandler<CopySysDataCompletedEventArgs> CopySysDataCompleted;
         
-        public event System.EventHandler<GetSalesMasterTableCompletedEventArgs> GetSalesMasterTableCompleted;
-        
-        public event System.EventHandler<UpdateSalesMasterTablestateCompletedEventArgs> UpdateSalesMasterTablestateCompleted;
-        
-        public event System.EventHandler<GetPurviewListCompletedEventArgs> GetPurviewListCompleted;
-        
-        public event System.EventHandler<CopyGridSetCompletedEventArgs> CopyGridSetCompleted;
-        
-        public event System.EventHandler<CheckPasswordCompletedEventArgs> CheckPasswordCompleted;
-        
-        public event System.EventHandler<GetSystemTableCompletedEventArgs> GetSystemTableCompleted;
-        
         public event System.EventHandler<GetCompanyTableCompletedEventArgs> GetCompanyTableCompleted;
         
         public event System.EventHandler<GetTableCompletedEventArgs> GetTableCompleted;

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.OleDb;
+using Jet.OleDb;
 
 namespace Brireren.PublicClass
 {

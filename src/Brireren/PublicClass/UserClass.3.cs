@@ -4,7 +4,7 @@ using System.ServiceModel;
 using System.Text;
 using System.Data;
 using System.Data.Common;
-using System.Data.OleDb;
+using Jet.OleDb;
 using System.Windows.Forms;
 
 using DevExpress.Utils;
@@ -21,17 +21,8 @@ namespace Brireren.PublicClass
     /// FQuantity, FPrice and FWeight are decimal-place counts used to build numeric display
     /// formats.
     /// </summary>
-    public class UserClass
+    public partial class UserClass
     {
-        public static string FCompanyID;    //公司別
-        public static string FUserNo;       //登入者編號(後臺登入者姓名)
-        public static int FUnitPrice;      //系統規格單價
-        public static int FQuantity;       //系統規格數量
-        public static int FPrice;      //系統規格金額
-        public static int FWeight;      //系統規格重量
-        public static Boolean FImageModal;  //Grid Image編輯模式
-        public static string FConStr;       //資料庫聯接字串
-        public static Boolean PShowCost;    //是否顯示成本
         //取得使用者個人化設定表
 
         public static System.Data.DataTable GetSetGrid(string FormName, string GridName)

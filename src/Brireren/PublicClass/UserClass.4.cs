@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using System.Data.OleDb;
+using Jet.OleDb;
 using System.Data;
 
 namespace Brireren.PublicClass

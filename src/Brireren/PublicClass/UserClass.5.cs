@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 
 using System.Data;
-using System.Data.OleDb;
+using Jet.OleDb;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.IO;

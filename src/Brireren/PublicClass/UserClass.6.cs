@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Data.Sql;
-using System.Data.OleDb;
+using Jet.OleDb;
 using System.Data.SqlClient;
 using System.Data;
 using System.Security.Cryptography;

@@ -4,35 +4,23 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using RM.ReportEngine;
-using ChnCharInfo;
 using System.Drawing;
-using Session;
-using InstantSoftware.WF;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid;
 using System.IO.Ports;
 using System.Net.Mail;
-using SzBull;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
-using Main.ScaleWeb;
-using Main.WindInv;
-using Main.WindPur;
 using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
-using More;
-using System.Data.OleDb;
-using Main.WindSales;
-using Main.WindBase;
-using Main.Util;
+using Jet.OleDb;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
 using Main.SolriTro;
 namespace Brireren.PublicClass
 {
-    public class UserClass
+    public partial class UserClass
     {
 
         #region Compress类  压缩
@@ -263,25 +251,25 @@ namespace Brireren.PublicClass
 
         public static bool AccessAddReportName(string ReportType, string ReportName, string ReportModal, string UpdateDate, ref string ErrMsg)
         {
-            System.Data.OleDb.OleDbConnection Con = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Con = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Con.Open();
-            System.Data.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
+            Jet.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
             try
             {
-                System.Data.OleDb.OleDbCommand Cmd = Con.CreateCommand();
+                Jet.OleDb.OleDbCommand Cmd = Con.CreateCommand();
                 Cmd.Transaction = OleDbTran;
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append("Insert into ReportTable Select @CompanyID AS CompanyID ," + "@ReportType AS ReportType,@ReportName AS ReportName" +
                     ",ReportFileName,@ReportDesignUser AS ReportDesignUser,@ReportDesignDate AS ReportDesignDate From ReportTable Where CompanyID='all' and ReportType = 'all' and ReportName=@ReportModal");
                 Cmd.CommandText = strSql.ToString();
 
-                System.Data.OleDb.OleDbParameter[] insertParameters = {
-                                                                    new System.Data.OleDb.OleDbParameter("@CompanyID", System.Data.OleDb.OleDbType.VarChar),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportType", System.Data.OleDb.OleDbType.VarChar),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportName", System.Data.OleDb.OleDbType.VarChar),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportDesignUser", System.Data.OleDb.OleDbType.VarChar),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportDesignDate", System.Data.OleDb.OleDbType.VarChar),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportModal", System.Data.OleDb.OleDbType.VarChar)};
+                Jet.OleDb.OleDbParameter[] insertParameters = {
+                                                                    new Jet.OleDb.OleDbParameter("@CompanyID", Jet.OleDb.OleDbType.VarChar),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportType", Jet.OleDb.OleDbType.VarChar),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportName", Jet.OleDb.OleDbType.VarChar),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportDesignUser", Jet.OleDb.OleDbType.VarChar),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportDesignDate", Jet.OleDb.OleDbType.VarChar),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportModal", Jet.OleDb.OleDbType.VarChar)};
                 insertParameters[0].Value = FCompanyID ?? "";
                 insertParameters[1].Value = ReportType ?? "";
                 insertParameters[2].Value = ReportName ?? "";
@@ -296,12 +284,12 @@ namespace Brireren.PublicClass
                 strSql.Append("update [UpdateFlagTable] set updatedate=@UpdateDate");
                 strSql.Append(" where CompanyID=@CompanyID and FormName=@FormName and GridName=@GridName and UserNo=@UserNo");
 
-                System.Data.OleDb.OleDbParameter[] parameters = {
-					                                                new System.Data.OleDb.OleDbParameter("@UpdateDate",   System.Data.OleDb.OleDbType.VarChar,20),
-					                                                new System.Data.OleDb.OleDbParameter("@CompanyID",  System.Data.OleDb.OleDbType.VarChar,20),
-                                                                    new System.Data.OleDb.OleDbParameter("@FormName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@GridName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@UserNo",  System.Data.OleDb.OleDbType.VarChar,30)};
+                Jet.OleDb.OleDbParameter[] parameters = {
+					                                                new Jet.OleDb.OleDbParameter("@UpdateDate",   Jet.OleDb.OleDbType.VarChar,20),
+					                                                new Jet.OleDb.OleDbParameter("@CompanyID",  Jet.OleDb.OleDbType.VarChar,20),
+                                                                    new Jet.OleDb.OleDbParameter("@FormName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@GridName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@UserNo",  Jet.OleDb.OleDbType.VarChar,30)};
 
 
                 parameters[0].Value = UpdateDate;
@@ -333,15 +321,15 @@ namespace Brireren.PublicClass
         //取得报表设置
         public static DataTable GetReportFileName(string ReportType, string ReportName)
         {
-            System.Data.OleDb.OleDbConnection Conn = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Conn = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Conn.Open();
 
-            System.Data.OleDb.OleDbCommand cmd = Conn.CreateCommand();
+            Jet.OleDb.OleDbCommand cmd = Conn.CreateCommand();
             cmd.CommandText = "Select ReportFileName From ReportTable Where (CompanyID=@CompanyID) and (ReportType=@ReportType) and (ReportName =@ReportName)";
             cmd.Parameters.AddWithValue("@CompanyID", FCompanyID ?? "");
             cmd.Parameters.AddWithValue("@ReportType", ReportType ?? "");
             cmd.Parameters.AddWithValue("@ReportName", ReportName ?? "");
-            System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(cmd);
+            Jet.OleDb.OleDbDataAdapter ad = new Jet.OleDb.OleDbDataAdapter(cmd);
             DataTable GridSetTable = new DataTable("ReportTable");
             ad.Fill(GridSetTable);
             Conn.Close();
@@ -351,9 +339,9 @@ namespace Brireren.PublicClass
 
         public static DataTable AccessGetList(string strWhere)
         {
-            System.Data.OleDb.OleDbConnection Conn = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Conn = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Conn.Open();
-            System.Data.OleDb.OleDbCommand cmd = Conn.CreateCommand();
+            Jet.OleDb.OleDbCommand cmd = Conn.CreateCommand();
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select * ");
             strSql.Append(" FROM [ReportTable] ");
@@ -362,7 +350,7 @@ namespace Brireren.PublicClass
                 strSql.Append(" where " + strWhere);
             }
             cmd.CommandText = strSql.ToString();
-            System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(cmd);
+            Jet.OleDb.OleDbDataAdapter ad = new Jet.OleDb.OleDbDataAdapter(cmd);
             DataTable GridSetTable = new DataTable("GridSetTable");
             ad.Fill(GridSetTable);
             Conn.Close();
@@ -371,12 +359,12 @@ namespace Brireren.PublicClass
         }
         public static bool AccessUpdateReport(string ReportName, string ReportType, byte[] ReportFileName, string UpdateDate, ref string ErrMsg)
         {
-            System.Data.OleDb.OleDbConnection Con = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Con = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Con.Open();
-            System.Data.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
+            Jet.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
             try
             {
-                System.Data.OleDb.OleDbCommand Cmd = Con.CreateCommand();
+                Jet.OleDb.OleDbCommand Cmd = Con.CreateCommand();
                 Cmd.Transaction = OleDbTran;
 
                 StringBuilder strSql = new StringBuilder();
@@ -385,13 +373,13 @@ namespace Brireren.PublicClass
                 strSql.Append("ReportDesignUser=@ReportDesignUser,");
                 strSql.Append("ReportDesignDate=@ReportDesignDate");
                 strSql.Append(" where CompanyID=@CompanyID and ReportType=@ReportType and ReportName=@ReportName ");
-                System.Data.OleDb.OleDbParameter[] parameters = {
-					                                                new System.Data.OleDb.OleDbParameter("@ReportFileName", System.Data.OleDb.OleDbType.Binary),
-					                                                new System.Data.OleDb.OleDbParameter("@ReportDesignUser", System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportDesignDate",System.Data.SqlDbType.DateTime),
-                                                                    new System.Data.OleDb.OleDbParameter("@CompanyID",  System.Data.OleDb.OleDbType.VarChar,15),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportType", System.Data.OleDb.OleDbType.VarChar,100),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportName",  System.Data.OleDb.OleDbType.VarChar,50)};
+                Jet.OleDb.OleDbParameter[] parameters = {
+					                                                new Jet.OleDb.OleDbParameter("@ReportFileName", Jet.OleDb.OleDbType.Binary),
+					                                                new Jet.OleDb.OleDbParameter("@ReportDesignUser", Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportDesignDate",System.Data.SqlDbType.DateTime),
+                                                                    new Jet.OleDb.OleDbParameter("@CompanyID",  Jet.OleDb.OleDbType.VarChar,15),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportType", Jet.OleDb.OleDbType.VarChar,100),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportName",  Jet.OleDb.OleDbType.VarChar,50)};
 
 
                 parameters[0].Value = ReportFileName;
@@ -410,11 +398,11 @@ namespace Brireren.PublicClass
                 strSql.Append(" where CompanyID=@CompanyID and FormName=@FormName and GridName=@GridName and UserNo=@UserNo");
 
                 parameters = new OleDbParameter[]{
-					                                                new System.Data.OleDb.OleDbParameter("@UpdateDate",   System.Data.OleDb.OleDbType.VarChar,20),
-					                                                new System.Data.OleDb.OleDbParameter("@CompanyID",  System.Data.OleDb.OleDbType.VarChar,20),
-                                                                    new System.Data.OleDb.OleDbParameter("@FormName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@GridName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@UserNo",  System.Data.OleDb.OleDbType.VarChar,30)};
+					                                                new Jet.OleDb.OleDbParameter("@UpdateDate",   Jet.OleDb.OleDbType.VarChar,20),
+					                                                new Jet.OleDb.OleDbParameter("@CompanyID",  Jet.OleDb.OleDbType.VarChar,20),
+                                                                    new Jet.OleDb.OleDbParameter("@FormName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@GridName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@UserNo",  Jet.OleDb.OleDbType.VarChar,30)};
 
 
                 parameters[0].Value = UpdateDate;
@@ -445,22 +433,22 @@ namespace Brireren.PublicClass
         }
         public static bool AccessDeleteReport(string CompanyID, string ReportType, string ReportName, string UpdateDate, ref string ErrMsg)
         {
-            System.Data.OleDb.OleDbConnection Con = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Con = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Con.Open();
-            System.Data.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
+            Jet.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
             try
             {
-                System.Data.OleDb.OleDbCommand Cmd = Con.CreateCommand();
+                Jet.OleDb.OleDbCommand Cmd = Con.CreateCommand();
                 Cmd.Transaction = OleDbTran;
 
                 StringBuilder strSql = new StringBuilder();
                 strSql.Append("delete from [ReportTable] ");
                 strSql.Append(" where CompanyID=@CompanyID and ReportType=@ReportType and ReportName=@ReportName ");
 
-                System.Data.OleDb.OleDbParameter[] parameters = {
-					                                                new System.Data.OleDb.OleDbParameter("@CompanyID", System.Data.OleDb.OleDbType.VarChar,-1),
-					                                                new System.Data.OleDb.OleDbParameter("@ReportType", System.Data.OleDb.OleDbType.VarChar,-1),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportName",System.Data.OleDb.OleDbType.VarChar,-1)};
+                Jet.OleDb.OleDbParameter[] parameters = {
+					                                                new Jet.OleDb.OleDbParameter("@CompanyID", Jet.OleDb.OleDbType.VarChar,-1),
+					                                                new Jet.OleDb.OleDbParameter("@ReportType", Jet.OleDb.OleDbType.VarChar,-1),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportName",Jet.OleDb.OleDbType.VarChar,-1)};
 
 
                 parameters[0].Value = CompanyID;
@@ -476,11 +464,11 @@ namespace Brireren.PublicClass
                 strSql.Append(" where CompanyID=@CompanyID and FormName=@FormName and GridName=@GridName and UserNo=@UserNo");
 
                 parameters = new OleDbParameter[]{
-					                                                new System.Data.OleDb.OleDbParameter("@UpdateDate",   System.Data.OleDb.OleDbType.VarChar,20),
-					                                                new System.Data.OleDb.OleDbParameter("@CompanyID",  System.Data.OleDb.OleDbType.VarChar,20),
-                                                                    new System.Data.OleDb.OleDbParameter("@FormName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@GridName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@UserNo",  System.Data.OleDb.OleDbType.VarChar,30)};
+					                                                new Jet.OleDb.OleDbParameter("@UpdateDate",   Jet.OleDb.OleDbType.VarChar,20),
+					                                                new Jet.OleDb.OleDbParameter("@CompanyID",  Jet.OleDb.OleDbType.VarChar,20),
+                                                                    new Jet.OleDb.OleDbParameter("@FormName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@GridName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@UserNo",  Jet.OleDb.OleDbType.VarChar,30)};
 
 
                 parameters[0].Value = UpdateDate;
@@ -510,12 +498,12 @@ namespace Brireren.PublicClass
         }
         public static bool AccessRenameReport(string CompanyID, string ReportType, string ReportName, string oldReportName, string UpdateDate, ref string ErrMsg)
         {
-            System.Data.OleDb.OleDbConnection Con = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Con = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Con.Open();
-            System.Data.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
+            Jet.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
             try
             {
-                System.Data.OleDb.OleDbCommand Cmd = Con.CreateCommand();
+                Jet.OleDb.OleDbCommand Cmd = Con.CreateCommand();
                 Cmd.Transaction = OleDbTran;
 
                 StringBuilder strSql = new StringBuilder();
@@ -524,13 +512,13 @@ namespace Brireren.PublicClass
                 strSql.Append("ReportDesignUser=@ReportDesignUser,");
                 strSql.Append("ReportDesignDate=@ReportDesignDate");
                 strSql.Append(" where CompanyID=@CompanyID and ReportType=@ReportType and ReportName=@oReportName ");
-                System.Data.OleDb.OleDbParameter[] parameters = {
-					                                                new System.Data.OleDb.OleDbParameter("@ReportName", System.Data.OleDb.OleDbType.VarChar,50),
-					                                                new System.Data.OleDb.OleDbParameter("@ReportDesignUser", System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportDesignDate",System.Data.SqlDbType.DateTime),
-                                                                    new System.Data.OleDb.OleDbParameter("@CompanyID",  System.Data.OleDb.OleDbType.VarChar,15),
-                                                                    new System.Data.OleDb.OleDbParameter("@ReportType", System.Data.OleDb.OleDbType.VarChar,100),
-                                                                    new System.Data.OleDb.OleDbParameter("@oReportName",  System.Data.OleDb.OleDbType.VarChar,50)};
+                Jet.OleDb.OleDbParameter[] parameters = {
+					                                                new Jet.OleDb.OleDbParameter("@ReportName", Jet.OleDb.OleDbType.VarChar,50),
+					                                                new Jet.OleDb.OleDbParameter("@ReportDesignUser", Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportDesignDate",System.Data.SqlDbType.DateTime),
+                                                                    new Jet.OleDb.OleDbParameter("@CompanyID",  Jet.OleDb.OleDbType.VarChar,15),
+                                                                    new Jet.OleDb.OleDbParameter("@ReportType", Jet.OleDb.OleDbType.VarChar,100),
+                                                                    new Jet.OleDb.OleDbParameter("@oReportName",  Jet.OleDb.OleDbType.VarChar,50)};
 
 
                 parameters[0].Value = ReportName;
@@ -549,11 +537,11 @@ namespace Brireren.PublicClass
                 strSql.Append(" where CompanyID=@CompanyID and FormName=@FormName and GridName=@GridName and UserNo=@UserNo");
 
                 parameters = new OleDbParameter[]{
-					                                                new System.Data.OleDb.OleDbParameter("@UpdateDate",   System.Data.OleDb.OleDbType.VarChar,20),
-					                                                new System.Data.OleDb.OleDbParameter("@CompanyID",  System.Data.OleDb.OleDbType.VarChar,20),
-                                                                    new System.Data.OleDb.OleDbParameter("@FormName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@GridName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@UserNo",  System.Data.OleDb.OleDbType.VarChar,30)};
+					                                                new Jet.OleDb.OleDbParameter("@UpdateDate",   Jet.OleDb.OleDbType.VarChar,20),
+					                                                new Jet.OleDb.OleDbParameter("@CompanyID",  Jet.OleDb.OleDbType.VarChar,20),
+                                                                    new Jet.OleDb.OleDbParameter("@FormName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@GridName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@UserNo",  Jet.OleDb.OleDbType.VarChar,30)};
 
 
                 parameters[0].Value = UpdateDate;
@@ -584,17 +572,17 @@ namespace Brireren.PublicClass
 
         public static bool SetDefaultReport(string CompanyID, string ReportType, string ReportName, string UpdateDate, ref string ErrMsg)
         {
-            System.Data.OleDb.OleDbConnection Con = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Con = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Con.Open();
-            System.Data.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
+            Jet.OleDb.OleDbTransaction OleDbTran = Con.BeginTransaction();
             try
             {
-                System.Data.OleDb.OleDbCommand Cmd = Con.CreateCommand();
+                Jet.OleDb.OleDbCommand Cmd = Con.CreateCommand();
                 Cmd.Transaction = OleDbTran;
 
                 Cmd.CommandText = "Update ReportTable Set ReportDefault='' Where CompanyID = @CompanyID and ReportType = @ReportType";
-                OleDbParameter[] Para1 = {new System.Data.OleDb.OleDbParameter("@CompanyID", System.Data.OleDb.OleDbType.VarChar,15),
-					                      new System.Data.OleDb.OleDbParameter("@ReportType", System.Data.OleDb.OleDbType.VarChar,100)};
+                OleDbParameter[] Para1 = {new Jet.OleDb.OleDbParameter("@CompanyID", Jet.OleDb.OleDbType.VarChar,15),
+					                      new Jet.OleDb.OleDbParameter("@ReportType", Jet.OleDb.OleDbType.VarChar,100)};
 
 
                 Para1[0].Value = FCompanyID;
@@ -605,9 +593,9 @@ namespace Brireren.PublicClass
 
 
                 Cmd.CommandText = "Update ReportTable Set ReportDefault='Y' Where CompanyID = @CompanyID and ReportType = @ReportType and ReportName = @ReportName";
-                OleDbParameter[] Para2 = {new System.Data.OleDb.OleDbParameter("@CompanyID", System.Data.OleDb.OleDbType.VarChar,15),
-					                      new System.Data.OleDb.OleDbParameter("@ReportType", System.Data.OleDb.OleDbType.VarChar,100),
-                                          new System.Data.OleDb.OleDbParameter("@ReportName", System.Data.OleDb.OleDbType.VarChar,50)};
+                OleDbParameter[] Para2 = {new Jet.OleDb.OleDbParameter("@CompanyID", Jet.OleDb.OleDbType.VarChar,15),
+					                      new Jet.OleDb.OleDbParameter("@ReportType", Jet.OleDb.OleDbType.VarChar,100),
+                                          new Jet.OleDb.OleDbParameter("@ReportName", Jet.OleDb.OleDbType.VarChar,50)};
                 Para2[0].Value = FCompanyID;
                 Para2[1].Value = ReportType;
                 Para2[2].Value = ReportName;
@@ -621,11 +609,11 @@ namespace Brireren.PublicClass
                 strSql.Append(" where CompanyID=@CompanyID and FormName=@FormName and GridName=@GridName and UserNo=@UserNo");
 
                 OleDbParameter[] parameters = {
-					                                                new System.Data.OleDb.OleDbParameter("@UpdateDate",   System.Data.OleDb.OleDbType.VarChar,20),
-					                                                new System.Data.OleDb.OleDbParameter("@CompanyID",  System.Data.OleDb.OleDbType.VarChar,20),
-                                                                    new System.Data.OleDb.OleDbParameter("@FormName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@GridName",System.Data.OleDb.OleDbType.VarChar,50),
-                                                                    new System.Data.OleDb.OleDbParameter("@UserNo",  System.Data.OleDb.OleDbType.VarChar,30)};
+					                                                new Jet.OleDb.OleDbParameter("@UpdateDate",   Jet.OleDb.OleDbType.VarChar,20),
+					                                                new Jet.OleDb.OleDbParameter("@CompanyID",  Jet.OleDb.OleDbType.VarChar,20),
+                                                                    new Jet.OleDb.OleDbParameter("@FormName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@GridName",Jet.OleDb.OleDbType.VarChar,50),
+                                                                    new Jet.OleDb.OleDbParameter("@UserNo",  Jet.OleDb.OleDbType.VarChar,30)};
 
 
                 parameters[0].Value = UpdateDate;
@@ -772,12 +760,12 @@ namespace Brireren.PublicClass
 
         public static void AccessUpdate()
         {
-            System.Data.OleDb.OleDbConnection Conn = new System.Data.OleDb.OleDbConnection(FConStr.ToString());
+            Jet.OleDb.OleDbConnection Conn = new Jet.OleDb.OleDbConnection(FConStr.ToString());
             Conn.Open();
-            System.Data.OleDb.OleDbCommand cmd = Conn.CreateCommand();
+            Jet.OleDb.OleDbCommand cmd = Conn.CreateCommand();
             cmd.CommandText = "Select * From ReportTable Where (CompanyID=@CompanyID) and (1=2)";
             cmd.Parameters.AddWithValue("@CompanyID", FCompanyID ?? "");
-            System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(cmd);
+            Jet.OleDb.OleDbDataAdapter ad = new Jet.OleDb.OleDbDataAdapter(cmd);
             DataTable GridSetTable = new DataTable("ReportTable");
             ad.Fill(GridSetTable);
             bool Exist = false;

@@ -1,14 +1,13 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Data.OleDb;
+using Jet.OleDb;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using RM.Interop;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;

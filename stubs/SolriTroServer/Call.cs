@@ -1,0 +1,170 @@
+// Stand-in for the SolriTro SOAP web service: one call. Gives an operation its parameters (by
+// local name), its database connection, and collects the result and ref/out values it answers.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text.RegularExpressions;
+using System.Xml;
+using ICSharpCode.SharpZipLib.Zip;
+using Mono.Data.Sqlite;
+
+namespace SolriTroServer
+{
+    public sealed class Call
+    {
+        const string XsiNs = "http://www.w3.org/2001/XMLSchema-instance";
+        static readonly Regex ident = new Regex("^[A-Za-z_][A-Za-z0-9_]*$");
+
+        readonly XmlElement wrapper;
+        readonly List<KeyValuePair<string, object>> outputs = new List<KeyValuePair<string, object>>();
+
+        public string Operation { get; }
+        /// <summary>The sign-in values as sent; the stand-in does not judge them.</summary>
+        public string AuthorUser { get; private set; }
+        public string AuthorPassword { get; private set; }
+        public SqliteConnection Db { get; internal set; }
+
+        internal Call(string operation, XmlElement wrapper)
+        {
+            Operation = operation;
+            this.wrapper = wrapper;
+        }
+
+        // WebAuthor comes as a header or as a body part; .NET writes <UserID>/<Password>, Mono's
+        // DataContract form <userIDField>/<passwordField>.
+        internal void ReadAuthor(XmlElement header)
+        {
+            XmlElement author = header ?? Param("WebAuthor");
+            if (author == null) return;
+            foreach (XmlElement e in author.ChildNodes.OfType<XmlElement>())
+            {
+                string n = e.LocalName.ToLowerInvariant();
+                if (n == "userid" || n == "useridfield") AuthorUser = e.InnerText;
+                else if (n == "password" || n == "passwordfield") AuthorPassword = e.InnerText;
+            }
+        }
+
+        #region 参数
+        XmlElement Param(string name) =>
+            wrapper.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name);
+
+        static bool IsNil(XmlElement e) => e.GetAttribute("nil", XsiNs) == "true";
+
+        /// <summary>A string parameter; null when missing or nil.</summary>
+        public string Str(string name)
+        {
+            XmlElement e = Param(name);
+            return e == null || IsNil(e) ? null : e.InnerText;
+        }
+
+        string Required(string name) => Str(name) ?? throw new SoapFault(Operation + ": 缺少参数 " + name);
+
+        public bool Bool(string name) => XmlConvert.ToBoolean(Required(name));
+        public int Int(string name) => XmlConvert.ToInt32(Required(name));
+        public DateTime Date(string name) => XmlConvert.ToDateTime(Required(name), XmlDateTimeSerializationMode.RoundtripKind);
+
+        public byte[] Bytes(string name)
+        {
+            string s = Str(name);
+            return s == null ? null : Convert.FromBase64String(s);
+        }
+
+        /// <summary>An uploaded table, unpacked the way UserClass.Compress.CompressDT packs it.</summary>
+        public DataTable Table(string name)
+        {
+            byte[] b = Bytes(name);
+            if (b == null) return null;
+            using (var zip = new ZipInputStream(new MemoryStream(b)))
+            {
+                zip.GetNextEntry();
+                return (DataTable)new BinaryFormatter().Deserialize(zip);
+            }
+        }
+
+        /// <summary>A table or column name the statement is built with; anything else is refused.</summary>
+        public string Ident(string name)
+        {
+            string s = Str(name);
+            if (s == null || !ident.IsMatch(s)) throw new SoapFault(Operation + ": " + name + " 不是有效的名称: " + s);
+            return s;
+        }
+        #endregion
+
+        #region 回复
+        /// <summary>The OpResult element.</summary>
+        public void Result(object value) => Out(Operation + "Result", value);
+
+        /// <summary>A ref/out value, written after what was answered before it.</summary>
+        public void Out(string name, object value) => outputs.Add(new KeyValuePair<string, object>(name, value));
+
+        internal void WriteResponse(XmlWriter w)
+        {
+            w.WriteStartElement(Operation + "Response", SoapServer.Tempuri);
+            foreach (var o in outputs) SoapServer.WriteValue(w, o.Key, o.Value);
+            w.WriteEndElement();
+        }
+
+        /// <summary>A table packed the way UserClass.Compress.DeCompressdt unpacks it.</summary>
+        public static byte[] Zip(DataTable dt)
+        {
+            var ms = new MemoryStream();
+            using (var zip = new ZipOutputStream(ms))
+            {
+                zip.PutNextEntry(new ZipEntry(dt.TableName));
+                dt.RemotingFormat = SerializationFormat.Binary;
+                new BinaryFormatter().Serialize(zip, dt);
+                zip.CloseEntry();
+            }
+            return ms.ToArray();
+        }
+        #endregion
+
+        #region 数据库
+        // Values go in as parameters @p0, @p1, ... in the order given.
+        SqliteCommand Command(string sql, object[] args)
+        {
+            var cmd = Db.CreateCommand();
+            cmd.CommandText = sql;
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
+            return cmd;
+        }
+
+        /// <summary>Rows of a query as a DataTable named <paramref name="tableName"/> (no constraints).</summary>
+        public DataTable Query(string tableName, string sql, params object[] args)
+        {
+            var dt = new DataTable(tableName);
+            using (var cmd = Command(sql, args))
+            using (var r = cmd.ExecuteReader())
+            {
+                for (int i = 0; i < r.FieldCount; i++) dt.Columns.Add(r.GetName(i), r.GetFieldType(i));
+                var values = new object[r.FieldCount];
+                while (r.Read())
+                {
+                    r.GetValues(values);
+                    dt.Rows.Add(values);
+                }
+            }
+            dt.AcceptChanges();
+            return dt;
+        }
+
+        public object Scalar(string sql, params object[] args)
+        {
+            using (var cmd = Command(sql, args))
+            {
+                object v = cmd.ExecuteScalar();
+                return v == DBNull.Value ? null : v;
+            }
+        }
+
+        public int Execute(string sql, params object[] args)
+        {
+            using (var cmd = Command(sql, args)) return cmd.ExecuteNonQuery();
+        }
+        #endregion
+    }
+}
