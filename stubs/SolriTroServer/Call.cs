@@ -16,9 +16,12 @@ namespace SolriTroServer
     public sealed class Call
     {
         const string XsiNs = "http://www.w3.org/2001/XMLSchema-instance";
+        /// <summary>The namespace of the operations whose parameters travel in one &lt;request&gt; element.</summary>
+        public const string RequestNs = "http://www.webservice.example/";
         static readonly Regex ident = new Regex("^[A-Za-z_][A-Za-z0-9_]*$");
 
         readonly XmlElement wrapper;
+        readonly string ns;
         readonly List<KeyValuePair<string, object>> outputs = new List<KeyValuePair<string, object>>();
 
         public string Operation { get; }
@@ -30,7 +33,9 @@ namespace SolriTroServer
         internal Call(string operation, XmlElement wrapper)
         {
             Operation = operation;
-            this.wrapper = wrapper;
+            ns = wrapper.NamespaceURI == RequestNs ? RequestNs : SoapServer.Tempuri;
+            // <Op xmlns="http://www.webservice.example/"><request>parameters</request></Op>
+            this.wrapper = (ns == RequestNs ? wrapper.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "request") : null) ?? wrapper;
         }
 
         // WebAuthor comes as a header or as a body part; .NET writes <UserID>/<Password>, Mono's
@@ -84,6 +89,23 @@ namespace SolriTroServer
             }
         }
 
+        /// <summary>A DataTable parameter as the proxy sends it: an inline xs:schema and a diffgram.</summary>
+        public DataTable XmlTable(string name)
+        {
+            XmlElement e = Param(name);
+            XmlElement schema = e?.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "schema");
+            if (schema == null) return null;
+            var ds = new DataSet();
+            ds.ReadXmlSchema(new XmlNodeReader(schema));
+            XmlElement diffgram = e.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "diffgram");
+            if (diffgram != null) ds.ReadXml(new XmlNodeReader(diffgram), XmlReadMode.DiffGram);
+            XmlElement set = schema.ChildNodes.OfType<XmlElement>().FirstOrDefault(x => x.LocalName == "element");
+            string main = set?.GetAttribute("MainDataTable", "urn:schemas-microsoft-com:xml-msdata");
+            DataTable dt = !string.IsNullOrEmpty(main) && ds.Tables.Contains(XmlConvert.DecodeName(main)) ? ds.Tables[XmlConvert.DecodeName(main)] : ds.Tables[0];
+            ds.Tables.Remove(dt);
+            return dt;
+        }
+
         /// <summary>A table or column name the statement is built with; anything else is refused.</summary>
         public string Ident(string name)
         {
@@ -102,8 +124,11 @@ namespace SolriTroServer
 
         internal void WriteResponse(XmlWriter w)
         {
-            w.WriteStartElement(Operation + "Response", SoapServer.Tempuri);
-            foreach (var o in outputs) SoapServer.WriteValue(w, o.Key, o.Value);
+            w.WriteStartElement(Operation + "Response", ns);
+            // The request-framed operations answer <OpResponse><OpResult><OpResult>value</OpResult>...</OpResult>.
+            if (ns == RequestNs) w.WriteStartElement(Operation + "Result", ns);
+            foreach (var o in outputs) SoapServer.WriteValue(w, o.Key, o.Value, ns);
+            if (ns == RequestNs) w.WriteEndElement();
             w.WriteEndElement();
         }
 

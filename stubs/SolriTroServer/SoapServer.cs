@@ -1,6 +1,7 @@
 // Stand-in for the SolriTro SOAP web service: the HTTP side. Reads SOAP 1.1 document/literal
 // wrapped requests, hands them to the matching method of Operations and writes the
-// <OpResponse xmlns="http://tempuri.org/"> reply, or a SOAP fault.
+// <OpResponse xmlns="http://tempuri.org/"> reply (the request-framed operations: in their own
+// namespace, see Call), or a SOAP fault.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -175,9 +176,9 @@ namespace SolriTroServer
             return ms.ToArray();
         }
 
-        internal static void WriteValue(XmlWriter w, string name, object value)
+        internal static void WriteValue(XmlWriter w, string name, object value, string ns)
         {
-            w.WriteStartElement(name, Tempuri);
+            w.WriteStartElement(name, ns);
             if (value == null) w.WriteAttributeString("nil", XsiNs, "true");
             else if (value is string s) w.WriteString(s);
             else if (value is byte[] b) w.WriteBase64(b, 0, b.Length);

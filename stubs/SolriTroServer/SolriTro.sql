@@ -189,3 +189,211 @@ INSERT INTO SalesTypeTable VALUES ('001', '送货上门', 1), ('001', '客户自
 
 CREATE TABLE UserDutyTable (CompanyID NVARCHAR(10) NOT NULL, UserDuty NVARCHAR(50) NOT NULL, SEQ INT, PRIMARY KEY (CompanyID, UserDuty));
 INSERT INTO UserDutyTable VALUES ('001', '经理', 1), ('001', '业务员', 2), ('001', '会计', 3), ('001', '仓管', 4);
+
+-- 表格栏位设置: 每个公司、用户、窗体、表格一组(SaveGridSet 存入, GetGridTable 取回; 栏位同客户端 GridSetTable)
+CREATE TABLE GridSetTable (
+    CompanyID        NVARCHAR(10)  NOT NULL,
+    UserNo           NVARCHAR(20)  NOT NULL,
+    FormName         NVARCHAR(100) NOT NULL,
+    GridName         NVARCHAR(100) NOT NULL,
+    SEQ              INT,
+    FieldNo          NVARCHAR(100) NOT NULL,
+    FieldType        NVARCHAR(20),
+    FieldChineseName NVARCHAR(100),
+    GridWidth        INT,
+    GridVisible      BIT,
+    GridORD          INT
+);
+
+-- 设置的更新时间(GetUpdateTime): 表格(窗体, 表格, 用户), 查询栏位(窗体, 'UserDefineSearch', 用户),
+-- 单据表头(FormName, FormName, 公司), 报表('Report', 报表类型, 公司)
+CREATE TABLE UpdateFlagTable (
+    CompanyID  NVARCHAR(10)  NOT NULL,
+    FormName   NVARCHAR(100) NOT NULL,
+    GridName   NVARCHAR(100) NOT NULL,
+    UserNo     NVARCHAR(20)  NOT NULL,
+    UpdateDate NVARCHAR(20)  NOT NULL,
+    PRIMARY KEY (CompanyID, FormName, GridName, UserNo)
+);
+-- 单据表头已有设置; 管理员的各表格已有更新时间但尚无栏位设置, GetGridTable 按表格的资料结构回答
+INSERT INTO UpdateFlagTable VALUES ('001', 'Quotation', 'Quotation', '001', '2024-01-01 00:00:00'),
+    ('001', 'frmItem', 'gd_View', '001', '2024-01-01 00:00:00'),
+    ('001', 'frmCustomer', 'gd_View', '001', '2024-01-01 00:00:00'),
+    ('001', 'frmUser', 'gd_View', '001', '2024-01-01 00:00:00'),
+    ('001', 'frmSpeakfor', 'gd_View', '001', '2024-01-01 00:00:00'),
+    ('001', 'frmQuotation', 'gd_View', '001', '2024-01-01 00:00:00'),
+    ('001', 'frmSelectItem', 'gd_View', '001', '2024-01-01 00:00:00'),
+    ('001', 'frmSelectSpeakfor', 'gd_View', '001', '2024-01-01 00:00:00');
+
+-- 自定义查询栏位(SaveSearchSet 存入可见栏位, GetUserDefineSearchTable 取回)
+CREATE TABLE UserConditionTable (
+    CompanyID        NVARCHAR(10)  NOT NULL,
+    UserNo           NVARCHAR(20)  NOT NULL,
+    FormName         NVARCHAR(100) NOT NULL,
+    SEQ              INT,
+    FieldNo          NVARCHAR(100) NOT NULL,
+    FieldChineseName NVARCHAR(100)
+);
+
+-- 单据表头的栏位(GetQuotation): FieldName 是单据窗体认得的名称, FieldNewName 是显示的名称
+CREATE TABLE CompanyAppTypeDetailTable (
+    CompanyID          NVARCHAR(10) NOT NULL,
+    FormName           NVARCHAR(50) NOT NULL,
+    Itm                INT          NOT NULL,
+    FieldNo            NVARCHAR(50) NOT NULL,
+    FieldName          NVARCHAR(50) NOT NULL,
+    FieldNewName       NVARCHAR(50),
+    FieldNameShow      BIT NOT NULL DEFAULT 1,
+    FieldNameMustInput BIT NOT NULL DEFAULT 0,
+    PRIMARY KEY (CompanyID, FormName, Itm)
+);
+INSERT INTO CompanyAppTypeDetailTable VALUES
+    ('001', 'Quotation', 1, 'SalesCustomerNo', '往来单位', '往来单位', 1, 1),
+    ('001', 'Quotation', 2, 'SalesAddress', '交货地点', '交货地点', 1, 0),
+    ('001', 'Quotation', 3, 'SalesPaymentType', '结账方式', '结账方式', 1, 0),
+    ('001', 'Quotation', 4, 'SalesContact', '联络人', '联络人', 1, 0),
+    ('001', 'Quotation', 5, 'SalesPhone', '联络电话', '联络电话', 1, 0),
+    ('001', 'Quotation', 6, 'SalesFax', '联络传真', '联络传真', 1, 0),
+    ('001', 'Quotation', 7, 'SalesPerson', '经办人', '经办人', 1, 0),
+    ('001', 'Quotation', 8, 'SalesOtherNo', '相关号码', '相关号码', 1, 0),
+    ('001', 'Quotation', 9, 'SalesInvoiceNo', '发票号码', '发票号码', 1, 0),
+    ('001', 'Quotation', 10, 'SalesBatchNo', '批号', '批号', 1, 0),
+    ('001', 'Quotation', 11, 'SalesCarPrice', '运输费用', '运输费用', 1, 0),
+    ('001', 'Quotation', 12, 'SalesType', '交货方式', '交货方式', 1, 0),
+    ('001', 'Quotation', 13, 'SalesCarType', '送货车号', '送货车号', 1, 0),
+    ('001', 'Quotation', 14, 'SalesCustomerOrderNo', '客户订单', '客户订单', 1, 0),
+    ('001', 'Quotation', 15, 'SalesMoneyType', '交易币别', '交易币别', 1, 0),
+    ('001', 'Quotation', 16, 'SalesTaxType', '课税方式', '课税方式', 1, 0),
+    ('001', 'Quotation', 17, 'SalesOtherType', '其它事项', '其它事项', 1, 0);
+
+-- 报表格式(GetReportList)
+CREATE TABLE ReportTable (
+    CompanyID        NVARCHAR(10)  NOT NULL,
+    ReportType       NVARCHAR(100) NOT NULL,
+    ReportName       NVARCHAR(50)  NOT NULL,
+    ReportFileName   BLOB,
+    ReportDesignUser NVARCHAR(50),
+    ReportDesignDate DATETIME,
+    ReportDefault    NVARCHAR(2),
+    PRIMARY KEY (CompanyID, ReportType, ReportName)
+);
+
+-- 商品图片(GetImgDate, GetPictureFile): ImgName 即 ItemTable.ItemPicture
+CREATE TABLE ImageTable (
+    CompanyID NVARCHAR(10)  NOT NULL,
+    ImgName   NVARCHAR(200) NOT NULL,
+    ImgData   BLOB          NOT NULL,
+    ImgDate   DATETIME      NOT NULL,
+    PRIMARY KEY (CompanyID, ImgName)
+);
+INSERT INTO ImageTable VALUES ('001', 'A002.jpg',
+    X'89504E470D0A1A0A0000000D4948445200000002000000020802000000FDD49A730000001049444154789C6338212707440C100A001F260411A28F22AF0000000049454E44AE426082',
+    '2024-01-01 00:00:00');
+
+-- 商品分类, 商品
+CREATE TABLE ItemTypeTable (
+    CompanyID      NVARCHAR(10) NOT NULL,
+    ItemTypeNo     NVARCHAR(20) NOT NULL,
+    ItemTypeName   NVARCHAR(50) NOT NULL,
+    ItemTypeParent NVARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (CompanyID, ItemTypeNo)
+);
+INSERT INTO ItemTypeTable VALUES ('001', '01', '五金配件', ''), ('001', '0101', '螺丝', '01'),
+    ('001', '0102', '合页', '01'), ('001', '02', '包装材料', '');
+
+-- SalesUnitPriceType: 1 数量, 2 重量, 3 规格尺寸, 4 规格+公式 (金额的核算方式); ItemStop: 正常/停用
+CREATE TABLE ItemTable (
+    CompanyID                     NVARCHAR(10)  NOT NULL,
+    ItemNo                        NVARCHAR(50)  NOT NULL,
+    ItemTypeNo                    NVARCHAR(20),
+    ItemName                      NVARCHAR(100) NOT NULL,
+    ItemDesc                      NVARCHAR(200),
+    ItemQuick                     NVARCHAR(50),
+    ItemBarCode                   NVARCHAR(50),
+    ItemUnit                      NVARCHAR(20),
+    ItemColor                     NVARCHAR(50),
+    ItemFrom                      NVARCHAR(50),
+    ItemCostUnitPrice             DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemPrice1                    DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemPrice2                    DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemPrice3                    DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemPrice4                    DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemPrice5                    DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemPrice6                    DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemMaterial                  NVARCHAR(50),
+    ItemArea                      NVARCHAR(50),
+    ItemPack                      NVARCHAR(50),
+    ItemPrimaryCustomer           NVARCHAR(100),
+    ItemDraw                      NVARCHAR(100),
+    ItemOneWeight                 DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ItemDefine1                   NVARCHAR(100),
+    ItemDefine2                   NVARCHAR(100),
+    ItemDefine3                   NVARCHAR(100),
+    ItemDefine4                   NVARCHAR(100),
+    ItemDefine5                   NVARCHAR(100),
+    ItemDefine6                   NVARCHAR(100),
+    SalesUnitPriceType            INT NOT NULL DEFAULT 1,
+    ItemDescUnitPrice             BIT NOT NULL DEFAULT 0,
+    ItemDescUnitPriceCompute      NVARCHAR(10),
+    ItemDescUnitPriceComputeValue DECIMAL(18,6) NOT NULL DEFAULT 0,
+    ComputeGS                     NVARCHAR(200),
+    ItemNote                      NVARCHAR(200),
+    ItemStop                      NVARCHAR(10) NOT NULL DEFAULT '正常',
+    ItemPicture                   NVARCHAR(200) NOT NULL DEFAULT '',
+    PRIMARY KEY (CompanyID, ItemNo)
+);
+INSERT INTO ItemTable (CompanyID, ItemNo, ItemTypeNo, ItemName, ItemDesc, ItemQuick, ItemUnit, ItemColor, ItemFrom,
+    ItemCostUnitPrice, ItemPrice1, ItemPrice2, ItemPrice3, ItemPrice4, ItemPrice5, ItemPrice6,
+    ItemMaterial, ItemArea, ItemPack, ItemOneWeight, SalesUnitPriceType, ItemStop, ItemPicture) VALUES
+    ('001', 'A001', '0101', '不锈钢螺丝', 'M6*20', 'BXGLS', '个', '白色', '外购', 0.1, 0.2, 0.19, 0.18, 0.17, 0.16, 0.15, '不锈钢', '广东', '纸箱', 0.005, 1, '正常', ''),
+    ('001', 'A002', '0102', '铝合金合页', '4寸', 'LHJHY', '件', '黑色', '自产', 2.5, 4, 3.8, 3.6, 3.5, 3.4, 3.2, '铝合金', '浙江', '纸箱', 0.12, 1, '正常', 'A002.jpg'),
+    ('001', 'A003', '0101', '塑料螺丝', 'M4*10', 'SLLS', '个', '黑色', '外购', 0.02, 0.05, 0.05, 0.04, 0.04, 0.04, 0.03, '塑料', '江苏', '编织袋', 0.001, 1, '停用', ''),
+    ('001', 'B001', '02', '纸箱', '60*40*40', 'ZX', '个', '', '外购', 3, 5, 4.8, 4.6, 4.5, 4.4, 4.2, '', '广东', '', 0.8, 1, '正常', '');
+
+-- 客户类别, 客户(CustomerDiscount 是百分数, 100 为不打折; CustomerStop: 正常/停用)
+CREATE TABLE CustomerTypeTable (
+    CompanyID          NVARCHAR(10) NOT NULL,
+    CustomerTypeNo     NVARCHAR(20) NOT NULL,
+    CustomerTypeName   NVARCHAR(50) NOT NULL,
+    CustomerTypeParent NVARCHAR(20) NOT NULL DEFAULT '',
+    PRIMARY KEY (CompanyID, CustomerTypeNo)
+);
+INSERT INTO CustomerTypeTable VALUES ('001', '01', '批发客户', ''), ('001', '0101', '华东批发', '01'), ('001', '02', '零售客户', '');
+
+CREATE TABLE CustomerTable (
+    CompanyID           NVARCHAR(10)  NOT NULL,
+    CustomerNo          NVARCHAR(50)  NOT NULL,
+    CustomerTypeNo      NVARCHAR(20),
+    CustomerName        NVARCHAR(100) NOT NULL,
+    CustomerQuick       NVARCHAR(50),
+    CustomerContact     NVARCHAR(50),
+    CustomerPhone1      NVARCHAR(50),
+    CustomerFax         NVARCHAR(50),
+    CustomerPaymentType NVARCHAR(50),
+    CustomerArea        NVARCHAR(50),
+    CustomerDiscount    DECIMAL(18,4) NOT NULL DEFAULT 100,
+    CustomerDefine1     NVARCHAR(100),
+    CustomerDefine2     NVARCHAR(100),
+    CustomerAddress     NVARCHAR(200),
+    CustomerNote        NVARCHAR(200),
+    CustomerStop        NVARCHAR(10) NOT NULL DEFAULT '正常',
+    PRIMARY KEY (CompanyID, CustomerNo)
+);
+INSERT INTO CustomerTable (CompanyID, CustomerNo, CustomerTypeNo, CustomerName, CustomerQuick, CustomerContact, CustomerPhone1,
+    CustomerFax, CustomerPaymentType, CustomerArea, CustomerDiscount, CustomerDefine1, CustomerDefine2, CustomerAddress) VALUES
+    ('001', 'C001', '0101', '华东五金商行', 'HDWJSH', '张先生', '021-12345678', '021-12345679', '月结30天', '华东', 95, 'A级客户', '老客户介绍', '上海市浦东新区示例路1号'),
+    ('001', 'C002', '02', '南方建材公司', 'NFJCGS', '李小姐', '020-87654321', '', '现金', '华南', 100, 'B级客户', '网络推广', '广州市天河区示例路2号'),
+    ('001', 'C003', '01', '北方贸易公司', 'BFMYGS', '王经理', '010-66668888', '010-66668889', '货到付款', '华北', 90, 'A级客户', '展会', '北京市朝阳区示例路3号');
+
+-- 客户的商品单价(商品资料的"客户价格"页)
+CREATE TABLE CustomerItemUnitPriceTable (
+    CompanyID             NVARCHAR(10) NOT NULL,
+    ItemNo                NVARCHAR(50) NOT NULL,
+    Itm                   INT          NOT NULL,
+    CustomerNo            NVARCHAR(50) NOT NULL,
+    CustomerItemUnitPrice DECIMAL(18,6) NOT NULL DEFAULT 0,
+    CustomerItemNo        NVARCHAR(50),
+    PRIMARY KEY (CompanyID, ItemNo, Itm)
+);
+INSERT INTO CustomerItemUnitPriceTable VALUES ('001', 'A001', 1, 'C001', 0.17, 'HD-LS-0620'),
+    ('001', 'A002', 1, 'C001', 3.5, 'HD-HY-04');
