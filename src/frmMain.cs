@@ -45,6 +45,13 @@ namespace Main
 
         }
 
+        //导航界面的按钮：执行名为 itemName 的菜单项的处理程序（如 "barButtonItem9"）
+        public void OpenMenuItem(string itemName)
+        {
+            System.Reflection.MethodInfo m = GetType().GetMethod(itemName + "_ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (m != null) m.Invoke(this, new object[] { this, null });
+        }
+
         //转义SQL字符串中的单引号
         private static string SqlText(string value)
         {

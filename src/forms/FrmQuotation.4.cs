@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Management;
 using System.Net.Sockets;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList;
@@ -17,26 +15,12 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
 using Brireren;
 using Brireren.PublicClass;
-using DBType = Brireren.PublicClass.DBType;
 using System.IO.Compression;
-using Main.Process.Print;
 using DevExpress.XtraGrid.Views.Base;
-using RM.Interop.ReportMachine;
-using RM.ReportEngine;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Main.Query.Sales;
-using NPOI.HSSF.UserModel;
-using NPOI.HPSF;
-using NPOI.POIFS.FileSystem;
-using NPOI.HSSF.Util;
-using NPOI.XSSF.UserModel;
-using NPOI.SS.UserModel;
-using NPOI.SS.Util;
-using ChnCharInfo;
 using System.Net.Mail;
 using System.ServiceModel;
-using Main.Process.Service;
 
 namespace Main.forms
 {

@@ -10,7 +10,7 @@ using DevExpress.Utils;
 using Brireren.PublicClass;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid;
-using System.Data.OleDb;
+using Jet.OleDb;
 using Main.SolriTro;
 using DevExpress.XtraGrid.Columns;
 

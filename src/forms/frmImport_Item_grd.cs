@@ -91,7 +91,7 @@ namespace Main.forms
         /// </summary>
         public void seachExcel(String str)
         {
-            System.Data.OleDb.OleDbDataAdapter myDataAdapter = new System.Data.OleDb.OleDbDataAdapter();
+            Jet.OleDb.OleDbDataAdapter myDataAdapter = new Jet.OleDb.OleDbDataAdapter();
             System.Data.DataSet dstemp = new System.Data.DataSet();
             System.Data.DataTable dt = new System.Data.DataTable();
             string strSheetName = "";
@@ -112,9 +112,9 @@ namespace Main.forms
                     // throws, and the catch below reports it.
                     strCon = "Provider=Microsoft.ACE.OLEDB.12.0; Data Source=" + str + ";Extended Properties='excel 12.0 Xml;hdr=Yes;IMEX=1';Persist Security Info=False";
                 }
-                System.Data.OleDb.OleDbConnection myConn = new System.Data.OleDb.OleDbConnection(strCon);
+                Jet.OleDb.OleDbConnection myConn = new Jet.OleDb.OleDbConnection(strCon);
                 myConn.Open();
-                DataTable myDataTable = myConn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, null);
+                DataTable myDataTable = myConn.GetOleDbSchemaTable(Jet.OleDb.OleDbSchemaGuid.Tables, null);
                 //遍历对应ＥＸＣＥＬ工作表名  
                 if (dt != null && myDataTable.Rows.Count > 0)
                 {
@@ -132,7 +132,7 @@ namespace Main.forms
                         com_works.SelectedIndex = 0;
                     }
 
-                    System.Data.OleDb.OleDbDataAdapter myDataAdapter1 = null;
+                    Jet.OleDb.OleDbDataAdapter myDataAdapter1 = null;
                     System.Data.DataSet dstemp1 = new System.Data.DataSet();
 
                     //遍历 选择表sheet的数据
@@ -140,7 +140,7 @@ namespace Main.forms
                     // The sheet name is bracketed because names returned by the provider can
                     // contain "$" and spaces.
                     string sql = "Select   *   From   [" + strSheetName + "]";
-                    myDataAdapter1 = new System.Data.OleDb.OleDbDataAdapter(sql, strCon);
+                    myDataAdapter1 = new Jet.OleDb.OleDbDataAdapter(sql, strCon);
                     myDataAdapter1.Fill(dstemp1, strSheetName);
                     dt = dstemp1.Tables[strSheetName];
                     myConn.Close();

@@ -5,7 +5,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using Brireren.PublicClass;
 
 namespace Main.forms
@@ -120,12 +119,12 @@ namespace Main.forms
                 FGSales3 = "";
                 // A new quotation gets its number only at save time, dated by the quotation date.
                 // The out value FGSales is passed on to AddSales.
-                edt_SalesNo.Text = ws.GetNumberNo(Author, UserClass.FCompanyID,UserClass.GAppType,UserClass.AppNumber, "送货单", edt_SalesDate.DateTime, out FGSales);
+                edt_SalesNo.Text = ws.GetNumberNo(Author, UserClass.FCompanyID,UserClass.GAppType,UserClass.AppNumber, "送货单", edt_SalesDate.DateTime, ref FGSales);
                 // A payment document number is requested only when a payment is entered. With no
                 // payment, FGSales2 and FGSales3 stay empty.
                 if (edt_SalesPaymentPrice.Value != 0)
                 {
-                    FGSales2 = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, out FGSales3);
+                    FGSales2 = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, ref FGSales3);
                 }
 
                 // The master row is built on the table structure supplied by the service, so the
@@ -176,7 +175,7 @@ namespace Main.forms
                 string customerno = "";
                 if (ws.AddSales(Author, UserClass.FCompanyID, edt_SalesNo.Text.Trim(), UserClass.Compress.CompressDT(dtsList), UserClass.Compress.CompressDT(MainDataTable),
                     FGSales, UserClass.FAutoSaveCustomer, UserClass.FAutoSaveCustomerType, UserClass.FAutoSaveItem, UserClass.FAutoSaveItemType,
-                    FGSales2, FGSales3,UserClass.FUnitType, UserClass.FItemDescUnitPrice, UserClass.FItemDescUnitPriceCompute, UserClass.FItemDescUnitPriceComputeValue, UserClass.FComputeGS, out strError, out customerno))
+                    FGSales2, FGSales3,UserClass.FUnitType, UserClass.FItemDescUnitPrice, UserClass.FItemDescUnitPriceCompute, UserClass.FItemDescUnitPriceComputeValue, UserClass.FComputeGS, ref strError, ref customerno))
                 {
                     EnabledButton(2);
                     EnabledControls(false);
@@ -287,11 +286,11 @@ namespace Main.forms
                 // payment.
                 if (edt_SalesPaymentPrice.Value != 0)
                 {
-                    FGSales2 = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, out FGSales3);
+                    FGSales2 = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, ref FGSales3);
                 }
                 string strError = "";
                 if (ws.UpdateSales(Author, UserClass.FCompanyID, edt_SalesNo.Text.Trim(), UserClass.Compress.CompressDT(dtsList), UserClass.Compress.CompressDT(MainDataTable)
-                    ,FGSales2,FGSales3, out strError))
+                    ,FGSales2,FGSales3, ref strError))
                 {
                     EnabledButton(2);
                     EnabledControls(false);
@@ -474,7 +473,7 @@ namespace Main.forms
                 return;
 
             string strError = "";
-            if (ws.DeleteSales(Author, UserClass.FCompanyID,edt_SalesNo.Text,edt_SalesCustomerNo.Text, out strError))
+            if (ws.DeleteSales(Author, UserClass.FCompanyID,edt_SalesNo.Text,edt_SalesCustomerNo.Text, ref strError))
             {
                 // After a delete, the quotation before the deleted number is shown. If there is
                 // none, the form is cleared.

@@ -20,6 +20,7 @@ namespace Main.forms
         private string XComputeGS;
         private SolriTroSoapClient ws = new SolriTroSoapClient();
         private WebAuthor Author = new WebAuthor();
+        public string QuotationNo = "";
         /// <summary>
         /// Replaced by a fresh table every time either init method runs. It is null until one of
         /// them has run.

@@ -1,7 +1,6 @@
 namespace Main.forms
 {
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Base;
@@ -15,7 +14,8 @@ namespace Main.forms
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
-    using Brireren.PublicClass.UserClass;
+    using BrireRenUserClass = Brireren.PublicClass.UserClass;
+    using static Brireren.PublicClass.UserClass;
 
     public class frmSelectItem : XtraForm
     {

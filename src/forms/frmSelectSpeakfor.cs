@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using Brireren.PublicClass;
 using Main.SolriTro;
-using RM.Interop.ReportMachine;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -18,12 +18,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using Brireren.PublicClass;
-using RM.Interop.ReportMachine;
-using ChnCharInfo;
-using Operate;
-using Control;
-using ResClient;
-using ResClient.Proxy;
 #endregion
 
 namespace Main.forms
@@ -32,7 +26,6 @@ namespace Main.forms
     {
         #region << 变量 >>
         //获取服务
-        private BasicRecervice ws = UserClass.ws;		
         #endregion
 
         #region << 方法 >>

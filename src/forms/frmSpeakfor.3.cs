@@ -6,11 +6,7 @@ using DevExpress.XtraBars;
 
 
 using Brireren.PublicClass;
-using Brireren.PublicClass.Brireren.PublicMethod.BIZComponent;
-using Brireren.PublicClass.Brireren.PublicMethod;
-using Brireren.PublicClass.Brireren.PublicMethod.commonClass;
 using DevExpress.XtraEditors;
-using Brireren.WebReference;
 using DevExpress.Utils;
 
 

@@ -1,24 +1,15 @@
 using System;
 using Brireren.PublicClass;
-using RM.Common.DotNetUI;
 using System.Data;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using RM.Common.DotNetBean;
-using RM.Common.DotNetBusiness;
 using System.Windows;
 using System.IO.IsolatedStorage;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
-using RM.Common.DotNetData;
-using RM.Common.DotNetCode;
-using RM.Common.DotNetReadCard;
-using RM.Common.DotNetUI.HankMessageBox;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using RM.ReportEngine;
 using System.Media;
 using System.Drawing.Printing;
 using System.ServiceModel;
@@ -30,14 +21,8 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 
 using System.Linq;
-using Main.forms.voucher;
 
-using RM.Frm.DotNetUI.Hank;
-using RM.Interop.RMICR;
-using Main.forms.ICRS;
 using DevExpress.XtraGrid.Views.Base;
-using ChnCharInfo;
-using NPOI.XSSF.Model;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Main.forms

@@ -1,24 +1,16 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using RM.ReportEngine;
-using RM.ReportEngine.Expressions;
-using RM.ReportEngine.Print.IO;
 using System.Xml.Serialization;
 using System.ServiceModel;
 using ICSharpCode.SharpZipLib.Zip;
 using Brireren.PublicClass;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraVerticalGrid.Rows;
-using DevExpress.XtraVerticalGrid.Painters;
 
-using RM.Common.CommonForm;
 
-using RM.Accounting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 

@@ -4,17 +4,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Brireren;
 using Brireren.PublicClass;
-using NPOI.HSSF;
-using NPOI.HSSF.UserModel;
-using NPOI.HSSF.Util;
-using NPOI.SS.Util;
-using NPOI.HPSF;
-using NPOI.POIFS;
-using NPOI.Util;
-using NPOI;
 using System.Windows.Forms;
 using Main.SolriTro;
-using RM.Interop.ReportMachine;
 namespace Main.forms
 {
 	/// <summary>
@@ -323,21 +314,6 @@ namespace Main.forms
                     lbl_Status.Text = ws.GetAppStatus(Author, UserClass.FCompanyID, edt_SalesNo.Text);
                 }
             }
-        }
-
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
         }
     }
 }

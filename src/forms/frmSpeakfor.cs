@@ -191,6 +191,7 @@ namespace Main.forms
         private ToolStripMenuItem mem_CellCompute;
         private SolriTroSoapClient ws = new SolriTroSoapClient();
         private WebAuthor Author = new WebAuthor();
+        public string QuotationNo = "";
         public BindingSource MainBindingSource = new BindingSource();
         public bool EditFlag = true;
         private string CustomerNoValue = "";
@@ -212,7 +213,6 @@ namespace Main.forms
         private RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit2;
         private GridView repositoryItemGridLookUpEdit2View;
         private GridView gridView1;
-        private IContainer components = null;
         private PopupMenu popupMenu2;
         private BarButtonItem barpurview;
         private BarButtonItem barprint;

@@ -178,9 +178,11 @@ namespace SolriTroServer
 
         internal static void WriteValue(XmlWriter w, string name, object value, string ns)
         {
+            // A null is left out, as the service's serializer leaves out a null reference: the proxy
+            // then reads null (an xsi:nil string comes back to it as "").
+            if (value == null) return;
             w.WriteStartElement(name, ns);
-            if (value == null) w.WriteAttributeString("nil", XsiNs, "true");
-            else if (value is string s) w.WriteString(s);
+            if (value is string s) w.WriteString(s);
             else if (value is byte[] b) w.WriteBase64(b, 0, b.Length);
             else if (value is bool f) w.WriteString(f ? "true" : "false");
             else if (value is DateTime d) w.WriteString(XmlConvert.ToString(d, XmlDateTimeSerializationMode.RoundtripKind));

@@ -170,16 +170,10 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A toolbar button showing its large glyph above the caption.</summary>
+    /// <summary>A toolbar button (its glyph, or else its large glyph, before the caption).</summary>
     public class BarLargeButtonItem : BarButtonItem
     {
-        internal override Image ImageFor(ItemPlace place) => place == ItemPlace.Toolbar ? (LargeGlyph ?? Glyph) : Glyph;
-        internal override ToolStripItem MakeView(ItemPlace place, object sender)
-        {
-            var v = base.MakeView(place, sender);
-            if (place == ItemPlace.Toolbar) { v.TextImageRelation = TextImageRelation.ImageAboveText; v.ImageScaling = ToolStripItemImageScaling.None; }
-            return v;
-        }
+        internal override Image ImageFor(ItemPlace place) => Glyph ?? LargeGlyph;
     }
 
     /// <summary>A submenu holding its links' items.</summary>

@@ -281,6 +281,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var cm = Manager; if (cm == null) return;
             CloseEditor();
             cm.AddNew();
+            if (cm.Count > 0 && cm.Position != cm.Count - 1) cm.Position = cm.Count - 1;
             NewRowObject = cm.Count > 0 ? cm.Current : null;
             GridControl.FollowPosition();
         }

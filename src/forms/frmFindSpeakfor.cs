@@ -1,0 +1,29 @@
+using System.Data;
+
+namespace Main.forms
+{
+    /// <summary>
+    /// 销售订单查询（frmMain 给出 SQL 等参数，查询、分页、合计见 frmFindBase）。双击一行打开该订单（frmSpeakfor）。
+    /// </summary>
+    public class frmFindSpeakfor : frmFindBase
+    {
+        public frmFindSpeakfor()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OpenRow(DataRow dr)
+        {
+            frmSpeakfor f = DocForm<frmSpeakfor>("frmSpeakfor");
+            if (f == null) return;
+            f.QuotationNo = dr["SalesNo"].ToString();
+            ShowDoc(f);
+        }
+
+        private void InitializeComponent()
+        {
+            this.Name = "frmFindSpeakfor";
+            this.Text = "销售订单查询";
+        }
+    }
+}

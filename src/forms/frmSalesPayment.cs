@@ -1,0 +1,303 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Brireren.PublicClass;
+
+namespace Main.forms
+{
+    /// <summary>
+    /// 收款单资料维护：逐笔浏览收款单（表头 + 冲销明细），新增、修改预收款，删除各类收款单，打印。
+    /// 收款类别：预收（无明细）、应收（冲送货单）、预收冲应收。应收和预收冲应收的新增、修改尚未提供。
+    /// 设 PaymentNo 后显示（或激活）本窗体即打开该单，frmFindPayment 双击时这样用。
+    /// </summary>
+    public class frmSalesPayment : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>A payment to show on Load/Activated; cleared once shown.</summary>
+        public string PaymentNo = string.Empty;
+        private Main.SolriTro.SolriTroSoapClient ws = new Main.SolriTro.SolriTroSoapClient();
+        private Main.SolriTro.WebAuthor Author = FormKit.NewAuthor();
+        private DataTable DetailTable;
+        private bool FEditing = false;
+        private bool FAdding = false;
+        private decimal FOldPrice = 0;
+        private TableLayoutPanel tbl_Master;
+        private DataGridView grd_Detail;
+        private FlowLayoutPanel bar;
+        private TextBox edt_PaymentNo, edt_CustomerNo, edt_CustomerName, edt_PaymentType, edt_PaymentPerson;
+        private TextBox edt_PaymentInvoiceNo, edt_PaymentOtherNo, edt_PaymentRem, edt_PaymentMasterNote;
+        private DateTimePicker edt_PaymentDate;
+        private ComboBox edt_PaymentStatus;
+        private NumericUpDown edt_PaymentPrice;
+
+        public frmSalesPayment()
+        {
+            InitializeComponent();
+        }
+
+        private void frmSalesPayment_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                ShowPayment(PaymentNo != "" ? PaymentNo : ws.GetLastPaymentNo(Author, UserClass.FCompanyID));
+                PaymentNo = "";
+            }
+            catch (Exception ex)
+            {
+                FormKit.Error("收款单读取过程中发生错误，原因为【" + ex.Message + "】");
+            }
+            SetEditMode(false);
+        }
+
+        private void frmSalesPayment_Activated(object sender, EventArgs e)
+        {
+            if (PaymentNo != "" && !FEditing)
+            {
+                ShowPayment(PaymentNo);
+                PaymentNo = "";
+            }
+        }
+
+        private void ShowPayment(string no)
+        {
+            DataTable master = string.IsNullOrEmpty(no) ? null : FormKit.Table(ws.GetPaymentMasterTable(Author, no, UserClass.FCompanyID));
+            DataRow r = master != null && master.Rows.Count > 0 ? master.Rows[0] : null;
+            edt_PaymentNo.Text = Get(r, "PaymentNo");
+            DateTime d;
+            edt_PaymentDate.Value = DateTime.TryParse(Get(r, "PaymentDate"), out d) ? d : DateTime.Today;
+            edt_CustomerNo.Text = Get(r, "CustomerNo");
+            edt_CustomerName.Text = Get(r, "CustomerName");
+            edt_PaymentStatus.SelectedItem = Get(r, "PaymentStatus");
+            if (edt_PaymentStatus.SelectedIndex < 0) edt_PaymentStatus.SelectedIndex = 0;
+            edt_PaymentType.Text = Get(r, "PaymentType");
+            edt_PaymentPerson.Text = Get(r, "PaymentPerson");
+            edt_PaymentInvoiceNo.Text = Get(r, "PaymentInvoiceNo");
+            edt_PaymentOtherNo.Text = Get(r, "PaymentOtherNo");
+            edt_PaymentRem.Text = Get(r, "PaymentRem");
+            decimal price;
+            edt_PaymentPrice.Value = decimal.TryParse(Get(r, "PaymentPrice"), out price) ? price : 0;
+            edt_PaymentMasterNote.Text = Get(r, "PaymentMasterNote");
+            DetailTable = r == null ? null : FormKit.Table(ws.GetPaymentDetailTable(Author, no, UserClass.FCompanyID));
+            grd_Detail.DataSource = DetailTable;
+        }
+
+        private static string Get(DataRow r, string field)
+        {
+            return r != null && r.Table.Columns.Contains(field) ? r[field].ToString() : "";
+        }
+
+        private void SetEditMode(bool editing)
+        {
+            FEditing = editing;
+            foreach (Control c in tbl_Master.Controls)
+            {
+                if (!(c is Label)) c.Enabled = editing;
+            }
+            edt_PaymentNo.Enabled = false;
+            edt_CustomerName.Enabled = false;
+            foreach (Control c in bar.Controls)
+            {
+                string t = c.Text;
+                c.Enabled = (t == "保存" || t == "取消" || t == "选择客户") == editing || t == "退出";
+            }
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            ShowPayment(null);
+            edt_PaymentPerson.Text = UserClass.FUserNo;
+            FAdding = true;
+            SetEditMode(true);
+            edt_CustomerNo.Focus();
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            if (edt_PaymentNo.Text == "") return;
+            if (edt_PaymentStatus.Text != "预收")
+            {
+                FormKit.Warn("目前只能修改预收款的收款单！");
+                return;
+            }
+            FOldPrice = edt_PaymentPrice.Value;
+            FAdding = false;
+            SetEditMode(true);
+        }
+
+        private void btnCustomer_Click(object sender, EventArgs e)
+        {
+            frmSelectCustomer f = new frmSelectCustomer();
+            try
+            {
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    edt_CustomerNo.Text = f.CustomerNo;
+                    edt_CustomerName.Text = f.CustomerName;
+                    if (edt_PaymentType.Text == "") edt_PaymentType.Text = f.CustomerPaymentType;
+                }
+            }
+            finally
+            {
+                f.Dispose();
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            SetEditMode(false);
+            Go(() => FAdding ? ws.GetLastPaymentNo(Author, UserClass.FCompanyID) : edt_PaymentNo.Text);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (edt_CustomerNo.Text.Trim() == "")
+            {
+                FormKit.Warn("客户编号不能为空！");
+                edt_CustomerNo.Focus();
+                return;
+            }
+            if (edt_PaymentStatus.Text != "预收")
+            {
+                FormKit.Warn("应收及预收冲应收的收款请在送货单中录入，这里目前只能录入预收款！");
+                return;
+            }
+            string ErrMsg = "";
+            string date = edt_PaymentDate.Value.ToString("yyyy-MM-dd");
+            try
+            {
+                bool ok;
+                string no = edt_PaymentNo.Text;
+                if (FAdding)
+                {
+                    string OutStrSQL = "";
+                    no = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", edt_PaymentDate.Value, ref OutStrSQL);
+                    ok = ws.EditSK_YF(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), "预收", edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, edt_PaymentMasterNote.Text, UserClass.FUserNo, OutStrSQL, ref ErrMsg);
+                }
+                else
+                {
+                    ok = ws.UpdateSK_YF(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), "预收", edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, edt_PaymentMasterNote.Text, UserClass.FUserNo, FOldPrice, ref ErrMsg);
+                }
+                if (!ok)
+                {
+                    FormKit.Error("收款单保存过程中发生错误，原因为【" + ErrMsg + "】");
+                    return;
+                }
+                SetEditMode(false);
+                ShowPayment(no);
+            }
+            catch (Exception ex)
+            {
+                FormKit.Error("收款单保存过程中发生错误，原因为【" + ex.Message + "】");
+            }
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            string no = edt_PaymentNo.Text;
+            if (no == "" || !FormKit.Ask("确定要删除收款单【" + no + "】吗？")) return;
+            string ErrMsg = "";
+            try
+            {
+                bool ok;
+                string status = edt_PaymentStatus.Text;
+                if (status == "预收")
+                    ok = ws.DeleteSK_YF(Author, UserClass.FCompanyID, no, edt_CustomerNo.Text, edt_PaymentPrice.Value, ref ErrMsg);
+                else if (status == "应收")
+                    ok = ws.DeleteSK_YS(Author, UserClass.FCompanyID, no, edt_CustomerNo.Text, edt_PaymentPrice.Value, DetailTable, ref ErrMsg);
+                else
+                    ok = ws.DeleteSK_YFCYS(Author, UserClass.FCompanyID, no, edt_CustomerNo.Text, edt_PaymentPrice.Value, DetailTable, ref ErrMsg);
+                if (!ok)
+                {
+                    FormKit.Error("收款单删除过程中发生错误，原因为【" + ErrMsg + "】");
+                    return;
+                }
+                string prev = ws.GetPrePaymentNo(Author, UserClass.FCompanyID, no);
+                ShowPayment(prev != "" ? prev : ws.GetLastPaymentNo(Author, UserClass.FCompanyID));
+            }
+            catch (Exception ex)
+            {
+                FormKit.Error("收款单删除过程中发生错误，原因为【" + ex.Message + "】");
+            }
+        }
+
+        /// <summary>Moves to the number the service returns; an empty answer leaves the current one.</summary>
+        private void Go(Func<string> next)
+        {
+            try
+            {
+                string no = next();
+                if (!string.IsNullOrEmpty(no)) ShowPayment(no);
+            }
+            catch (Exception ex)
+            {
+                FormKit.Error("收款单读取过程中发生错误，原因为【" + ex.Message + "】");
+            }
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            if (edt_PaymentNo.Text == "") return;
+            frmReportForm f = new frmReportForm();
+            try
+            {
+                f.dt = FormKit.Table(ws.GetPaymentReport(Author, UserClass.FCompanyID, edt_PaymentNo.Text));
+                f.ReportType = "收款单";
+                f.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                FormKit.Error("收款单打印过程中发生错误，原因为【" + ex.Message + "】");
+            }
+            finally
+            {
+                f.Close();
+                f.Dispose();
+            }
+        }
+
+        private static TextBox NewText() => new TextBox();
+
+        private void InitializeComponent()
+        {
+            FormKit.Window(this, "frmSalesPayment", "收款单资料维护", 760, 520);
+            this.grd_Detail = FormKit.Grid(this, true);
+            this.grd_Detail.Name = "grd_Detail";
+            this.tbl_Master = FormKit.Fields(this);
+            this.tbl_Master.ColumnCount = 4;
+            this.tbl_Master.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            this.tbl_Master.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
+            this.tbl_Master.ColumnStyles[1].Width = 50F;
+            this.tbl_Master.ColumnStyles[3].Width = 50F;
+            this.edt_PaymentNo = FormKit.Field(tbl_Master, "收款单号", NewText());
+            this.edt_PaymentDate = FormKit.Field(tbl_Master, "收款日期", new DateTimePicker());
+            this.edt_PaymentDate.Format = DateTimePickerFormat.Short;
+            this.edt_CustomerNo = FormKit.Field(tbl_Master, "客户编号", NewText());
+            this.edt_CustomerName = FormKit.Field(tbl_Master, "客户名称", NewText());
+            this.edt_PaymentStatus = FormKit.Field(tbl_Master, "收款类别", FormKit.Combo("预收", "应收", "预收冲应收"));
+            this.edt_PaymentType = FormKit.Field(tbl_Master, "收款方式", NewText());
+            this.edt_PaymentPerson = FormKit.Field(tbl_Master, "收款人", NewText());
+            this.edt_PaymentPrice = FormKit.Field(tbl_Master, "收款金额", new NumericUpDown());
+            this.edt_PaymentPrice.DecimalPlaces = 2;
+            this.edt_PaymentPrice.Maximum = 1000000000;
+            this.edt_PaymentPrice.Minimum = -1000000000;
+            this.edt_PaymentInvoiceNo = FormKit.Field(tbl_Master, "发票号码", NewText());
+            this.edt_PaymentOtherNo = FormKit.Field(tbl_Master, "相关号码", NewText());
+            this.edt_PaymentRem = FormKit.Field(tbl_Master, "摘要", NewText());
+            this.edt_PaymentMasterNote = FormKit.Field(tbl_Master, "备注", NewText());
+            this.bar = FormKit.Bar(this, DockStyle.Top);
+            FormKit.Button(bar, "新增", new EventHandler(this.btnAdd_Click));
+            FormKit.Button(bar, "修改", new EventHandler(this.btnEdit_Click));
+            FormKit.Button(bar, "删除", new EventHandler(this.btnDelete_Click));
+            FormKit.Button(bar, "保存", new EventHandler(this.btnSave_Click));
+            FormKit.Button(bar, "取消", new EventHandler(this.btnCancel_Click));
+            FormKit.Button(bar, "选择客户", new EventHandler(this.btnCustomer_Click));
+            FormKit.Button(bar, "首笔", (s, e) => Go(() => ws.GetFirstPaymentNo(Author, UserClass.FCompanyID)));
+            FormKit.Button(bar, "上一笔", (s, e) => Go(() => ws.GetPrePaymentNo(Author, UserClass.FCompanyID, edt_PaymentNo.Text)));
+            FormKit.Button(bar, "下一笔", (s, e) => Go(() => ws.GetNextPaymentNo(Author, UserClass.FCompanyID, edt_PaymentNo.Text)));
+            FormKit.Button(bar, "末笔", (s, e) => Go(() => ws.GetLastPaymentNo(Author, UserClass.FCompanyID)));
+            FormKit.Button(bar, "打印", new EventHandler(this.btnPrint_Click));
+            FormKit.Button(bar, "退出", (s, e) => Close());
+            this.Load += new EventHandler(this.frmSalesPayment_Load);
+            this.Activated += new EventHandler(this.frmSalesPayment_Activated);
+        }
+    }
+}
