@@ -47,6 +47,12 @@ namespace SolriTroServer
             c.Out("strDate", found ? (System.DateTime)dt.Rows[0]["LogDate"] : c.Date("strDate"));
         }
 
+        // byte[] GetCompanyTable(CompanyID): the company's row.
+        void GetCompanyTable(Call c)
+        {
+            c.Result(Call.Zip(c.Query("CompanyTable", "select * from CompanyTable where CompanyID=@p0", c.Str("CompanyID"))));
+        }
+
         // string GetUserName(CompnayID [sic], UserNo): the user's name, "" when unknown.
         void GetUserName(Call c)
         {

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms bar controls used by src/ (namespace DevExpress.XtraBars).
+// Stand-in for the DevExpress.* WinForms controls used by src/: namespace DevExpress.XtraBars (bars, menus, status bar).
 // A BarManager shows its bars as ToolStrips (the status bar as a StatusStrip) inside the form's BarDockControls;
 // bar items become ToolStrip items (one per link, so an item may sit in several bars and menus), a PopupMenu is a
 // ContextMenuStrip (the drop-down of a DropDown button), and item shortcuts are caught in the form's key handling.

@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms ribbon controls used by src/ (namespace DevExpress.XtraBars.Ribbon).
+// Stand-in for the DevExpress.* WinForms controls used by src/: namespace DevExpress.XtraBars.Ribbon.
 // The project's ribbon has no pages: its navigation is the application menu. RibbonControl shows it as a menu bar
 // (one menu per application-menu link, the page-header items on the right); clicking an item raises its ItemClick.
 using System;

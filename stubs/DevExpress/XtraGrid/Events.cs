@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress WinForms grid controls used by src/ (namespaces DevExpress.XtraGrid.Views.*):
+// Stand-in for the DevExpress.* WinForms controls used by src/: namespaces DevExpress.XtraGrid.Views.* (grid),
 // the event arguments and delegates of the grid view, and the row indicator cell info.
 // The grid raises every event with the GridView as sender.
 using System;

@@ -1,5 +1,5 @@
-// Stand-in for the DevExpress WinForms grid controls used by src/ (namespaces DevExpress.XtraGrid and
-// DevExpress.XtraGrid.Columns): grid columns, their collection and options, and column footer summaries.
+// Stand-in for the DevExpress.* WinForms controls used by src/: namespaces DevExpress.XtraGrid and
+// DevExpress.XtraGrid.Columns: grid columns, their collection and options, and column footer summaries.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// Stand-in for the DevExpress WinForms grid controls used by src/ (namespaces DevExpress.XtraGrid.Views.Base and
-// DevExpress.XtraGrid.Views.Grid): the grid view with its columns, options, row handles, cell values, editing
+// Stand-in for the DevExpress.* WinForms controls used by src/: namespaces DevExpress.XtraGrid.Views.Base and
+// DevExpress.XtraGrid.Views.Grid, the grid view with its columns, options, row handles, cell values, editing
 // state, footer summaries and export. The rows are those of the GridControl's data source (through the same
 // CurrencyManager the grid and any BindingSource share); row handle = index in that list, the row added by
 // AddNewRow is the new-item row until it is left, negative handles are "no data row".
@@ -252,6 +252,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var cm = Manager; int i = IndexOf(value);
                 if (cm == null || i < 0) return;
                 CloseEditor();
+                if (cm.Position != i && !ValidateModifiedRow(cm.Position)) return;
                 if (cm.Position != i) cm.Position = i;
                 GridControl.FollowPosition();
             }

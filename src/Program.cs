@@ -1,0 +1,50 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Windows.Forms;
+
+using Brireren.PublicClass;
+
+namespace Main
+{
+    static class Program
+    {
+        /// <summary>
+        /// 程序入口：公司别和员工编号取自 App.config，名称向服务器查询，然后打开主窗体。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Mono's proxy answers a synchronous call through the thread's synchronization context; with
+            // the WinForms one installed on the UI thread, which is waiting for that answer, the call would
+            // hang until its timeout. Every service call here is synchronous, so none is installed.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            UserClass.FCompanyID = ConfigurationManager.AppSettings["CompanyID"];
+            UserClass.FUserNo = ConfigurationManager.AppSettings["UserNo"];
+
+            Main.SolriTro.SolriTroSoapClient ws = new Main.SolriTro.SolriTroSoapClient();
+            Main.SolriTro.WebAuthor Author = new Main.SolriTro.WebAuthor();
+            Author.UserID = "<service-user>";
+            Author.Password = "<service-password>";
+            try
+            {
+                UserClass.FUserName = ws.GetUserName(Author, UserClass.FCompanyID, UserClass.FUserNo);
+                DataTable dt = UserClass.Compress.DeCompressdt(ws.GetCompanyTable(Author, UserClass.FCompanyID));
+                if (dt.Rows.Count > 0)
+                {
+                    UserClass.FCompanyName = dt.Rows[0]["CompanyName"].ToString();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("无法连接服务器：" + ex.Message, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            Application.Run(new frmMain());
+        }
+    }
+}

@@ -1,0 +1,152 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brireren.PublicClass;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Main.Tests
+{
+    /// <summary>The main window's own jobs, driven through its menu items and its closing, as the start opens it.</summary>
+    [Collection("server")]
+    public class MainWindowTests : IDisposable
+    {
+        readonly ServerFixture server;
+        frmMain main;
+
+        public MainWindowTests(ServerFixture server)
+        {
+            this.server = server;
+            UserClass.FCompanyID = "001";
+            UserClass.FUserNo = "001";
+            UserClass.FCompanyName = "示例公司";
+            UserClass.FUserName = "管理员";
+            Ui.Run(() => { main = new frmMain(); main.Show(); Ui.Pump(); });
+        }
+
+        public void Dispose()
+        {
+            UserClass.FUserNo = "001";
+            Ui.Run(() => { if (!main.IsDisposed) Ui.Answer(() => main.Close(), DialogResult.OK); });
+        }
+
+        static string Buffer => Path.Combine(Application.StartupPath, "Buffer");
+
+        [Fact]
+        public void StartShowsTheMenuAndTheStatusBar()
+        {
+            Ui.Run(() =>
+            {
+                var texts = Ui.Items(main).Select(i => i.Text).ToList();
+                Assert.Contains("基本资料维护", texts);
+                Assert.Contains("系统及权限维护", texts);
+                Assert.Contains("公司名称:示例公司", texts);
+                Assert.Contains("当前用户:管理员", texts);
+                Assert.Contains(texts, t => t.StartsWith("登陆时间:" + DateTime.Now.ToString("yyyy年MM月dd日")));
+            });
+        }
+
+        [Fact]
+        public void StartAndRefreshWriteTheLookupLists()
+        {
+            var dt = new DataTable();
+            dt.ReadXmlSchema(Path.Combine(Buffer, "ItemUnitTablesc.xml"));
+            dt.ReadXml(Path.Combine(Buffer, "ItemUnitTable.xml"));
+            Assert.NotEmpty(dt.Rows);
+            Assert.Equal(44, Directory.GetFiles(Buffer, "*.xml").Length);
+
+            Directory.Delete(Buffer, true);
+            Directory.CreateDirectory(Buffer);
+            Ui.Run(() => Ui.Answer(() => Ui.Click(main, "刷新本地数据字典"), DialogResult.OK));
+            Assert.Equal(44, Directory.GetFiles(Buffer, "*.xml").Length);
+        }
+
+        [Fact]
+        public void ChosenSkinIsAppliedAndKeptForTheNextStart()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Answer(() => main.OpenMenuItem("barButtonItem2"), f =>
+                {
+                    if (f.Name != "frmSkin") { f.DialogResult = DialogResult.Cancel; return; }
+                    var list = f.Controls.OfType<ListBox>().First();
+                    list.SelectedItem = list.Items.Cast<string>().Last();
+                    Ui.Items(f).ToList();
+                    f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).OfType<Button>().First(b => b.Text.StartsWith("确定")).PerformClick();
+                });
+                string chosen = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
+                Assert.Equal(DevExpress.Skins.SkinManager.Default.Skins.Cast<DevExpress.Skins.SkinContainer>().Last().SkinName, chosen);
+                var next = new frmMain();
+                next.CheckFile();
+                next.GetXmlSkin();
+                Assert.Equal(chosen, next.defaultSkinName);
+                next.Dispose();
+            });
+        }
+
+        [Fact]
+        public void NavigationOpensOnceAndIsActivatedAfterwards()
+        {
+            Ui.Run(() =>
+            {
+                foreach (var nav in main.MdiChildren.Where(f => f.Name == "frmNav").ToList()) nav.Close();
+                Ui.Click(main, "进入导航界面");
+                Ui.Click(main, "进入导航界面");
+                Ui.Pump();
+                Assert.Single(main.MdiChildren, f => f.Name == "frmNav");
+            });
+        }
+
+        [Fact]
+        public void ClosingAsksAndCancelKeepsTheWindow()
+        {
+            Ui.Run(() =>
+            {
+                var asked = Ui.Answer(() => main.Close(), DialogResult.Cancel);
+                Assert.Contains("确定要退出", Assert.Single(asked));
+                Assert.False(main.IsDisposed);
+                Assert.True(main.Visible);
+            });
+        }
+
+        [Fact]
+        public void AFormTheUserDoesNotHoldIsRefused()
+        {
+            UserClass.FUserNo = "002";
+            Ui.Run(() =>
+            {
+                var said = Ui.Answer(() => Ui.Click(main, "客户基本资料维护"), DialogResult.OK);
+                Assert.Equal("您没有使用本功能的权限！", Assert.Single(said));
+                Assert.DoesNotContain(main.MdiChildren, f => f.Name == "frmCustomer");
+            });
+        }
+
+        [Fact]
+        public void SingleSeatCheckEndsTheProgramWhenTheUserIsOnAnotherMachine()
+        {
+            Execute("insert into UserLogTable (CompanyID, UserNo, ComputeName, ComputeIP, LogDate) values ('001', '001', 'OTHER-PC', '10.1.2.3', '2026-01-01')");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    var timer = (Timer)typeof(frmMain).GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                    var said = Ui.Answer(() => typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty }), DialogResult.OK);
+                    Assert.Contains("OTHER-PC", Assert.Single(said));
+                });
+            }
+            finally { Execute("delete from UserLogTable"); }
+        }
+
+        void Execute(string sql)
+        {
+            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
+            {
+                conn.Open();
+                using (var cmd = new SqliteCommand(sql, conn)) cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}
