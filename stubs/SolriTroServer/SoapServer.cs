@@ -75,8 +75,11 @@ namespace SolriTroServer
             if (File.Exists(DbFile)) return;
             string dir = Path.GetDirectoryName(DbFile);
             if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
-            string schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SolriTro.sql");
-            string script = File.ReadAllText(schema, Encoding.UTF8);
+            // SolriTro.sql first, then the schema files of the later jobs (SolriTro.<Job>.sql).
+            string dirOfSql = AppDomain.CurrentDomain.BaseDirectory;
+            string script = string.Concat(new[] { Path.Combine(dirOfSql, "SolriTro.sql") }
+                .Concat(Directory.GetFiles(dirOfSql, "SolriTro.*.sql").OrderBy(f => f, StringComparer.Ordinal))
+                .Select(f => File.ReadAllText(f, Encoding.UTF8) + "\n"));
             using (var cn = new SqliteConnection(connectionString))
             {
                 cn.Open();

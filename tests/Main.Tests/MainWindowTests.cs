@@ -140,6 +140,29 @@ namespace Main.Tests
             finally { Execute("delete from UserLogTable"); }
         }
 
+        [Theory]
+        [InlineData("基本资料数据字典", "frmBase"), InlineData("商品基本资料维护", "frmItem"), InlineData("客户基本资料维护", "frmCustomer")]
+        [InlineData("员工基本资料维护", "frmUser"), InlineData("微信用户名单维护", "frmWechat"), InlineData("订单资料维护", "frmSpeakfor")]
+        [InlineData("送货单资料维护", "frmQuotation"), InlineData("送货单批次处理", "frmBatchSales"), InlineData("收款单资料维护", "frmSalesPayment")]
+        [InlineData("销售订单查询", "frmFindSpeakfor"), InlineData("送货单查询", "frmFindSales"), InlineData("订单未交表", "frmFindSpeakforDetail")]
+        [InlineData("对账单", "frmFindSalesDetail"), InlineData("订单资料汇总(依商品)", "frmFindSpeakforTotalByItem")]
+        [InlineData("订单资料汇总(依客户)", "frmFindSalesTotalByCustomer"), InlineData("送货单资料汇总(依客户)", "frmFindSalesTotalByCustomer")]
+        [InlineData("送货资料汇总(依商品)", "frmFindSalesTotalByItem"), InlineData("送货单汇总(依业务员)", "frmFindSalesTotalByPerson")]
+        [InlineData("客户收款表", "frmFindPayment"), InlineData("客户收款/应收统计表", "frmTotalCustomerPayment"), InlineData("员工权限资料维护", "frmPurview")]
+        [InlineData("系统参数设置", "frmSystem"), InlineData("栏目设置复制", "frmCopyGridSet"), InlineData("默认打印机设置", "frmDefaultPrint")]
+        [InlineData("自定义栏目设置", "frmSetDefine"), InlineData("用户密码更改", "frmChangePassword"), InlineData("数据库初始化", "frmDBInit")]
+        public void EveryMenuItemOpensItsForm(string caption, string form)
+        {
+            Ui.Run(() =>
+            {
+                var dialogs = new System.Collections.Generic.List<string>();
+                var said = Ui.Answer(() => Ui.Click(main, caption), f => { dialogs.Add(f.Name); f.DialogResult = DialogResult.Cancel; });
+                Ui.Pump();
+                Assert.True(said.All(string.IsNullOrEmpty), string.Join(" | ", said));
+                Assert.True(dialogs.Contains(form) || main.MdiChildren.Any(f => f.Name == form && f.Visible), form + " did not open");
+            });
+        }
+
         void Execute(string sql)
         {
             using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
