@@ -37,6 +37,16 @@ namespace Main
                 {
                     UserClass.FCompanyName = dt.Rows[0]["CompanyName"].ToString();
                 }
+                // 员工的单项权限（员工权限资料维护里的 ItemTypeAdd … CannotUpdateUnitPrice）放进同名的 UserClass.P* 栏位
+                dt = UserClass.Compress.DeCompressdt(ws.GetUserMaster(Author, UserClass.FUserNo, UserClass.FCompanyID));
+                foreach (DataColumn dc in dt.Columns)
+                {
+                    System.Reflection.FieldInfo flag = typeof(UserClass).GetField("P" + dc.ColumnName);
+                    if (flag != null && flag.FieldType == typeof(bool) && dt.Rows.Count > 0)
+                    {
+                        flag.SetValue(null, dt.Rows[0][dc].ToString().Trim().Equals("True"));
+                    }
+                }
             }
             catch (Exception ex)
             {

@@ -208,29 +208,33 @@ namespace Main.forms
         }
 
         /// <summary>
-        /// The document window T (permission key = its Name), the open one if there is one, else a new
-        /// MDI child. null when the user lacks the permission.
+        /// Opens the document window T (permission key = its Name) on a number: setNo gives it the number,
+        /// then the open one is brought forward (its Activated loads the number), else a new MDI child is
+        /// shown. Nothing when the user lacks the permission.
         /// </summary>
-        protected T DocForm<T>(string formName) where T : Form, new()
+        protected void OpenDoc<T>(string formName, Action<T> setNo) where T : Form, new()
         {
             if (!ws.CheckPurviewForSearch(Author, UserClass.FCompanyID, UserClass.FUserNo, formName))
             {
                 MessageBox.Show("您没有使用本功能的权限！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return null;
+                return;
             }
+            T doc = null;
             foreach (Form f in Application.OpenForms)
             {
-                if (f is T && f.Name == formName) return (T)f;
+                if (f is T && f.Name == formName)
+                {
+                    doc = (T)f;
+                    break;
+                }
             }
-            T n = new T();
-            n.MdiParent = this.MdiParent;
-            return n;
-        }
-
-        /// <summary>Shows a new document window or brings the open one forward (its Activated loads the number).</summary>
-        protected static void ShowDoc(Form f)
-        {
-            if (f.Visible) f.Activate(); else f.Show();
+            if (doc == null)
+            {
+                doc = new T();
+                doc.MdiParent = this.MdiParent;
+            }
+            setNo(doc);
+            if (doc.Visible) doc.Activate(); else doc.Show();
         }
 
         private void InitializeComponent()

@@ -14,10 +14,7 @@ namespace Main.forms
 
         protected override void OpenRow(DataRow dr)
         {
-            frmSalesPayment f = DocForm<frmSalesPayment>("frmSalesPayment");
-            if (f == null) return;
-            f.PaymentNo = dr["PaymentNo"].ToString();
-            ShowDoc(f);
+            OpenDoc<frmSalesPayment>("frmSalesPayment", f => f.PaymentNo = dr["PaymentNo"].ToString());
         }
 
         private void InitializeComponent()

@@ -14,10 +14,7 @@ namespace Main.forms
 
         protected override void OpenRow(DataRow dr)
         {
-            frmQuotation f = DocForm<frmQuotation>("frmQuotation");
-            if (f == null) return;
-            f.QuotationNo = dr["SalesNo"].ToString();
-            ShowDoc(f);
+            OpenDoc<frmQuotation>("frmQuotation", f => f.QuotationNo = dr["SalesNo"].ToString());
         }
 
         private void InitializeComponent()

@@ -14,10 +14,7 @@ namespace Main.forms
 
         protected override void OpenRow(DataRow dr)
         {
-            frmSpeakfor f = DocForm<frmSpeakfor>("frmSpeakfor");
-            if (f == null) return;
-            f.QuotationNo = dr["SalesNo"].ToString();
-            ShowDoc(f);
+            OpenDoc<frmSpeakfor>("frmSpeakfor", f => f.QuotationNo = dr["SalesNo"].ToString());
         }
 
         private void InitializeComponent()

@@ -30,7 +30,6 @@ namespace Main.forms
         private DataTable FMapTable;
         private string FConString = "";
         private bool FSelecting = false;
-        private IContainer components = null;
         private PanelControl panelControl1;
         private LabelControl labelControl1, labelControl2;
         private TextEdit txt_ExcelPath;
@@ -236,18 +235,8 @@ namespace Main.forms
             }
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
             this.panelControl1 = new PanelControl();
             this.labelControl1 = new LabelControl();
             this.labelControl2 = new LabelControl();

@@ -68,7 +68,7 @@ namespace Main.forms
                 WebAuthor.UserID = "<SERVICE_USER_ID>";
                 WebAuthor.Password = "<SERVICE_PASSWORD>";
                 string strItemTypeNo = this.TypeDataTable.Rows[this.TypeBindingSource.Position]["ItemTypeNo"].ToString();
-                bool CheckExists = SolriTroSoapClient.CheckDataExists(WebAuthor, "ItemTypeTable", "ItemParentNo", strItemTypeNo, Brireren.PublicClass.UserClass.FCompanyID);
+                bool CheckExists = SolriTroSoapClient.CheckDataExists(WebAuthor, "ItemTypeTable", "ItemTypeParent", strItemTypeNo, Brireren.PublicClass.UserClass.FCompanyID);
                 if (CheckExists)
                 {
                     MessageBox.Show("编号为【" + strItemTypeNo + "】的类别，已有下级分类，无法删除！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);

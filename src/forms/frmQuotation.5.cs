@@ -118,7 +118,7 @@ namespace Main.forms
                 FGSales2 = "";
                 FGSales3 = "";
                 // A new quotation gets its number only at save time, dated by the quotation date.
-                // The out value FGSales is passed on to AddSales.
+                // The value FGSales comes back through ref and is passed on to AddSales.
                 edt_SalesNo.Text = ws.GetNumberNo(Author, UserClass.FCompanyID,UserClass.GAppType,UserClass.AppNumber, "送货单", edt_SalesDate.DateTime, ref FGSales);
                 // A payment document number is requested only when a payment is entered. With no
                 // payment, FGSales2 and FGSales3 stay empty.

@@ -235,7 +235,7 @@ namespace Main.forms
             {
                 if (lbl_Status.Text == "未打印")
                 {
-                    lbl_Status.Text = ws.GetAppStatus(Author, UserClass.FCompanyID, edt_SalesNo.Text);
+                    lbl_Status.Text = ws.GetSpeakforAppStatus(Author, UserClass.FCompanyID, edt_SalesNo.Text);
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace Main.forms
             {
                 if (lbl_Status.Text == "未打印")
                 {
-                    lbl_Status.Text = ws.GetAppStatus(Author, UserClass.FCompanyID, edt_SalesNo.Text);
+                    lbl_Status.Text = ws.GetSpeakforAppStatus(Author, UserClass.FCompanyID, edt_SalesNo.Text);
                 }
             }
         }
@@ -311,7 +311,7 @@ namespace Main.forms
             {
                 if (lbl_Status.Text == "未打印")
                 {
-                    lbl_Status.Text = ws.GetAppStatus(Author, UserClass.FCompanyID, edt_SalesNo.Text);
+                    lbl_Status.Text = ws.GetSpeakforAppStatus(Author, UserClass.FCompanyID, edt_SalesNo.Text);
                 }
             }
         }

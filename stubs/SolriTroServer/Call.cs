@@ -22,6 +22,7 @@ namespace SolriTroServer
 
         readonly XmlElement wrapper;
         readonly string ns;
+        readonly bool unqualified;
         readonly List<KeyValuePair<string, object>> outputs = new List<KeyValuePair<string, object>>();
 
         public string Operation { get; }
@@ -34,6 +35,9 @@ namespace SolriTroServer
         {
             Operation = operation;
             ns = wrapper.NamespaceURI == RequestNs ? RequestNs : SoapServer.Tempuri;
+            // <Op xmlns="http://tempuri.org/"><Part xmlns="">: the parts, and so the reply's, are unqualified.
+            XmlElement first = wrapper.ChildNodes.OfType<XmlElement>().FirstOrDefault();
+            unqualified = ns == SoapServer.Tempuri && first != null && first.NamespaceURI == "";
             // <Op xmlns="http://www.webservice.example/"><request>parameters</request></Op>
             this.wrapper = (ns == RequestNs ? wrapper.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == "request") : null) ?? wrapper;
         }
@@ -127,8 +131,21 @@ namespace SolriTroServer
             w.WriteStartElement(Operation + "Response", ns);
             // The request-framed operations answer <OpResponse><OpResult><OpResult>value</OpResult>...</OpResult>.
             if (ns == RequestNs) w.WriteStartElement(Operation + "Result", ns);
-            foreach (var o in outputs) SoapServer.WriteValue(w, o.Key, o.Value, ns);
+            foreach (var o in outputs)
+            {
+                if (o.Value is DataTable t) WriteTable(w, o.Key, t);
+                else SoapServer.WriteValue(w, o.Key, o.Value, unqualified ? "" : ns);
+            }
             if (ns == RequestNs) w.WriteEndElement();
+            w.WriteEndElement();
+        }
+
+        // A DataTable result travels as the proxy's XmlSerializer reads it: an inline xs:schema and a diffgram.
+        void WriteTable(XmlWriter w, string name, DataTable t)
+        {
+            w.WriteStartElement(name, ns);
+            if (string.IsNullOrEmpty(t.TableName)) t.TableName = "Table";
+            ((System.Xml.Serialization.IXmlSerializable)t).WriteXml(w);
             w.WriteEndElement();
         }
 
@@ -152,7 +169,7 @@ namespace SolriTroServer
         SqliteCommand Command(string sql, object[] args)
         {
             var cmd = Db.CreateCommand();
-            cmd.CommandText = sql;
+            cmd.CommandText = Translate(sql);
             for (int i = 0; i < args.Length; i++)
                 cmd.Parameters.AddWithValue("@p" + i, args[i] ?? DBNull.Value);
             return cmd;
@@ -165,16 +182,44 @@ namespace SolriTroServer
             using (var cmd = Command(sql, args))
             using (var r = cmd.ExecuteReader())
             {
-                for (int i = 0; i < r.FieldCount; i++) dt.Columns.Add(r.GetName(i), r.GetFieldType(i));
-                var values = new object[r.FieldCount];
+                // A column without a declared type (an expression, a sum) is typed here by all its
+                // values, not by the first row's: 3 and 2.5 make a decimal column. A repeated name
+                // gets a number, as a data adapter names it (Itm, Itm1).
+                var declared = new Type[r.FieldCount];
+                for (int i = 0; i < r.FieldCount; i++)
+                    declared[i] = string.IsNullOrEmpty(r.GetDataTypeName(i)) ? null : r.GetFieldType(i);
+                var names = Enumerable.Range(0, r.FieldCount).Select(r.GetName).ToArray();
+                var rows = new List<object[]>();
                 while (r.Read())
                 {
+                    var values = new object[r.FieldCount];
                     r.GetValues(values);
-                    dt.Rows.Add(values);
+                    rows.Add(values);
                 }
+                for (int i = 0; i < names.Length; i++)
+                {
+                    string name = names[i];
+                    for (int n = 1; dt.Columns.Contains(name); n++) name = names[i] + n;
+                    Type type = declared[i] ?? ValueType(rows.Select(v => v[i]).Where(v => !(v is DBNull)).ToList());
+                    dt.Columns.Add(name, type);
+                    if (declared[i] == null && type != typeof(object))
+                        foreach (var v in rows)
+                            if (!(v[i] is DBNull)) v[i] = Convert.ChangeType(v[i], type, System.Globalization.CultureInfo.InvariantCulture);
+                }
+                foreach (var v in rows) dt.Rows.Add(v);
             }
             dt.AcceptChanges();
             return dt;
+        }
+
+        // Long when every value is whole, decimal for numbers with fractions, string for text, object for a mix.
+        static Type ValueType(List<object> values)
+        {
+            if (values.Count == 0) return typeof(string);
+            if (values.All(v => v is long)) return typeof(long);
+            if (values.All(v => v is long || v is double || v is decimal)) return typeof(decimal);
+            if (values.All(v => v is string)) return typeof(string);
+            return values.Select(v => v.GetType()).Distinct().Count() == 1 ? values[0].GetType() : typeof(object);
         }
 
         public object Scalar(string sql, params object[] args)
@@ -189,6 +234,56 @@ namespace SolriTroServer
         public int Execute(string sql, params object[] args)
         {
             using (var cmd = Command(sql, args)) return cmd.ExecuteNonQuery();
+        }
+        #endregion
+
+        #region 语句转换
+        // The client writes some SQL for the original database; these are its constructs that SQLite
+        // reads otherwise, rewritten outside string literals: the owner prefix dbo. (the finders of
+        // frmMain), a leading "select top n" (frmSelectSpeakfor: top 0 for the empty structure) and the
+        // table function GetItemType('class', 'company') (frmSelectItem: the class and its sub-classes).
+        static readonly Regex topN = new Regex(@"^(\s*select\s+)top\s+(\d+)\s+", RegexOptions.IgnoreCase);
+        static readonly Regex dbo = new Regex(@"\Gdbo\.", RegexOptions.IgnoreCase);
+        static readonly Regex itemType = new Regex(@"\GGetItemType\s*\(\s*('(?:[^']|'')*')\s*,\s*('(?:[^']|'')*')\s*\)", RegexOptions.IgnoreCase);
+
+        public static string Translate(string sql)
+        {
+            if (string.IsNullOrEmpty(sql)) return sql;
+            Match top = topN.Match(sql);
+            if (top.Success) sql = top.Groups[1].Value + sql.Substring(top.Length).TrimEnd().TrimEnd(';') + " limit " + top.Groups[2].Value;
+            var sb = new System.Text.StringBuilder(sql.Length);
+            for (int i = 0; i < sql.Length;)
+            {
+                char ch = sql[i];
+                if (ch == '\'')
+                {
+                    int end = i + 1;
+                    while (end < sql.Length && (sql[end] != '\'' || end + 1 < sql.Length && sql[end + 1] == '\''))
+                        end += sql[end] == '\'' ? 2 : 1;
+                    end = Math.Min(end + 1, sql.Length);
+                    sb.Append(sql, i, end - i);
+                    i = end;
+                    continue;
+                }
+                bool wordStart = i == 0 || !(char.IsLetterOrDigit(sql[i - 1]) || sql[i - 1] == '_' || sql[i - 1] == '.');
+                Match m;
+                if (wordStart && (m = dbo.Match(sql, i)).Success)
+                {
+                    i += m.Length;
+                    continue;
+                }
+                if (wordStart && (m = itemType.Match(sql, i)).Success)
+                {
+                    sb.Append("(with recursive ItemTypeTree(ItemTypeNo) as (select " + m.Groups[1].Value +
+                        " union select Sub.ItemTypeNo from ItemTypeTable Sub join ItemTypeTree on Sub.ItemTypeParent = ItemTypeTree.ItemTypeNo" +
+                        " where Sub.CompanyID = " + m.Groups[2].Value + ") select ItemTypeNo from ItemTypeTree)");
+                    i += m.Length;
+                    continue;
+                }
+                sb.Append(ch);
+                i++;
+            }
+            return sb.ToString();
         }
         #endregion
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
@@ -29,7 +30,7 @@ namespace Main.Tests
         [Fact]
         public void CompressedTablesRoundTrip()
         {
-            var dt = new DataTable("T");
+            var dt = new DataTable(); // unnamed, as frmPurview uploads its tables
             dt.Columns.Add("名称");
             dt.Rows.Add("螺丝");
             Assert.Equal("螺丝", UserClass.Compress.DeCompressdt(UserClass.Compress.CompressDT(dt)).Rows[0][0]);
@@ -51,6 +52,26 @@ namespace Main.Tests
                 new OleDbDataAdapter(cmd).Fill(dt);
                 Assert.True(dt.Columns.Contains("ReportDefault"));
             }
+        }
+
+        [Fact]
+        public void GridLayoutIsSavedAndReadBack()
+        {
+            Ui.Run(() =>
+            {
+                var items = new DataTable("ItemTable");
+                items.Columns.Add("ItemNo");
+                items.Columns.Add("ItemName");
+                var grid = new DevExpress.XtraGrid.GridControl { DataSource = new BindingSource { DataSource = items } };
+                var view = new DevExpress.XtraGrid.Views.Grid.GridView();
+                grid.MainView = view;
+                string err = "";
+                Assert.True(UserClass.SetGrid("frmSelectItem", "gd_View", view, ref err), err);
+                view.Columns["ItemName"].Width = 222;
+                Assert.True(UserClass.SaveGridWidthAndSortSet("frmSelectItem", "gd_View", view, ref err), err);
+                DataRow saved = UserClass.GetSetGrid("frmSelectItem", "gd_View").Select("FieldNo='ItemName'")[0];
+                Assert.Equal(222, Convert.ToInt32(saved["GridWidth"]));
+            });
         }
 
         [Fact]

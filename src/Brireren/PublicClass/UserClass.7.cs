@@ -65,7 +65,8 @@ namespace Brireren.PublicClass
                 MemoryStream stream = new MemoryStream();
                 ZipOutputStream zipOut = new ZipOutputStream(stream);
 
-                zipOut.PutNextEntry(new ZipEntry(dt.TableName));
+                // SharpZipLib 1.3.2 and later refuse an empty entry name; an unnamed table (frmPurview's) is zipped as "Table".
+                zipOut.PutNextEntry(new ZipEntry(dt.TableName == "" ? "Table" : dt.TableName));
                 BinaryFormatter formatter = new BinaryFormatter();
                 dt.RemotingFormat = SerializationFormat.Binary;
                 formatter.Serialize(zipOut, dt);
