@@ -22,7 +22,8 @@ namespace SolriTroServer
 
         // byte[] GetGridTable(CompanyID, FormName, GridName, UserNo, DataTable Dtjg): the user's
         // stored columns of the grid in SEQ order. With none stored, one row per column of Dtjg
-        // (the grid's data structure, no rows) in its order: shown, width 100.
+        // (the grid's data structure, no rows) in its order: shown, width 100, captioned as the
+        // company's system field of that name (SystemFieldTable), else by the column's caption.
         void GetGridTable(Call c)
         {
             object[] key = { c.Str("CompanyID"), c.Str("UserNo"), c.Str("FormName"), c.Str("GridName") };
@@ -33,7 +34,8 @@ namespace SolriTroServer
                 foreach (DataColumn col in jg.Columns)
                 {
                     int n = dt.Rows.Count + 1;
-                    dt.Rows.Add(key[0], key[1], key[2], key[3], n, col.ColumnName, GridFieldType(col), col.Caption, 100, col.ColumnName != "CompanyID", n);
+                    dt.Rows.Add(key[0], key[1], key[2], key[3], n, col.ColumnName, GridFieldType(col), c.Scalar("select FieldChineseName from SystemFieldTable" +
+                        " where CompanyID=@p0 and FieldNo=@p1", key[0], col.ColumnName) ?? col.Caption, 100, col.ColumnName != "CompanyID", n);
                 }
             dt.AcceptChanges();
             c.Result(Call.Zip(dt));
