@@ -74,8 +74,7 @@ namespace Main.Tests
                     if (f.Name != "frmSkin") { f.DialogResult = DialogResult.Cancel; return; }
                     var list = f.Controls.OfType<ListBox>().First();
                     list.SelectedItem = list.Items.Cast<string>().Last();
-                    Ui.Items(f).ToList();
-                    f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).OfType<Button>().First(b => b.Text.StartsWith("确定")).PerformClick();
+                    ((Button)f.AcceptButton).PerformClick();
                 });
                 string chosen = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName;
                 Assert.Equal(DevExpress.Skins.SkinManager.Default.Skins.Cast<DevExpress.Skins.SkinContainer>().Last().SkinName, chosen);
@@ -127,15 +126,17 @@ namespace Main.Tests
         [Fact]
         public void SingleSeatCheckEndsTheProgramWhenTheUserIsOnAnotherMachine()
         {
-            Execute("insert into UserLogTable (CompanyID, UserNo, ComputeName, ComputeIP, LogDate) values ('001', '001', 'OTHER-PC', '10.1.2.3', '2026-01-01')");
+            Func<System.Collections.Generic.List<string>> tick = () =>
+            {
+                var timer = (Timer)typeof(frmMain).GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                return Ui.Answer(() => typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty }), DialogResult.OK);
+            };
             try
             {
-                Ui.Run(() =>
-                {
-                    var timer = (Timer)typeof(frmMain).GetField("timer1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-                    var said = Ui.Answer(() => typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty }), DialogResult.OK);
-                    Assert.Contains("OTHER-PC", Assert.Single(said));
-                });
+                Execute("insert into UserLogTable (CompanyID, UserNo, ComputeName, ComputeIP, LogDate) values ('001', '001', '" + UserClass.GetComputeName() + "', '" + UserClass.GetComputeIP() + "', '2026-01-01')");
+                Ui.Run(() => Assert.Empty(tick()));
+                Execute("insert into UserLogTable (CompanyID, UserNo, ComputeName, ComputeIP, LogDate) values ('001', '001', 'OTHER-PC', '10.1.2.3', '2026-01-02')");
+                Ui.Run(() => Assert.Contains("OTHER-PC", Assert.Single(tick())));
             }
             finally { Execute("delete from UserLogTable"); }
         }
