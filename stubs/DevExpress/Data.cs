@@ -4,7 +4,7 @@ using System;
 namespace DevExpress.Data
 {
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum UnboundColumnType { Bound, Decimal, String, Object }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
 
     /// <summary>One step of a custom summary (Start, one Calculate per row, Finalize); the handler sets CustomValue.</summary>

@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public enum LookAndFeelStyle { Skin }
 
     /// <summary>Look-and-feel settings. Default is shared by every form that uses the default look;
     /// SetSkinStyle records the skin and raises StyleChanged so open forms repaint in its colours.</summary>

@@ -10,8 +10,8 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum FormatType { None, Numeric }
+    public enum EditorShowMode { Default, Click }
 
     /// <summary>How a value is turned into text: FormatString ("{0:F2}", "N2", "yyyy-MM-dd") by FormatType.</summary>
     public class FormatInfo
@@ -80,7 +80,6 @@ namespace DevExpress.Utils
     public class ImageCollection : Component, ISupportInitialize
     {
         readonly ImageList list = new ImageList { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(16, 16) };
-        public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
 
         /// <summary>Images from a resource stream; null (no resource) leaves the list as it is.</summary>

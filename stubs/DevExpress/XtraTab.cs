@@ -9,7 +9,7 @@ using DevExpress.XtraTab;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+    public enum TabHeaderLocation { Top, Bottom }
 
     public class XtraTabPage : TabPage { }
 

@@ -39,7 +39,6 @@ namespace DevExpress.XtraTreeList.Columns
     {
         readonly TreeList owner;
         internal TreeListColumnCollection(TreeList owner) { this.owner = owner; }
-        public new void Add(TreeListColumn c) { c.Owner = owner; base.Add(c); owner.RefreshData(); }
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) c.Owner = owner; base.AddRange(columns); owner.RefreshData(); }
     }
 }

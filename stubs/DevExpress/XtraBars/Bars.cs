@@ -11,12 +11,12 @@ using DevExpress.XtraBars.Ribbon;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
-    [Flags] public enum BarCanDockStyle { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, Floating = 16, Standalone = 32, All = 63 }
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, Glyph = 2, PaintStyle = 4, Width = 8, KeyTip = 16 }
-    public enum BarStaticItemSize { None, Content, Spring }
+    public enum BarButtonStyle { Default, DropDown }
+    [Flags] public enum BarCanDockStyle { Bottom = 8, All = 63 }
+    public enum BarDockStyle { Left, Top, Right, Bottom }
+    public enum BarItemPaintStyle { CaptionGlyph }
+    [Flags] public enum BarLinkUserDefines { PaintStyle = 4 }
+    public enum BarStaticItemSize { Content, Spring }
 
     /// <summary>A key combination that clicks the item while its form is active.</summary>
     public class BarShortcut
@@ -208,7 +208,6 @@ namespace DevExpress.XtraBars
     public class PopupMenu : Component, ISupportInitialize
     {
         ContextMenuStrip menu;
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public string Name { get; set; } = "";
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
@@ -274,7 +273,6 @@ namespace DevExpress.XtraBars
         bool built, keysHooked;
         int init;
 
-        public BarManager() { }
         public BarManager(IContainer container) { container?.Add(this); }
 
         public List<Bar> Bars { get; } = new List<Bar>();

@@ -8,8 +8,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, Office2019 }
-    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+    public enum RibbonControlStyle { Office2010 }
+    [Flags] public enum RibbonItemStyles { Large = 1, SmallWithText = 2 }
 
     /// <summary>A form with a ribbon (a plain Form here).</summary>
     public class RibbonForm : Form
@@ -21,7 +21,6 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The application menu: the links shown as the ribbon's menus.</summary>
     public class ApplicationMenu : PopupMenu
     {
-        public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
     }
 

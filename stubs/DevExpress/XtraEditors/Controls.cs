@@ -6,11 +6,11 @@ using System.Collections.Generic;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, OK, Delete, Plus, Minus }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum ButtonPredefines { Ellipsis, Combo, DropDown }
+    public enum BorderStyles { NoBorder, Style3D }
+    public enum TextEditStyles { Standard, DisableTextEditor }
     public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
-    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum EditValueChangedFiringMode { Buffered }
 
     public class EditorButton
     {
@@ -75,9 +75,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ChangingEventArgs : System.ComponentModel.CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
     }
     public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 
@@ -92,7 +89,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ProcessNewValueEventArgs : EventArgs
     {
-        public ProcessNewValueEventArgs(object displayValue) { DisplayValue = displayValue; }
         public object DisplayValue { get; }
     }
     public delegate void ProcessNewValueEventHandler(object sender, ProcessNewValueEventArgs e);
@@ -100,7 +96,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx, Simple, Regular }
+    public enum MaskType { None, Numeric }
 
     public class MaskProperties
     {

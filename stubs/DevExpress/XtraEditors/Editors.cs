@@ -14,13 +14,13 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum BreadCrumbMode { Path, Edit }
-    public enum WaitAnimationOptions { Default, Panel, Indicator }
+    public enum BreadCrumbMode { Edit }
+    public enum WaitAnimationOptions { Panel, Indicator }
 
-    /// <summary>Base of all editors: a Control with Properties, an EditValue and the value it had when editing began.</summary>
+    /// <summary>Base of all editors: a Control with Properties and an EditValue.</summary>
     public class BaseEdit : UserControl
     {
-        object editValue, oldEditValue;
+        object editValue;
         readonly RepositoryItem properties;
         protected Control Inner { get; private set; }
         bool syncing;
@@ -42,9 +42,6 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set { if (Equals(editValue, value)) return; editValue = value; RaiseEditValueChanged(); }
         }
-        /// <summary>The value at the time editing started (focus entered, or the grid opened the editor).</summary>
-        public virtual object OldEditValue => oldEditValue;
-        internal void BeginEditing() => oldEditValue = EditValue;
 
         public event EventHandler EditValueChanged;
         protected void RaiseEditValueChanged()
@@ -93,7 +90,6 @@ namespace DevExpress.XtraEditors
 
         public new bool Focus() => Inner != null && Inner.CanFocus ? Inner.Focus() : base.Focus();
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (Inner != null && Inner.CanFocus) Inner.Focus(); }
-        protected override void OnEnter(EventArgs e) { BeginEditing(); base.OnEnter(e); }
     }
 
     /// <summary>Single-line text editor (TextBox).</summary>
@@ -451,7 +447,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
 
         public bool Checked { get => Check.Checked; set => Check.Checked = value; }
-        public override object EditValue { get => Check.Checked; set => Check.Checked = value is bool b ? b : Convert.ToString(value) == "1" || string.Equals(Convert.ToString(value), "true", StringComparison.OrdinalIgnoreCase); }
         public event EventHandler CheckedChanged;
         protected virtual void OnCheckedChanged(EventArgs e) => CheckedChanged?.Invoke(this, e);
         protected override void OnPropertiesChanged()
@@ -474,7 +469,6 @@ namespace DevExpress.XtraEditors
             get => Picture.Image;
             set { if (Picture.Image == value) return; Picture.Image = value; RaiseEditValueChanged(); }
         }
-        public override object EditValue { get => Image; set => Image = value as System.Drawing.Image; }
 
         protected override void OnPropertiesChanged()
         {

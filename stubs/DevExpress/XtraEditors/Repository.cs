@@ -34,14 +34,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseClick(object sender, EventArgs e) => Click?.Invoke(sender, e);
         internal void RaiseDoubleClick(object sender, EventArgs e) => DoubleClick?.Invoke(sender, e);
         internal void RaiseEditValueChanged(object sender) => EditValueChanged?.Invoke(sender, EventArgs.Empty);
-        /// <summary>Returns false when a handler cancels the change.</summary>
-        internal bool RaiseEditValueChanging(object sender, object oldValue, object newValue)
-        {
-            if (EditValueChanging == null) return true;
-            var e = new ChangingEventArgs(oldValue, newValue);
-            EditValueChanging(sender, e);
-            return !e.Cancel;
-        }
         /// <summary>Lets ParseEditValue handlers convert an entered value.</summary>
         internal object ParseValue(object sender, object value)
         {

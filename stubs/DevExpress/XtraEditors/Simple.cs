@@ -10,8 +10,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum ImageLocation { Default, TopCenter, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter }
+    public enum LabelAutoSizeMode { None }
+    public enum ImageLocation { TopCenter, MiddleCenter, MiddleRight, BottomCenter }
 
     /// <summary>A Form painted in the colours of the skin chosen through UserLookAndFeel.Default.</summary>
     public class XtraForm : Form

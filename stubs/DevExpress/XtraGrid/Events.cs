@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Never }
 
     /// <summary>A cell value: after it was stored (CellValueChanged) or while it is being typed (CellValueChanging).</summary>
     public class CellValueChangedEventArgs : EventArgs
@@ -31,7 +31,6 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The data source item of the row (a DataRowView for tables).</summary>
         public object Row { get; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
         public object Value { get; set; }
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -57,7 +56,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
         public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; } = "";
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 }
@@ -81,7 +79,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; }
         public IndicatorObjectInfoArgs Info { get; }
         public AppearanceObject Appearance => Info.Appearance;
-        public bool Handled { get; set; }
     }
     public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
 }

@@ -10,26 +10,21 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
+    public enum ColumnSortMode { Custom }
 
     /// <summary>A footer summary: SummaryType over FieldName, shown with DisplayFormat ("{0:F2}").</summary>
     public class GridSummaryItem
     {
         public GridSummaryItem() { }
-        public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-        { SummaryType = summaryType; FieldName = fieldName ?? ""; DisplayFormat = displayFormat ?? ""; }
         public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
         public string FieldName { get; set; } = "";
         public string DisplayFormat { get; set; } = "";
-        public object Tag { get; set; }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
-        public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
-            : base(summaryType, fieldName, displayFormat) { }
     }
 }
 
@@ -126,11 +121,8 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(GridView view) { this.view = view; }
 
         public int Count => list.Count;
-        public GridColumn this[int index] => list[index];
         public GridColumn this[string fieldName] => list.Find(c => c.FieldName == fieldName)
             ?? list.Find(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public int IndexOf(GridColumn column) => list.IndexOf(column);
-        public bool Contains(GridColumn column) => list.Contains(column);
         public IEnumerator GetEnumerator() => list.GetEnumerator();
         internal List<GridColumn> Items => list;
 

@@ -1,8 +1,8 @@
 // Stand-in for the DevExpress.* WinForms controls used by src/: namespaces DevExpress.XtraGrid.Views.Base and
 // DevExpress.XtraGrid.Views.Grid, the grid view with its columns, options, row handles, cell values, editing
 // state, footer summaries and export. The rows are those of the GridControl's data source (through the same
-// CurrencyManager the grid and any BindingSource share); row handle = index in that list, the row added by
-// AddNewRow is the new-item row until it is left, negative handles are "no data row".
+// CurrencyManager the grid and any BindingSource share); row handle = index in that list, negative handles are
+// "no data row".
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -45,9 +45,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum DrawFocusRectStyle { RowFocus }
+    public enum GridEditingMode { Inplace }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
 
     public class GridOptionsBehavior
     {
@@ -120,12 +120,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>The table view of a GridControl.</summary>
     public class GridView : BaseView
     {
-        internal const int InvalidRowHandle = int.MinValue, NewItemRowHandle = int.MinValue + 1;
+        internal const int InvalidRowHandle = int.MinValue;
         internal readonly List<GridColumn> Order = new List<GridColumn>(); // visible columns, left to right
         int indicatorWidth = -1, rowHeight = -1;
         internal bool RowModified;
-        internal object NewRowObject;
-        internal object EditOldValue;
         internal readonly HashSet<object> Checked = new HashSet<object>();
         ActiveEditorProxy editor;
 
@@ -224,25 +222,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         CurrencyManager Manager => GridControl?.Manager;
         IList List => Manager?.List;
         int Count => List?.Count ?? 0;
-        bool NewRowPending
-        {
-            get
-            {
-                var l = List;
-                if (NewRowObject == null || l == null || l.Count == 0 || !ReferenceEquals(l[l.Count - 1], NewRowObject)) return false;
-                return !(NewRowObject is DataRowView v) || v.IsNew;
-            }
-        }
-        internal int HandleOf(int index) => index < 0 || index >= Count ? InvalidRowHandle
-            : (index == Count - 1 && NewRowPending ? NewItemRowHandle : index);
+        internal int HandleOf(int index) => index < 0 || index >= Count ? InvalidRowHandle : index;
         internal int IndexOf(int handle)
         {
-            if (handle == NewItemRowHandle) return NewRowPending ? Count - 1 : -1;
             return handle >= 0 && handle < DataRowCount ? handle : -1;
         }
         internal object RowObject(int handle) { int i = IndexOf(handle); return i < 0 ? null : List[i]; }
 
-        public int DataRowCount => Count - (NewRowPending ? 1 : 0);
+        public int DataRowCount => Count;
 
         public int FocusedRowHandle
         {
@@ -264,28 +251,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             set { if (value != null) GridControl?.FocusColumn(value); }
         }
 
-        public bool IsNewItemRow(int rowHandle) => rowHandle == NewItemRowHandle;
-        public int GetVisibleRowHandle(int rowVisibleIndex) => HandleOf(rowVisibleIndex);
-        public bool IsLastVisibleRow
-        {
-            get { int h = FocusedRowHandle; return h == NewItemRowHandle || (h >= 0 && h == DataRowCount - 1 && !NewRowPending); }
-        }
         public bool FocusedRowModified => RowModified || (GridControl?.Host.IsCurrentCellDirty ?? false);
 
         public DataRow GetDataRow(int rowHandle) => (RowObject(rowHandle) as DataRowView)?.Row;
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public int GetFocusedDataSourceRowIndex() { var cm = Manager; return cm == null || cm.Count == 0 ? -1 : cm.Position; }
-
-        /// <summary>Adds a row to the data source and focuses it; it stays the new-item row until it is left.</summary>
-        public void AddNewRow()
-        {
-            var cm = Manager; if (cm == null) return;
-            CloseEditor();
-            cm.AddNew();
-            if (cm.Count > 0 && cm.Position != cm.Count - 1) cm.Position = cm.Count - 1;
-            NewRowObject = cm.Count > 0 ? cm.Current : null;
-            GridControl.FollowPosition();
-        }
 
         /// <summary>Ends the cell edit and moves to the first row (this posts a pending edit).</summary>
         public void MoveFirst() { CloseEditor(); if (DataRowCount > 0) FocusedRowHandle = 0; }
@@ -352,11 +322,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, null, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => column == null ? null : GetRowCellValue(FocusedRowHandle, column, column.FieldName);
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(FocusedRowHandle, null, fieldName, value);
-        public void SetFocusedRowCellValue(GridColumn column, object value) { if (column != null) SetRowCellValue(FocusedRowHandle, column, column.FieldName, value); }
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, null, fieldName, value);
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column, column.FieldName, value); }
 
         /// <summary>Converts a value for a field: "" and null become empty, text is parsed in the current culture.</summary>
         internal static object ToFieldValue(object value, Type type, bool table)
@@ -391,7 +357,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>A focused row is being left: posts it (RowUpdated) when it was changed.</summary>
         internal void OnRowLeft(int index, object row)
         {
-            if (ReferenceEquals(row, NewRowObject)) NewRowObject = null;
             if (!RowModified) return;
             RowModified = false;
             RowUpdated?.Invoke(this, new RowObjectEventArgs(index, row));
@@ -407,7 +372,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         // ---- in-place editor ----
         /// <summary>The open cell editor (null when no cell is being edited).</summary>
         public BaseEdit ActiveEditor
-            => GridControl != null && GridControl.Host.IsCurrentCellInEditMode ? (editor ?? (editor = new ActiveEditorProxy(this))) : null;
+            => GridControl != null && GridControl.Host.IsCurrentCellInEditMode ? (editor ?? (editor = new ActiveEditorProxy())) : null;
 
         internal bool CanEdit(GridColumn c)
         {
@@ -505,17 +470,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             using (var fs = new FileStream(filePath, FileMode.Create, FileAccess.Write)) book.Write(fs);
         }
 
-        /// <summary>What ActiveEditor returns: the text of the open cell editor, and the cell value it started from.</summary>
-        sealed class ActiveEditorProxy : BaseEdit
-        {
-            readonly GridView view;
-            public ActiveEditorProxy(GridView view) { this.view = view; }
-            public override object EditValue
-            {
-                get => view.GridControl?.Host.EditingControl?.Text;
-                set { var c = view.GridControl?.Host.EditingControl; if (c != null) c.Text = value == null || value is DBNull ? "" : Convert.ToString(value, CultureInfo.CurrentCulture); }
-            }
-            public override object OldEditValue => view.EditOldValue;
-        }
+        /// <summary>What ActiveEditor returns while a cell is being edited (the sender of the cell editor's events).</summary>
+        sealed class ActiveEditorProxy : BaseEdit { }
     }
 }
