@@ -6,7 +6,7 @@ using Brireren.PublicClass;
 namespace Main.forms
 {
     /// <summary>
-    /// 送货单批次处理：按条件（frmDocQuery）列出送货单，勾选后批量更改单据状态，或批量预览、打印。
+    /// 送货单批次处理：按条件（frmDocQuery）分页列出送货单，勾选后批量更改单据状态，或批量预览、打印。
     /// </summary>
     public class frmBatchSales : DevExpress.XtraEditors.XtraForm
     {
@@ -16,32 +16,30 @@ namespace Main.forms
         private DataGridView grd_Sales;
         private DataTable MainDataTable;
         private string FWhere = string.Empty;
+        private int CurrPage = 1, AllPage = 0, AllRows = 0;
+        private ComboBox edt_PageSize;
+        private Label lbl_Page;
 
         public frmBatchSales()
         {
             InitializeComponent();
         }
 
-        private void LoadData()
+        /// <summary>The page (1 .. AllPage) of the notes; users limited to their own documents see only those.</summary>
+        private void LoadData(int page)
         {
-            int CurrPage = 1, AllPage = 0, AllRows = 0;
+            string where = "1=1" + FWhere + (UserClass.PUserShowApp ? " and SalesPerson = '" + UserClass.FUserNo.Replace("'", "''") + "'" : "");
+            CurrPage = Math.Max(1, AllPage > 0 ? Math.Min(page, AllPage) : page);
             try
             {
-                MainDataTable = UserClass.GetFirstPage("SalesMasterTable", "1=1" + FWhere, "SalesNo", 1, 1000, ref CurrPage, ref AllPage, ref AllRows);
+                MainDataTable = UserClass.GetGoPage("SalesMasterTable", where, "SalesNo", 1, Convert.ToInt32(edt_PageSize.SelectedItem), ref CurrPage, ref AllPage, ref AllRows);
             }
             catch (Exception ex)
             {
                 FormKit.Error("资料查询过程中发生错误，原因为【" + ex.Message + "】");
                 return;
             }
-            // Users limited to their own documents see only those.
-            if (UserClass.PUserShowApp && MainDataTable.Columns.Contains("SalesPerson"))
-            {
-                for (int i = MainDataTable.Rows.Count - 1; i >= 0; i--)
-                {
-                    if (MainDataTable.Rows[i]["SalesPerson"].ToString() != UserClass.FUserNo) MainDataTable.Rows.RemoveAt(i);
-                }
-            }
+            lbl_Page.Text = "第 " + CurrPage + " / " + AllPage + " 页，共 " + AllRows + " 笔";
             DataColumn sel = MainDataTable.Columns.Add(SelectField, typeof(bool));
             sel.SetOrdinal(0);
             foreach (DataRow dr in MainDataTable.Rows)
@@ -49,9 +47,12 @@ namespace Main.forms
                 dr[SelectField] = false;
             }
             grd_Sales.DataSource = MainDataTable;
+            DataTable names = frmFindBase.FieldNames(ws, Author, MainDataTable);
             foreach (DataGridViewColumn c in grd_Sales.Columns)
             {
                 c.ReadOnly = c.DataPropertyName != SelectField;
+                DataRow[] named = names != null ? names.Select("FieldNo = '" + c.DataPropertyName + "'") : new DataRow[0];
+                if (named.Length > 0) c.HeaderText = named[0]["FieldChineseName"].ToString();
             }
         }
 
@@ -69,7 +70,8 @@ namespace Main.forms
             {
                 q.Dispose();
             }
-            LoadData();
+            AllPage = 0;
+            LoadData(1);
         }
 
         private void SelectAll(bool value)
@@ -122,7 +124,7 @@ namespace Main.forms
                 f.Close();
                 f.Dispose();
             }
-            LoadData();
+            LoadData(CurrPage);
         }
 
         /// <summary>The report rows of every chosen note, one report for all of them.</summary>
@@ -162,13 +164,26 @@ namespace Main.forms
             this.grd_Sales.Name = "grd_Sales";
             FlowLayoutPanel bar = FormKit.Bar(this, DockStyle.Top);
             FormKit.Button(bar, "查询", new EventHandler(this.btnQuery_Click));
+            FormKit.Button(bar, "首页", (s, e) => LoadData(1));
+            FormKit.Button(bar, "上页", (s, e) => LoadData(CurrPage - 1));
+            FormKit.Button(bar, "下页", (s, e) => LoadData(CurrPage + 1));
+            FormKit.Button(bar, "末页", (s, e) => LoadData(AllPage));
+            this.edt_PageSize = FormKit.Combo("100", "200", "500", "1000");
+            this.edt_PageSize.Width = 60;
+            this.edt_PageSize.Margin = new Padding(3, 5, 3, 3);
+            this.edt_PageSize.SelectedIndexChanged += (s, e) => { AllPage = 0; if (this.IsHandleCreated) LoadData(1); };
+            bar.Controls.Add(this.edt_PageSize);
             FormKit.Button(bar, "全选", (s, e) => SelectAll(true));
             FormKit.Button(bar, "全不选", (s, e) => SelectAll(false));
             FormKit.Button(bar, "更改状态", new EventHandler(this.btnCheck_Click));
             FormKit.Button(bar, "批量预览", (s, e) => BatchReport(false));
             FormKit.Button(bar, "批量打印", (s, e) => BatchReport(true));
             FormKit.Button(bar, "退出", (s, e) => Close());
-            this.Load += (s, e) => LoadData();
+            this.lbl_Page = new Label();
+            this.lbl_Page.AutoSize = true;
+            this.lbl_Page.Margin = new Padding(12, 8, 3, 3);
+            bar.Controls.Add(this.lbl_Page);
+            this.Load += (s, e) => LoadData(1);
         }
     }
 }

@@ -90,10 +90,14 @@ namespace Main.forms
             lbl_Page.Text = "第 " + CurrPage + " / " + AllPage + " 页，共 " + AllRows + " 笔";
         }
 
-        /// <summary>One read-only column per result column; SumField columns get a footer sum.</summary>
+        /// <summary>
+        /// One read-only column per result column, captioned as the user's grid settings name the field,
+        /// else as the system fields do (QueryFieldInfo); SumField columns get a footer sum.
+        /// </summary>
         private void BuildColumns(DataTable dt)
         {
             string sums = "," + SumField.Replace(" ", "") + ",";
+            DataTable names = FieldNames(ws, Author, dt);
             bool local = true;
             int i = 0;
             foreach (DataColumn dc in dt.Columns)
@@ -107,6 +111,8 @@ namespace Main.forms
                 {
                     local = false;
                 }
+                DataRow[] named = caption == "" && names != null ? names.Select("FieldNo = '" + dc.ColumnName + "'") : new DataRow[0];
+                if (named.Length > 0) caption = named[0]["FieldChineseName"].ToString();
                 GridColumn col = new GridColumn();
                 col.Name = "col" + dc.ColumnName;
                 col.FieldName = dc.ColumnName;
@@ -121,6 +127,21 @@ namespace Main.forms
                     col.SummaryItem.DisplayFormat = "{0:F2}";
                 }
                 gd_View.Columns.Add(col);
+            }
+        }
+
+        /// <summary>The system fields' captions of the table's columns (FieldNo, FieldChineseName); null when the service can't tell.</summary>
+        internal static DataTable FieldNames(Main.SolriTro.SolriTroSoapClient ws, Main.SolriTro.WebAuthor author, DataTable dt)
+        {
+            try
+            {
+                DataTable structure = dt.Clone();
+                if (structure.TableName == "") structure.TableName = "Table";
+                return FormKit.Table(ws.QueryFieldInfo(author, structure));
+            }
+            catch
+            {
+                return null;
             }
         }
 
@@ -251,6 +272,7 @@ namespace Main.forms
             this.gd_View.OptionsBehavior.Editable = false;
             this.gd_View.OptionsView.ShowGroupPanel = false;
             this.gd_View.OptionsView.ShowFooter = true;
+            this.gd_View.OptionsView.ColumnAutoWidth = false;
             this.gd_View.DoubleClick += new EventHandler(this.gd_View_DoubleClick);
             this.Controls.Add(this.grdContent);
             FlowLayoutPanel bar = FormKit.Bar(this, DockStyle.Top);

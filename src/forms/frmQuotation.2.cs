@@ -557,15 +557,16 @@ namespace Main.forms
                 EnabledControls(false);
                 //判断是否是第一次使用系统
                 string SalesNo = "";
-                // With no quotation passed in, the service supplies a number for this company, app
-                // setting and user. An empty answer means there is nothing to open.
-                if (QuotationNo == "")
+                // With no quotation passed in (nor one that Activated, under Mono raised while the
+                // wait dialog shows, already opened), the service supplies a number for this company,
+                // app setting and user. An empty answer means there is nothing to open.
+                if (QuotationNo == "" && edt_SalesNo.Text == "")
                 {
                     SalesNo = ws.GetMaxSalesNo(Author, UserClass.FCompanyID, UserClass.PUserShowApp, UserClass.FUserNo);
                 }
                 else
                 {
-                    SalesNo = QuotationNo;  //考虑报价单转销售单功能
+                    SalesNo = QuotationNo != "" ? QuotationNo : edt_SalesNo.Text;  //考虑报价单转销售单功能
                 }
 
                 // With no number, the screen stays in the initial state (mode 1) and no data is

@@ -6,8 +6,9 @@ using Brireren.PublicClass;
 namespace Main.forms
 {
     /// <summary>
-    /// 收款单资料维护：逐笔浏览收款单（表头 + 冲销明细），新增、修改预收款，删除各类收款单，打印。
-    /// 收款类别：预收（无明细）、应收（冲送货单）、预收冲应收。应收和预收冲应收的新增、修改尚未提供。
+    /// 收款单资料维护：逐笔浏览收款单（表头 + 冲销明细），新增、修改、删除各类收款单，打印。
+    /// 收款类别：预收（无明细）、应收（冲送货单）、预收冲应收（以客户的预收款冲送货单）。应收及预收冲应收
+    /// 选定客户后，明细列出客户未收完的送货单，填入各单的冲销金额，收款金额即其合计。
     /// 设 PaymentNo 后显示（或激活）本窗体即打开该单，frmFindPayment 双击时这样用。
     /// </summary>
     public class frmSalesPayment : DevExpress.XtraEditors.XtraForm
@@ -27,7 +28,7 @@ namespace Main.forms
         private TextBox edt_PaymentInvoiceNo, edt_PaymentOtherNo, edt_PaymentRem, edt_PaymentMasterNote;
         private DateTimePicker edt_PaymentDate;
         private ComboBox edt_PaymentStatus;
-        private NumericUpDown edt_PaymentPrice;
+        private NumericUpDown edt_PaymentPrice, edt_CustomerYF;
 
         public frmSalesPayment()
         {
@@ -38,7 +39,8 @@ namespace Main.forms
         {
             try
             {
-                ShowPayment(PaymentNo != "" ? PaymentNo : ws.GetLastPaymentNo(Author, UserClass.FCompanyID));
+                // Under Mono Activated may come first and have shown the payment asked for already.
+                ShowPayment(PaymentNo != "" ? PaymentNo : edt_PaymentNo.Text != "" ? edt_PaymentNo.Text : ws.GetLastPaymentNo(Author, UserClass.FCompanyID));
                 PaymentNo = "";
             }
             catch (Exception ex)
@@ -76,8 +78,63 @@ namespace Main.forms
             decimal price;
             edt_PaymentPrice.Value = decimal.TryParse(Get(r, "PaymentPrice"), out price) ? price : 0;
             edt_PaymentMasterNote.Text = Get(r, "PaymentMasterNote");
+            edt_CustomerYF.Value = 0;
             DetailTable = r == null ? null : FormKit.Table(ws.GetPaymentDetailTable(Author, no, UserClass.FCompanyID));
             grd_Detail.DataSource = DetailTable;
+        }
+
+        /// <summary>
+        /// 应收、预收冲应收：明细为客户未收完的送货单（修改时另加本单已冲销的送货单及其金额），只有冲销金额和
+        /// 备注可填；预收冲应收另显示客户可冲的预收款余额。预收：没有明细。
+        /// </summary>
+        private void LoadNotes()
+        {
+            string status = edt_PaymentStatus.Text, customer = edt_CustomerNo.Text.Trim();
+            DataTable lines = new DataTable("PaymentDetailTable");
+            lines.Columns.Add("SalesNo", typeof(string));
+            lines.Columns.Add("SalesDate", typeof(DateTime));
+            lines.Columns.Add("SalesTruePrice", typeof(decimal));
+            lines.Columns.Add("SalesNoPaymentPrice", typeof(decimal));
+            lines.Columns.Add("PaymentPrice", typeof(decimal));
+            lines.Columns.Add("PaymentDetailNote", typeof(string));
+            edt_CustomerYF.Value = 0;
+            if (status != "预收" && customer != "")
+            {
+                if (!FAdding && DetailTable != null)
+                {
+                    foreach (DataRow d in DetailTable.Rows)
+                    {
+                        lines.Rows.Add(d["SalesNo"], d["SalesDate"], d["SalesTruePrice"], Convert.ToDecimal(d["SalesNoPaymentPrice"]) + Convert.ToDecimal(d["PaymentPrice"]), d["PaymentPrice"], d["PaymentDetailNote"]);
+                    }
+                }
+                foreach (DataRow n in FormKit.Table(ws.GetSalesMasterforSKD(Author, customer, UserClass.FCompanyID)).Rows)
+                {
+                    if (lines.Select("SalesNo = '" + n["SalesNo"].ToString().Replace("'", "''") + "'").Length == 0)
+                        lines.Rows.Add(n["SalesNo"], n["SalesDate"], n["SalesTruePrice"], n["SalesNoPaymentPrice"], 0m, "");
+                }
+                if (status == "预收冲应收")
+                {
+                    DataTable qk = FormKit.Table(ws.GetCustomer_QK(Author, UserClass.FCompanyID, customer, "", "", ""));
+                    DataRow[] own = qk.Select("CustomerNo = '" + customer.Replace("'", "''") + "'");
+                    edt_CustomerYF.Value = (own.Length > 0 ? Convert.ToDecimal(own[0]["CustomerYF"]) : 0) + (FAdding ? 0 : FOldPrice);
+                }
+            }
+            lines.AcceptChanges();
+            DetailTable = lines;
+            grd_Detail.DataSource = lines;
+            foreach (DataGridViewColumn c in grd_Detail.Columns)
+            {
+                c.ReadOnly = c.DataPropertyName != "PaymentPrice" && c.DataPropertyName != "PaymentDetailNote";
+            }
+            SumLines();
+        }
+
+        /// <summary>应收、预收冲应收的收款金额是明细冲销金额的合计。</summary>
+        private void SumLines()
+        {
+            if (edt_PaymentStatus.Text == "预收" || DetailTable == null || !DetailTable.Columns.Contains("SalesNoPaymentPrice")) return;
+            object sum = DetailTable.Compute("Sum(PaymentPrice)", "");
+            edt_PaymentPrice.Value = sum is DBNull ? 0 : Convert.ToDecimal(sum);
         }
 
         private static string Get(DataRow r, string field)
@@ -94,6 +151,10 @@ namespace Main.forms
             }
             edt_PaymentNo.Enabled = false;
             edt_CustomerName.Enabled = false;
+            edt_CustomerYF.Enabled = false;
+            edt_PaymentStatus.Enabled = editing && FAdding;
+            edt_PaymentPrice.Enabled = editing && edt_PaymentStatus.Text == "预收";
+            grd_Detail.ReadOnly = !editing;
             foreach (Control c in bar.Controls)
             {
                 string t = c.Text;
@@ -113,14 +174,10 @@ namespace Main.forms
         private void btnEdit_Click(object sender, EventArgs e)
         {
             if (edt_PaymentNo.Text == "") return;
-            if (edt_PaymentStatus.Text != "预收")
-            {
-                FormKit.Warn("目前只能修改预收款的收款单！");
-                return;
-            }
             FOldPrice = edt_PaymentPrice.Value;
             FAdding = false;
             SetEditMode(true);
+            if (edt_PaymentStatus.Text != "预收") Go(() => { LoadNotes(); return null; });
         }
 
         private void btnCustomer_Click(object sender, EventArgs e)
@@ -133,6 +190,7 @@ namespace Main.forms
                     edt_CustomerNo.Text = f.CustomerNo;
                     edt_CustomerName.Text = f.CustomerName;
                     if (edt_PaymentType.Text == "") edt_PaymentType.Text = f.CustomerPaymentType;
+                    if (edt_PaymentStatus.Text != "预收") Go(() => { LoadNotes(); return null; });
                 }
             }
             finally
@@ -155,10 +213,16 @@ namespace Main.forms
                 edt_CustomerNo.Focus();
                 return;
             }
-            if (edt_PaymentStatus.Text != "预收")
+            string status = edt_PaymentStatus.Text;
+            if (status != "预收")
             {
-                FormKit.Warn("应收及预收冲应收的收款请在送货单中录入，这里目前只能录入预收款！");
-                return;
+                grd_Detail.EndEdit();
+                SumLines();
+                if (edt_PaymentPrice.Value == 0)
+                {
+                    FormKit.Warn("请输入送货单的冲销金额！");
+                    return;
+                }
             }
             string ErrMsg = "";
             string date = edt_PaymentDate.Value.ToString("yyyy-MM-dd");
@@ -170,7 +234,20 @@ namespace Main.forms
                 {
                     string OutStrSQL = "";
                     no = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", edt_PaymentDate.Value, ref OutStrSQL);
-                    ok = ws.EditSK_YF(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), "预收", edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, edt_PaymentMasterNote.Text, UserClass.FUserNo, OutStrSQL, ref ErrMsg);
+                    if (status == "应收")
+                        ok = ws.EditSK_YS(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), status, edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, edt_PaymentMasterNote.Text, UserClass.FUserNo, OutStrSQL, DetailTable, ref ErrMsg);
+                    else if (status == "预收冲应收")
+                        ok = ws.EditSK_YFCYS(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), status, edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, edt_PaymentMasterNote.Text, UserClass.FUserNo, OutStrSQL, DetailTable, ref ErrMsg);
+                    else
+                        ok = ws.EditSK_YF(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), "预收", edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, edt_PaymentMasterNote.Text, UserClass.FUserNo, OutStrSQL, ref ErrMsg);
+                }
+                else if (status == "应收")
+                {
+                    ok = ws.UpdateSK_YS(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), status, edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, FOldPrice, edt_PaymentMasterNote.Text, UserClass.FUserNo, UserClass.Compress.CompressDT(DetailTable), ref ErrMsg);
+                }
+                else if (status == "预收冲应收")
+                {
+                    ok = ws.UpdateSK_YFCYS(Author, UserClass.FCompanyID, no, date, edt_CustomerNo.Text.Trim(), status, edt_PaymentType.Text, edt_PaymentPerson.Text, edt_PaymentInvoiceNo.Text, edt_PaymentOtherNo.Text, edt_PaymentRem.Text, edt_PaymentPrice.Value, FOldPrice, edt_PaymentMasterNote.Text, UserClass.FUserNo, UserClass.Compress.CompressDT(DetailTable), ref ErrMsg);
                 }
                 else
                 {
@@ -273,6 +350,7 @@ namespace Main.forms
             this.edt_CustomerNo = FormKit.Field(tbl_Master, "客户编号", NewText());
             this.edt_CustomerName = FormKit.Field(tbl_Master, "客户名称", NewText());
             this.edt_PaymentStatus = FormKit.Field(tbl_Master, "收款类别", FormKit.Combo("预收", "应收", "预收冲应收"));
+            this.edt_PaymentStatus.SelectedIndexChanged += (s, e) => { if (FEditing) { edt_PaymentPrice.Enabled = edt_PaymentStatus.Text == "预收"; Go(() => { LoadNotes(); return null; }); } };
             this.edt_PaymentType = FormKit.Field(tbl_Master, "收款方式", NewText());
             this.edt_PaymentPerson = FormKit.Field(tbl_Master, "收款人", NewText());
             this.edt_PaymentPrice = FormKit.Field(tbl_Master, "收款金额", new NumericUpDown());
@@ -283,6 +361,11 @@ namespace Main.forms
             this.edt_PaymentOtherNo = FormKit.Field(tbl_Master, "相关号码", NewText());
             this.edt_PaymentRem = FormKit.Field(tbl_Master, "摘要", NewText());
             this.edt_PaymentMasterNote = FormKit.Field(tbl_Master, "备注", NewText());
+            this.edt_CustomerYF = FormKit.Field(tbl_Master, "预收余额", new NumericUpDown());
+            this.edt_CustomerYF.DecimalPlaces = 2;
+            this.edt_CustomerYF.Maximum = 1000000000;
+            this.edt_CustomerYF.Minimum = -1000000000;
+            this.grd_Detail.CellValueChanged += (s, e) => SumLines();
             this.bar = FormKit.Bar(this, DockStyle.Top);
             FormKit.Button(bar, "新增", new EventHandler(this.btnAdd_Click));
             FormKit.Button(bar, "修改", new EventHandler(this.btnEdit_Click));

@@ -535,9 +535,10 @@ namespace SolriTroServer
             c.Result(Call.Zip(c.Query("PaymentMasterTable", "select M.*, Cu.CustomerName from PaymentMasterTable M left join CustomerTable Cu" +
                 " on Cu.CompanyID=M.CompanyID and Cu.CustomerNo=M.CustomerNo where M.CompanyID=@p0 and M.PaymentNo=@p1", c.Str("CompanyID"), c.Str("PaymentNo"))));
 
-        // byte[] GetPaymentDetailTable(PaymentNo, CompanyID): its lines with the 送货单's date and amount.
+        // byte[] GetPaymentDetailTable(PaymentNo, CompanyID): its lines with the 送货单's date, amount and what it still lacks.
         void GetPaymentDetailTable(Call c) =>
-            c.Result(Call.Zip(c.Query("PaymentDetailTable", "select D.PaymentNo, D.Itm, D.SalesNo, S.SalesDate, S.SalesTruePrice, D.PaymentPrice, D.PaymentDetailNote" +
+            c.Result(Call.Zip(c.Query("PaymentDetailTable", "select D.PaymentNo, D.Itm, D.SalesNo, S.SalesDate, S.SalesTruePrice," +
+                " S.SalesTruePrice - S.SalesPaymentPrice as SalesNoPaymentPrice, D.PaymentPrice, D.PaymentDetailNote" +
                 " from PaymentDetailTable D left join SalesMasterTable S on S.CompanyID=D.CompanyID and S.SalesNo=D.SalesNo" +
                 " where D.CompanyID=@p0 and D.PaymentNo=@p1 order by D.Itm", c.Str("CompanyID"), c.Str("PaymentNo"))));
 
@@ -551,7 +552,7 @@ namespace SolriTroServer
                 " left join CompanyTable Co on Co.CompanyID=M.CompanyID left join UserTable P on P.CompanyID=M.CompanyID and P.UserNo=M.PaymentPerson" +
                 " where M.CompanyID=@p0 and M.PaymentNo=@p1 order by D.Itm", c.Str("CompanyID"), c.Str("PaymentNo"))));
 
-        // The header fields of EditSK_YF / UpdateSK_YF.
+        // The header fields of EditSK_YF / UpdateSK_YF (and of the other kinds, Operations.Payments.cs).
         static Dictionary<string, object> DocPaymentHead(Call c)
         {
             string company = c.Str("CompanyID"), customer = (c.Str("CustomerNo") ?? "").Trim();
@@ -570,38 +571,11 @@ namespace SolriTroServer
         // bool EditSK_YF(CompanyID, PaymentNo, PaymentDate, CustomerNo, PaymentStatus, PaymentType,
         // PaymentPerson, PaymentInvoiceNo, PaymentOtherNo, PaymentRem, PaymentPrice, PaymentMasterNote,
         // PaymentCreatePerson, SQL, ref ErrMsg): a new 预收 收款单 (no lines); SQL (its number taken) run.
-        void EditSK_YF(Call c)
-        {
-            string company = c.Str("CompanyID"), no = (c.Str("PaymentNo") ?? "").Trim();
-            DocSave(c, () =>
-            {
-                if (no == "") throw new SoapFault("没有收款单号");
-                if (c.Scalar("select 1 from PaymentMasterTable where CompanyID=@p0 and PaymentNo=@p1", company, no) != null)
-                    throw new SoapFault("收款单号【" + no + "】已存在");
-                Dictionary<string, object> head = DocPaymentHead(c);
-                head["PaymentNo"] = no;
-                head["PaymentCreatePerson"] = c.Str("PaymentCreatePerson") ?? "";
-                head["PaymentCreateDate"] = Now();
-                Insert(c, "PaymentMasterTable", company, head);
-                string sql = c.Str("SQL");
-                if (!string.IsNullOrWhiteSpace(sql)) c.Execute(sql);
-            });
-        }
+        void EditSK_YF(Call c) => PaymentAdd(c, "预收");
 
         // bool UpdateSK_YF(..., PaymentCreatePerson, oldPaymentPrice, ref ErrMsg): the 预收 收款单 as sent,
         // when its stored amount is still oldPaymentPrice (else someone changed it meanwhile).
-        void UpdateSK_YF(Call c)
-        {
-            string company = c.Str("CompanyID"), no = c.Str("PaymentNo");
-            DocSave(c, () =>
-            {
-                object price = c.Scalar("select PaymentPrice from PaymentMasterTable where CompanyID=@p0 and PaymentNo=@p1 and PaymentStatus='预收'", company, no);
-                if (price == null) throw new SoapFault("预收款收款单【" + no + "】不存在");
-                if (Convert.ToDecimal(price, CultureInfo.InvariantCulture) != DocDecimal(c, "oldPaymentPrice"))
-                    throw new SoapFault("收款单【" + no + "】已被其它用户更改，请重新读取后再修改");
-                Update(c, "PaymentMasterTable", company, "PaymentNo", no, DocPaymentHead(c));
-            });
-        }
+        void UpdateSK_YF(Call c) => PaymentUpdate(c, "预收");
 
         // Deletes a 收款单 of the status and gives its 送货单 their received amounts back.
         void DocDeletePayment(Call c, string status)

@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brireren.PublicClass;
+using Main.forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Main.Tests
+{
+    /// <summary>收款单资料维护, 送货单批次处理 and the query screens, each opened from the main window's menu.</summary>
+    [Collection("server")]
+    public class PaymentsAndQueriesTests : IDisposable
+    {
+        readonly ServerFixture server;
+        frmMain main;
+
+        public PaymentsAndQueriesTests(ServerFixture server)
+        {
+            this.server = server;
+            UserClass.FCompanyID = "001";
+            UserClass.FUserNo = "001";
+            Ui.Run(() => { main = new frmMain(); main.Show(); Ui.Pump(); });
+        }
+
+        public void Dispose()
+        {
+            Ui.Run(() => { if (!main.IsDisposed) Ui.Answer(() => main.Close(), DialogResult.OK); });
+        }
+
+        static T Get<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+        }
+
+        static void Press(Control form, string caption) =>
+            All(form).OfType<Button>().First(b => b.Text == caption && b.Enabled).PerformClick();
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        Form Open(string caption, string name)
+        {
+            Ui.Answer(() => Ui.Click(main, caption), f => f.DialogResult = DialogResult.Cancel);
+            Ui.Pump();
+            return main.MdiChildren.First(f => f.Name == name && f.Visible);
+        }
+
+        object Scalar(string sql)
+        {
+            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
+            {
+                conn.Open();
+                using (var cmd = new SqliteCommand(sql, conn)) return cmd.ExecuteScalar();
+            }
+        }
+
+        void Execute(string sql) => Scalar(sql);
+
+        /// <summary>A customer of the test's own with 送货单 of the given amounts (numbers prefix + 1, 2 ...).</summary>
+        void Customer(string no, params decimal[] notes)
+        {
+            Execute("insert into CustomerTable (CompanyID, CustomerNo, CustomerName) values ('001', '" + no + "', '测试客户" + no + "')");
+            for (int i = 0; i < notes.Length; i++)
+                Execute("insert into SalesMasterTable (CompanyID, SalesNo, SalesDate, SalesStatus, SalesPerson, SalesCustomerNo, CustomerName, SalesTruePrice) values ('001', '" +
+                    no + "-" + (i + 1) + "', '2025-03-0" + (i + 1) + " 10:00:00', '未打印', '001', '" + no + "', '测试客户" + no + "', " + notes[i] + ")");
+        }
+
+        decimal Paid(string note) => Convert.ToDecimal(Scalar("select SalesPaymentPrice from SalesMasterTable where SalesNo='" + note + "'"));
+
+        decimal Owed(string customer, string column)
+        {
+            var ws = new Main.SolriTro.SolriTroSoapClient();
+            DataTable t = UserClass.Compress.DeCompressdt(ws.GetCustomer_QK(ServerFixture.Author(), "001", customer, "", "", ""));
+            return Convert.ToDecimal(t.Select("CustomerNo='" + customer + "'")[0][column]);
+        }
+
+        /// <summary>Picks the customer through 选择客户's dialog.</summary>
+        static void ChooseCustomer(Form pay, string no) =>
+            Ui.Answer(() => Press(pay, "选择客户"), f =>
+            {
+                Get<Control>(f, "edt_Where").Text = no;
+                Get<Button>(f, "btn_Search").PerformClick();
+                Get<Button>(f, "btn_OK").PerformClick();
+            });
+
+        static void SetLine(Form pay, string note, decimal amount)
+        {
+            var lines = (DataTable)Get<DataGridView>(pay, "grd_Detail").DataSource;
+            lines.Select("SalesNo='" + note + "'")[0]["PaymentPrice"] = amount;
+        }
+
+        static List<string> Save(Form pay) => Ui.Answer(() => Press(pay, "保存"), DialogResult.OK);
+
+        [Fact]
+        public void PaymentsOfEachKindAreEnteredEditedDeletedNavigatedAndPrinted()
+        {
+            Customer("T12A", 300, 200);
+            Ui.Run(() =>
+            {
+                Form pay = Open("收款单资料维护", "frmSalesPayment");
+                var status = Get<ComboBox>(pay, "edt_PaymentStatus");
+                var price = Get<NumericUpDown>(pay, "edt_PaymentPrice");
+                var no = Get<TextBox>(pay, "edt_PaymentNo");
+
+                // An empty customer is refused.
+                Press(pay, "新增");
+                Assert.Equal("客户编号不能为空！", Assert.Single(Save(pay)));
+
+                // 预收 of 500, then changed to 400.
+                ChooseCustomer(pay, "T12A");
+                price.Value = 500;
+                Assert.Empty(Save(pay));
+                string yf = no.Text;
+                Assert.Equal(500m, Owed("T12A", "CustomerYF"));
+                Press(pay, "修改");
+                price.Value = 400;
+                Assert.Empty(Save(pay));
+                Assert.Equal(400m, Owed("T12A", "CustomerYF"));
+
+                // 应收: the unpaid notes come into the lines; 120 set against the first.
+                Press(pay, "新增");
+                status.SelectedItem = "应收";
+                ChooseCustomer(pay, "T12A");
+                var lines = (DataTable)Get<DataGridView>(pay, "grd_Detail").DataSource;
+                Assert.Equal(new[] { "T12A-1", "T12A-2" }, lines.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()));
+                Assert.Equal(300m, lines.Rows[0]["SalesNoPaymentPrice"]);
+                SetLine(pay, "T12A-1", 120);
+                Assert.Empty(Save(pay));
+                string ys = no.Text;
+                Assert.Equal(120m, price.Value);
+                Assert.Equal(120m, Paid("T12A-1"));
+                Assert.Equal(380m, Owed("T12A", "CustomerYS"));
+                // Edited: 100 on the first and 50 on the second.
+                Press(pay, "修改");
+                SetLine(pay, "T12A-1", 100);
+                SetLine(pay, "T12A-2", 50);
+                Assert.Empty(Save(pay));
+                Assert.Equal(150m, price.Value);
+                Assert.Equal(100m, Paid("T12A-1"));
+                Assert.Equal(50m, Paid("T12A-2"));
+
+                // 预收冲应收: the prepayment left (400) is offered; more than a note lacks is refused.
+                Press(pay, "新增");
+                status.SelectedItem = "预收冲应收";
+                ChooseCustomer(pay, "T12A");
+                Assert.Equal(400m, Get<NumericUpDown>(pay, "edt_CustomerYF").Value);
+                SetLine(pay, "T12A-2", 160);
+                Assert.Contains("未收金额", Assert.Single(Save(pay)));
+                SetLine(pay, "T12A-2", 150);
+                SetLine(pay, "T12A-1", 200);
+                Assert.Empty(Save(pay));
+                string cx = no.Text;
+                Assert.Equal(300m, Paid("T12A-1"));
+                Assert.Equal(200m, Paid("T12A-2"));
+                Assert.Equal(0m, Owed("T12A", "CustomerYS"));
+                Assert.Equal(50m, Owed("T12A", "CustomerYF"));
+                // Edited down to 100 on the first only.
+                Press(pay, "修改");
+                Assert.Equal(400m, Get<NumericUpDown>(pay, "edt_CustomerYF").Value);
+                SetLine(pay, "T12A-1", 100);
+                SetLine(pay, "T12A-2", 0);
+                Assert.Empty(Save(pay));
+                Assert.Equal(200m, Paid("T12A-1"));
+                Assert.Equal(50m, Paid("T12A-2"));
+                Assert.Equal(300m, Owed("T12A", "CustomerYF"));
+
+                // Navigated: first, next, previous, last.
+                Press(pay, "末笔");
+                Assert.Equal(Scalar("select max(PaymentNo) from PaymentMasterTable"), no.Text);
+                Press(pay, "首笔");
+                Assert.Equal(Scalar("select min(PaymentNo) from PaymentMasterTable"), no.Text);
+                Press(pay, "下一笔");
+                Assert.Equal(Scalar("select min(PaymentNo) from PaymentMasterTable where PaymentNo > (select min(PaymentNo) from PaymentMasterTable)"), no.Text);
+
+                // Printed: the report holds the payment's lines.
+                pay.GetType().GetMethod("ShowPayment", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pay, new object[] { ys });
+                DataTable printed = null;
+                Ui.Answer(() => Press(pay, "打印"), f => { printed = ((frmReportForm)f).dt; f.DialogResult = DialogResult.Cancel; });
+                Assert.Equal(new[] { "T12A-1", "T12A-2" }, printed.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()));
+
+                // Deleted: each puts the notes and the customer back.
+                Assert.Empty(Ui.Answer(() => Press(pay, "删除"), DialogResult.OK).Skip(1));
+                Assert.Equal(100m, Paid("T12A-1"));
+                Assert.Equal(0m, Paid("T12A-2"));
+                foreach (string p in new[] { cx, yf })
+                {
+                    pay.GetType().GetMethod("ShowPayment", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pay, new object[] { p });
+                    Assert.Empty(Ui.Answer(() => Press(pay, "删除"), DialogResult.OK).Skip(1));
+                }
+                Assert.Equal(0m, Paid("T12A-1"));
+                Assert.Equal(500m, Owed("T12A", "CustomerYS"));
+                Assert.Equal(0m, Owed("T12A", "CustomerYF"));
+                Assert.Null(Scalar("select 1 from PaymentMasterTable where CustomerNo='T12A'"));
+                pay.Close();
+            });
+        }
+
+        /// <summary>The test's own customer T12Q: two 送货单 (300 and 200, one line each), an order of 400 and two 预收 (100 and 50).</summary>
+        void QueryData()
+        {
+            Customer("T12Q", 300, 200);
+            Execute("update SalesMasterTable set SalesTotalQuantity=case SalesNo when 'T12Q-1' then 10 else 5 end, SalesTotalPrice=SalesTruePrice where SalesCustomerNo='T12Q'");
+            Execute("insert into SalesDetailTable (CompanyID, SalesNo, Itm, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values" +
+                " ('001', 'T12Q-1', 1, 'A001', '不锈钢螺丝', 10, 30, 300), ('001', 'T12Q-2', 1, 'A001', '不锈钢螺丝', 5, 40, 200)");
+            Execute("insert into SpeakforMasterTable (CompanyID, SalesNo, SalesDate, SalesStatus, SalesPerson, SalesCustomerNo, CustomerName, SalesTotalQuantity, SalesTotalPrice, SalesTruePrice)" +
+                " values ('001', 'T12Q-O1', '2025-03-01 09:00:00', '未打印', '001', 'T12Q', '测试客户T12Q', 20, 400, 400)");
+            Execute("insert into SpeakforDetailTable (CompanyID, SalesNo, Itm, SalesSEQ, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values ('001', 'T12Q-O1', 1, 1, 'A001', '不锈钢螺丝', 20, 20, 400)");
+            Execute("insert into PaymentMasterTable (CompanyID, PaymentNo, PaymentDate, CustomerNo, PaymentStatus, PaymentPerson, PaymentPrice) values" +
+                " ('001', 'T12Q-P1', '2025-03-02 00:00:00', 'T12Q', '预收', '001', 100), ('001', 'T12Q-P0', '2025-03-01 00:00:00', 'T12Q', '预收', '001', 50)");
+        }
+
+        /// <summary>Runs the screen's 查询 with the customer criterion T12Q (frmDocQuery or frmPaymentQuery).</summary>
+        static void Query(frmFindBase find) =>
+            Ui.Answer(() => Press(find, "查询"), f =>
+            {
+                bool payment = f is frmPaymentQuery;
+                Get<CheckBox>(f, payment ? "chk_CustomerNo" : "chCustomerNo").Checked = true;
+                Get<Control>(f, payment ? "edt_CustomerNo" : "txtCustomerNo").Text = "T12Q";
+                f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+            });
+
+        [Fact]
+        public void QueryScreensGiveTheCustomersRowsAndTotalsExportPrintAndOpenTheClickedDocument()
+        {
+            QueryData();
+            // caption, first column, rows, summed column and its total, the document a double-click opens (form, its number field)
+            var screens = new (string Caption, int Rows, string Sum, string Total, string Form, string Field)[]
+            {
+                ("销售订单查询", 1, "SalesTruePrice", "400.00", "frmSpeakfor", "SalesNo"), ("送货单查询", 2, "SalesNoPaymentPrice", "500.00", "frmQuotation", "SalesNo"),
+                ("订单未交表", 1, "Quantity", "20.00", "frmSpeakfor", "SalesNo"), ("对账单", 2, "SalesPrice", "500.00", "frmQuotation", "SalesNo"),
+                ("订单资料汇总(依商品)", 1, "SalesTotalNoInQty", "20.00", null, null), ("订单资料汇总(依客户)", 1, "SalesTotalPrice", "400.00", null, null),
+                ("送货单资料汇总(依客户)", 1, "SalesTotalPrice", "500.00", null, null), ("送货资料汇总(依商品)", 1, "SalesTotalQuantity", "15.00", null, null),
+                ("送货单汇总(依业务员)", 1, "SalesTotalPrice", "500.00", null, null), ("客户收款表", 2, "PaymentPrice", "150.00", "frmSalesPayment", "PaymentNo"),
+                ("客户收款/应收统计表", 1, "SalesNoPaymentPrice", "500.00", null, null),
+            };
+            string xls = Path.Combine(Path.GetTempPath(), "t12-export.xls");
+            Ui.Run(() =>
+            {
+                foreach (var s in screens)
+                {
+                    Ui.Answer(() => Ui.Click(main, s.Caption), f => f.DialogResult = DialogResult.Cancel);
+                    Ui.Pump();
+                    var find = (frmFindBase)main.ActiveMdiChild;
+                    Query(find);
+                    var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(find, "gd_View");
+                    Assert.Equal(s.Rows, view.DataRowCount);
+                    Assert.Equal(s.Total, view.Columns[s.Sum].SummaryText);
+                    // Chinese captions, widths kept (a sideways scroll bar where they don't fit).
+                    Assert.DoesNotContain(view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>(), c => c.Caption == c.FieldName);
+                    Assert.False(view.OptionsView.ColumnAutoWidth);
+
+                    DataTable printed = null;
+                    Ui.Answer(() => Press(find, "打印"), f => { if (f is frmReportForm r) printed = r.dt; f.DialogResult = DialogResult.Cancel; });
+                    Assert.Equal(s.Rows, printed.Rows.Count);
+                    File.Delete(xls);
+                    Ui.Answer(() => Press(find, "导出"), f =>
+                    {
+                        All(f).OfType<ComboBox>().First(c => c.Text.EndsWith(".xls")).Text = xls;
+                        All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    });
+                    Assert.True(new FileInfo(xls).Length > 0, s.Caption + " exported nothing");
+
+                    if (s.Form != null)
+                    {
+                        // The row that isn't the company's newest document opens that document.
+                        view.FocusedRowHandle = s.Rows - 1;
+                        string wanted = view.GetDataRow(s.Rows - 1)[s.Field].ToString();
+                        typeof(frmFindBase).GetMethod("gd_View_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(find, new object[] { view, EventArgs.Empty });
+                        Ui.Pump();
+                        Form doc = main.MdiChildren.First(f => f.Name == s.Form);
+                        Assert.Equal(wanted, Get<Control>(doc, "edt_" + s.Field).Text);
+                        doc.Close();
+                    }
+                    find.Close();
+                }
+            });
+        }
+    }
+}
