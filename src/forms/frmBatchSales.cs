@@ -47,13 +47,11 @@ namespace Main.forms
                 dr[SelectField] = false;
             }
             grd_Sales.DataSource = MainDataTable;
-            DataTable names = frmFindBase.FieldNames(ws, Author, MainDataTable);
             foreach (DataGridViewColumn c in grd_Sales.Columns)
             {
                 c.ReadOnly = c.DataPropertyName != SelectField;
-                DataRow[] named = names != null ? names.Select("FieldNo = '" + c.DataPropertyName + "'") : new DataRow[0];
-                if (named.Length > 0) c.HeaderText = named[0]["FieldChineseName"].ToString();
             }
+            frmFindBase.CaptionGrid(ws, Author, grd_Sales, MainDataTable);
         }
 
         private void btnQuery_Click(object sender, EventArgs e)
@@ -164,15 +162,7 @@ namespace Main.forms
             this.grd_Sales.Name = "grd_Sales";
             FlowLayoutPanel bar = FormKit.Bar(this, DockStyle.Top);
             FormKit.Button(bar, "查询", new EventHandler(this.btnQuery_Click));
-            FormKit.Button(bar, "首页", (s, e) => LoadData(1));
-            FormKit.Button(bar, "上页", (s, e) => LoadData(CurrPage - 1));
-            FormKit.Button(bar, "下页", (s, e) => LoadData(CurrPage + 1));
-            FormKit.Button(bar, "末页", (s, e) => LoadData(AllPage));
-            this.edt_PageSize = FormKit.Combo("100", "200", "500", "1000");
-            this.edt_PageSize.Width = 60;
-            this.edt_PageSize.Margin = new Padding(3, 5, 3, 3);
-            this.edt_PageSize.SelectedIndexChanged += (s, e) => { AllPage = 0; if (this.IsHandleCreated) LoadData(1); };
-            bar.Controls.Add(this.edt_PageSize);
+            this.edt_PageSize = frmFindBase.PageButtons(this, bar, LoadData, () => CurrPage, () => AllPage, () => AllPage = 0);
             FormKit.Button(bar, "全选", (s, e) => SelectAll(true));
             FormKit.Button(bar, "全不选", (s, e) => SelectAll(false));
             FormKit.Button(bar, "更改状态", new EventHandler(this.btnCheck_Click));

@@ -118,6 +118,7 @@ namespace Main.forms
                 col.FieldName = dc.ColumnName;
                 col.Caption = caption != "" ? caption : dc.ColumnName;
                 col.OptionsColumn.AllowEdit = false;
+                col.Width = 100;
                 col.Visible = true;
                 col.VisibleIndex = i++;
                 if (sums.Contains("," + dc.ColumnName + ","))
@@ -142,6 +143,18 @@ namespace Main.forms
             catch
             {
                 return null;
+            }
+        }
+
+        /// <summary>A plain grid's headers as the system fields caption the columns of its table.</summary>
+        internal static void CaptionGrid(Main.SolriTro.SolriTroSoapClient ws, Main.SolriTro.WebAuthor author, DataGridView g, DataTable dt)
+        {
+            DataTable names = dt == null ? null : FieldNames(ws, author, dt);
+            if (names == null) return;
+            foreach (DataGridViewColumn c in g.Columns)
+            {
+                DataRow[] named = names.Select("FieldNo = '" + c.DataPropertyName + "'");
+                if (named.Length > 0) c.HeaderText = named[0]["FieldChineseName"].ToString();
             }
         }
 
@@ -258,6 +271,24 @@ namespace Main.forms
             if (doc.Visible) doc.Activate(); else doc.Show();
         }
 
+        /// <summary>
+        /// 首页、上页、下页、末页 and the page-size list of a paged screen: go shows a page (1 .. the last);
+        /// a new size makes recount forget the page count and shows page 1.
+        /// </summary>
+        internal static ComboBox PageButtons(Control form, FlowLayoutPanel bar, Action<int> go, Func<int> current, Func<int> last, Action recount)
+        {
+            FormKit.Button(bar, "首页", (s, e) => go(1));
+            FormKit.Button(bar, "上页", (s, e) => go(current() - 1));
+            FormKit.Button(bar, "下页", (s, e) => go(current() + 1));
+            FormKit.Button(bar, "末页", (s, e) => go(last()));
+            ComboBox size = FormKit.Combo("100", "200", "500", "1000");
+            size.Width = 60;
+            size.Margin = new Padding(3, 5, 3, 3);
+            size.SelectedIndexChanged += (s, e) => { recount(); if (form.IsHandleCreated) go(1); };
+            bar.Controls.Add(size);
+            return size;
+        }
+
         private void InitializeComponent()
         {
             FormKit.Window(this, "frmFindBase", "查询", 900, 520);
@@ -277,15 +308,7 @@ namespace Main.forms
             this.Controls.Add(this.grdContent);
             FlowLayoutPanel bar = FormKit.Bar(this, DockStyle.Top);
             FormKit.Button(bar, "查询", new EventHandler(this.btnQuery_Click));
-            FormKit.Button(bar, "首页", (s, e) => LoadPage(1));
-            FormKit.Button(bar, "上页", (s, e) => LoadPage(CurrPage - 1));
-            FormKit.Button(bar, "下页", (s, e) => LoadPage(CurrPage + 1));
-            FormKit.Button(bar, "末页", (s, e) => LoadPage(AllPage));
-            this.edt_PageSize = FormKit.Combo("100", "200", "500", "1000");
-            this.edt_PageSize.Width = 60;
-            this.edt_PageSize.Margin = new Padding(3, 5, 3, 3);
-            this.edt_PageSize.SelectedIndexChanged += (s, e) => { AllPage = 0; if (this.IsHandleCreated) LoadPage(1); };
-            bar.Controls.Add(this.edt_PageSize);
+            this.edt_PageSize = PageButtons(this, bar, LoadPage, () => CurrPage, () => AllPage, () => AllPage = 0);
             FormKit.Button(bar, "导出", new EventHandler(this.btnExport_Click));
             FormKit.Button(bar, "打印", new EventHandler(this.btnPrint_Click));
             FormKit.Button(bar, "退出", (s, e) => Close());

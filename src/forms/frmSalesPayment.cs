@@ -8,7 +8,7 @@ namespace Main.forms
     /// <summary>
     /// 收款单资料维护：逐笔浏览收款单（表头 + 冲销明细），新增、修改、删除各类收款单，打印。
     /// 收款类别：预收（无明细）、应收（冲送货单）、预收冲应收（以客户的预收款冲送货单）。应收及预收冲应收
-    /// 选定客户后，明细列出客户未收完的送货单，填入各单的冲销金额，收款金额即其合计。
+    /// 选定客户后，明细列出客户未收完的送货单，填入各单的冲销金额，收款金额即其合计。查询依 frmPaymentQuery 的条件。
     /// 设 PaymentNo 后显示（或激活）本窗体即打开该单，frmFindPayment 双击时这样用。
     /// </summary>
     public class frmSalesPayment : DevExpress.XtraEditors.XtraForm
@@ -24,7 +24,8 @@ namespace Main.forms
         private TableLayoutPanel tbl_Master;
         private DataGridView grd_Detail;
         private FlowLayoutPanel bar;
-        private TextBox edt_PaymentNo, edt_CustomerNo, edt_CustomerName, edt_PaymentType, edt_PaymentPerson;
+        private TextBox edt_PaymentNo, edt_CustomerNo, edt_CustomerName, edt_PaymentPerson;
+        private DevExpress.XtraEditors.ComboBoxEdit edt_PaymentType;
         private TextBox edt_PaymentInvoiceNo, edt_PaymentOtherNo, edt_PaymentRem, edt_PaymentMasterNote;
         private DateTimePicker edt_PaymentDate;
         private ComboBox edt_PaymentStatus;
@@ -39,6 +40,7 @@ namespace Main.forms
         {
             try
             {
+                UserClass.AddComboboxList(edt_PaymentType, "CustomerPaymentTypeTable", "CustomerPaymentType");
                 // Under Mono Activated may come first and have shown the payment asked for already.
                 ShowPayment(PaymentNo != "" ? PaymentNo : edt_PaymentNo.Text != "" ? edt_PaymentNo.Text : ws.GetLastPaymentNo(Author, UserClass.FCompanyID));
                 PaymentNo = "";
@@ -81,6 +83,7 @@ namespace Main.forms
             edt_CustomerYF.Value = 0;
             DetailTable = r == null ? null : FormKit.Table(ws.GetPaymentDetailTable(Author, no, UserClass.FCompanyID));
             grd_Detail.DataSource = DetailTable;
+            frmFindBase.CaptionGrid(ws, Author, grd_Detail, DetailTable);
         }
 
         /// <summary>
@@ -122,6 +125,7 @@ namespace Main.forms
             lines.AcceptChanges();
             DetailTable = lines;
             grd_Detail.DataSource = lines;
+            frmFindBase.CaptionGrid(ws, Author, grd_Detail, lines);
             foreach (DataGridViewColumn c in grd_Detail.Columns)
             {
                 c.ReadOnly = c.DataPropertyName != "PaymentPrice" && c.DataPropertyName != "PaymentDetailNote";
@@ -310,6 +314,31 @@ namespace Main.forms
             }
         }
 
+        /// <summary>查询：frmPaymentQuery 的条件下最新的一笔收款单。</summary>
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            frmPaymentQuery q = new frmPaymentQuery();
+            try
+            {
+                if (q.ShowDialog() != DialogResult.OK) return;
+                int CurrPage = 1, AllPage = 0, AllRows = 0;
+                DataTable dt = UserClass.GetFirstPage_Pro("select * from (select A.*, B.CustomerName from PaymentMasterTable A left join CustomerTable B on B.CompanyID = A.CompanyID" +
+                    " and B.CustomerNo = A.CustomerNo where A.CompanyID = ''" + UserClass.FCompanyID.Replace("'", "''''") + "'') T where 1=1" + q.SQL_pro, "PaymentNo", 1, 1, 1, ref CurrPage, ref AllPage, ref AllRows);
+                if (dt == null || dt.Rows.Count == 0)
+                    FormKit.Info("没有符合条件的收款单！");
+                else
+                    ShowPayment(dt.Rows[0]["PaymentNo"].ToString());
+            }
+            catch (Exception ex)
+            {
+                FormKit.Error("收款单查询过程中发生错误，原因为【" + ex.Message + "】");
+            }
+            finally
+            {
+                q.Dispose();
+            }
+        }
+
         private void btnPrint_Click(object sender, EventArgs e)
         {
             if (edt_PaymentNo.Text == "") return;
@@ -351,7 +380,7 @@ namespace Main.forms
             this.edt_CustomerName = FormKit.Field(tbl_Master, "客户名称", NewText());
             this.edt_PaymentStatus = FormKit.Field(tbl_Master, "收款类别", FormKit.Combo("预收", "应收", "预收冲应收"));
             this.edt_PaymentStatus.SelectedIndexChanged += (s, e) => { if (FEditing) { edt_PaymentPrice.Enabled = edt_PaymentStatus.Text == "预收"; Go(() => { LoadNotes(); return null; }); } };
-            this.edt_PaymentType = FormKit.Field(tbl_Master, "收款方式", NewText());
+            this.edt_PaymentType = FormKit.Field(tbl_Master, "收款方式", new DevExpress.XtraEditors.ComboBoxEdit());
             this.edt_PaymentPerson = FormKit.Field(tbl_Master, "收款人", NewText());
             this.edt_PaymentPrice = FormKit.Field(tbl_Master, "收款金额", new NumericUpDown());
             this.edt_PaymentPrice.DecimalPlaces = 2;
@@ -377,6 +406,7 @@ namespace Main.forms
             FormKit.Button(bar, "上一笔", (s, e) => Go(() => ws.GetPrePaymentNo(Author, UserClass.FCompanyID, edt_PaymentNo.Text)));
             FormKit.Button(bar, "下一笔", (s, e) => Go(() => ws.GetNextPaymentNo(Author, UserClass.FCompanyID, edt_PaymentNo.Text)));
             FormKit.Button(bar, "末笔", (s, e) => Go(() => ws.GetLastPaymentNo(Author, UserClass.FCompanyID)));
+            FormKit.Button(bar, "查询", new EventHandler(this.btnQuery_Click));
             FormKit.Button(bar, "打印", new EventHandler(this.btnPrint_Click));
             FormKit.Button(bar, "退出", (s, e) => Close());
             this.Load += new EventHandler(this.frmSalesPayment_Load);

@@ -70,7 +70,7 @@ namespace Main.Tests
             Execute("insert into CustomerTable (CompanyID, CustomerNo, CustomerName) values ('001', '" + no + "', '测试客户" + no + "')");
             for (int i = 0; i < notes.Length; i++)
                 Execute("insert into SalesMasterTable (CompanyID, SalesNo, SalesDate, SalesStatus, SalesPerson, SalesCustomerNo, CustomerName, SalesTruePrice) values ('001', '" +
-                    no + "-" + (i + 1) + "', '2025-03-0" + (i + 1) + " 10:00:00', '未打印', '001', '" + no + "', '测试客户" + no + "', " + notes[i] + ")");
+                    no + "-" + (i + 1) + "', '" + new DateTime(2025, 3, 1).AddDays(i).ToString("yyyy-MM-dd") + " 10:00:00', '未打印', '001', '" + no + "', '测试客户" + no + "', " + notes[i] + ")");
         }
 
         decimal Paid(string note) => Convert.ToDecimal(Scalar("select SalesPaymentPrice from SalesMasterTable where SalesNo='" + note + "'"));
@@ -110,8 +110,9 @@ namespace Main.Tests
                 var price = Get<NumericUpDown>(pay, "edt_PaymentPrice");
                 var no = Get<TextBox>(pay, "edt_PaymentNo");
 
-                // An empty customer is refused.
+                // An empty customer is refused; the payment types are the dictionary's.
                 Press(pay, "新增");
+                Assert.Contains("月结30天", Get<DevExpress.XtraEditors.ComboBoxEdit>(pay, "edt_PaymentType").Properties.Items.Cast<object>());
                 Assert.Equal("客户编号不能为空！", Assert.Single(Save(pay)));
 
                 // 预收 of 500, then changed to 400.
@@ -119,6 +120,8 @@ namespace Main.Tests
                 price.Value = 500;
                 Assert.Empty(Save(pay));
                 string yf = no.Text;
+                // Stored in the seeded rows' date format.
+                Assert.Matches(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}$", Convert.ToString(Scalar("select PaymentDate || '' from PaymentMasterTable where PaymentNo='" + yf + "'")));
                 Assert.Equal(500m, Owed("T12A", "CustomerYF"));
                 Press(pay, "修改");
                 price.Value = 400;
@@ -180,8 +183,18 @@ namespace Main.Tests
                 Press(pay, "下一笔");
                 Assert.Equal(Scalar("select min(PaymentNo) from PaymentMasterTable where PaymentNo > (select min(PaymentNo) from PaymentMasterTable)"), no.Text);
 
+                // Searched through frmPaymentQuery: the customer's 应收.
+                Ui.Answer(() => Press(pay, "查询"), f =>
+                {
+                    Get<CheckBox>(f, "chk_CustomerNo").Checked = true;
+                    Get<Control>(f, "edt_CustomerNo").Text = "T12A";
+                    Get<CheckBox>(f, "chk_PaymentStatus").Checked = true;
+                    Get<Control>(f, "edt_PaymentStatus").Text = "应收";
+                    f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                });
+                Assert.Equal(ys, no.Text);
+
                 // Printed: the report holds the payment's lines.
-                pay.GetType().GetMethod("ShowPayment", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pay, new object[] { ys });
                 DataTable printed = null;
                 Ui.Answer(() => Press(pay, "打印"), f => { printed = ((frmReportForm)f).dt; f.DialogResult = DialogResult.Cancel; });
                 Assert.Equal(new[] { "T12A-1", "T12A-2" }, printed.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()));
@@ -281,6 +294,59 @@ namespace Main.Tests
                     }
                     find.Close();
                 }
+            });
+        }
+
+        [Fact]
+        public void BatchSalesQueriesByPagesChangesTheTickedNotesStatusAndPreviewsThem()
+        {
+            Customer("T12B", Enumerable.Repeat(10m, 101).ToArray());
+            Ui.Run(() =>
+            {
+                Form batch = Open("送货单批次处理", "frmBatchSales");
+                Ui.Answer(() => Press(batch, "查询"), f =>
+                {
+                    Get<CheckBox>(f, "chCustomerNo").Checked = true;
+                    Get<Control>(f, "txtCustomerNo").Text = "T12B";
+                    f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                });
+                var grid = Get<DataGridView>(batch, "grd_Sales");
+                var rows = (DataTable)grid.DataSource;
+                Assert.Equal(100, rows.Rows.Count);
+                Assert.Equal("第 1 / 2 页，共 101 笔", Get<Label>(batch, "lbl_Page").Text);
+                Assert.Contains(grid.Columns.Cast<DataGridViewColumn>(), c => c.HeaderText == "单据编号");
+                Assert.DoesNotContain(grid.Columns.Cast<DataGridViewColumn>(), c => c.HeaderText == "SalesNo");
+                Press(batch, "下页");
+                rows = (DataTable)grid.DataSource;
+                string last = Assert.Single(rows.Rows.Cast<DataRow>())["SalesNo"].ToString();
+                Press(batch, "首页");
+                rows = (DataTable)grid.DataSource;
+                rows.Rows[0]["选择"] = true;
+                rows.Rows[1]["选择"] = true;
+                string[] ticked = { rows.Rows[0]["SalesNo"].ToString(), rows.Rows[1]["SalesNo"].ToString() };
+                Assert.DoesNotContain(last, ticked);
+
+                // 更改状态: the ticked notes get the status chosen.
+                Ui.Answer(() => Press(batch, "更改状态"), f =>
+                {
+                    var status = Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "edt_AppStatus");
+                    status.Text = "已审核";
+                    f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                });
+                Assert.Equal(2L, Scalar("select count(*) from SalesMasterTable where SalesCustomerNo='T12B' and SalesStatus='已审核'"));
+                Assert.Equal("已审核", Scalar("select SalesStatus from SalesMasterTable where SalesNo='" + ticked[1] + "'"));
+
+                // 批量预览: one report of the ticked notes.
+                rows = (DataTable)grid.DataSource;
+                foreach (DataRow r in rows.Rows) r["选择"] = ticked.Contains(r["SalesNo"].ToString());
+                int reported = -1;
+                Ui.Answer(() => Press(batch, "批量预览"), f =>
+                {
+                    reported = Application.OpenForms.OfType<frmReportForm>().First().dt.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()).Distinct().Count();
+                    f.DialogResult = DialogResult.Cancel;
+                });
+                Assert.Equal(2, reported);
+                batch.Close();
             });
         }
     }
