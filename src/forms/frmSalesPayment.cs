@@ -18,6 +18,9 @@ namespace Main.forms
         private Main.SolriTro.SolriTroSoapClient ws = new Main.SolriTro.SolriTroSoapClient();
         private Main.SolriTro.WebAuthor Author = FormKit.NewAuthor();
         private DataTable DetailTable;
+        /// <summary>The edited payment's stored lines; the customer whose notes the lines show.</summary>
+        private DataTable FStoredLines;
+        private string FNotesCustomer = "";
         private bool FEditing = false;
         private bool FAdding = false;
         private decimal FOldPrice = 0;
@@ -101,11 +104,12 @@ namespace Main.forms
             lines.Columns.Add("PaymentPrice", typeof(decimal));
             lines.Columns.Add("PaymentDetailNote", typeof(string));
             edt_CustomerYF.Value = 0;
+            FNotesCustomer = customer;
             if (status != "预收" && customer != "")
             {
-                if (!FAdding && DetailTable != null)
+                if (!FAdding && FStoredLines != null)
                 {
-                    foreach (DataRow d in DetailTable.Rows)
+                    foreach (DataRow d in FStoredLines.Rows)
                     {
                         lines.Rows.Add(d["SalesNo"], d["SalesDate"], d["SalesTruePrice"], Convert.ToDecimal(d["SalesNoPaymentPrice"]) + Convert.ToDecimal(d["PaymentPrice"]), d["PaymentPrice"], d["PaymentDetailNote"]);
                     }
@@ -179,6 +183,7 @@ namespace Main.forms
         {
             if (edt_PaymentNo.Text == "") return;
             FOldPrice = edt_PaymentPrice.Value;
+            FStoredLines = DetailTable;
             FAdding = false;
             SetEditMode(true);
             if (edt_PaymentStatus.Text != "预收") Go(() => { LoadNotes(); return null; });
@@ -395,6 +400,7 @@ namespace Main.forms
             this.edt_CustomerYF.Maximum = 1000000000;
             this.edt_CustomerYF.Minimum = -1000000000;
             this.grd_Detail.CellValueChanged += (s, e) => SumLines();
+            this.edt_CustomerNo.Validated += (s, e) => { if (FEditing && edt_PaymentStatus.Text != "预收" && edt_CustomerNo.Text.Trim() != FNotesCustomer) Go(() => { LoadNotes(); return null; }); };
             this.bar = FormKit.Bar(this, DockStyle.Top);
             FormKit.Button(bar, "新增", new EventHandler(this.btnAdd_Click));
             FormKit.Button(bar, "修改", new EventHandler(this.btnEdit_Click));

@@ -102,7 +102,7 @@ namespace Main.Tests
         [Fact]
         public void PaymentsOfEachKindAreEnteredEditedDeletedNavigatedAndPrinted()
         {
-            Customer("T12A", 300, 200);
+            Customer("T12A", 300, 400);
             Ui.Run(() =>
             {
                 Form pay = Open("收款单资料维护", "frmSalesPayment");
@@ -140,7 +140,7 @@ namespace Main.Tests
                 string ys = no.Text;
                 Assert.Equal(120m, price.Value);
                 Assert.Equal(120m, Paid("T12A-1"));
-                Assert.Equal(380m, Owed("T12A", "CustomerYS"));
+                Assert.Equal(580m, Owed("T12A", "CustomerYS"));
                 // Edited: 100 on the first and 50 on the second.
                 Press(pay, "修改");
                 SetLine(pay, "T12A-1", 100);
@@ -150,20 +150,22 @@ namespace Main.Tests
                 Assert.Equal(100m, Paid("T12A-1"));
                 Assert.Equal(50m, Paid("T12A-2"));
 
-                // 预收冲应收: the prepayment left (400) is offered; more than a note lacks is refused.
+                // 预收冲应收: the prepayment left (400) is offered; more than a note lacks, or than is prepaid, is refused.
                 Press(pay, "新增");
                 status.SelectedItem = "预收冲应收";
                 ChooseCustomer(pay, "T12A");
                 Assert.Equal(400m, Get<NumericUpDown>(pay, "edt_CustomerYF").Value);
-                SetLine(pay, "T12A-2", 160);
+                SetLine(pay, "T12A-2", 360);
                 Assert.Contains("未收金额", Assert.Single(Save(pay)));
-                SetLine(pay, "T12A-2", 150);
+                SetLine(pay, "T12A-2", 250);
                 SetLine(pay, "T12A-1", 200);
+                Assert.Contains("预收款余额不足", Assert.Single(Save(pay)));
+                SetLine(pay, "T12A-2", 150);
                 Assert.Empty(Save(pay));
                 string cx = no.Text;
                 Assert.Equal(300m, Paid("T12A-1"));
                 Assert.Equal(200m, Paid("T12A-2"));
-                Assert.Equal(0m, Owed("T12A", "CustomerYS"));
+                Assert.Equal(200m, Owed("T12A", "CustomerYS"));
                 Assert.Equal(50m, Owed("T12A", "CustomerYF"));
                 // Edited down to 100 on the first only.
                 Press(pay, "修改");
@@ -175,7 +177,7 @@ namespace Main.Tests
                 Assert.Equal(50m, Paid("T12A-2"));
                 Assert.Equal(300m, Owed("T12A", "CustomerYF"));
 
-                // Navigated: first, next, previous, last.
+                // Navigated: last, first, next.
                 Press(pay, "末笔");
                 Assert.Equal(Scalar("select max(PaymentNo) from PaymentMasterTable"), no.Text);
                 Press(pay, "首笔");
@@ -209,7 +211,7 @@ namespace Main.Tests
                     Assert.Empty(Ui.Answer(() => Press(pay, "删除"), DialogResult.OK).Skip(1));
                 }
                 Assert.Equal(0m, Paid("T12A-1"));
-                Assert.Equal(500m, Owed("T12A", "CustomerYS"));
+                Assert.Equal(700m, Owed("T12A", "CustomerYS"));
                 Assert.Equal(0m, Owed("T12A", "CustomerYF"));
                 Assert.Null(Scalar("select 1 from PaymentMasterTable where CustomerNo='T12A'"));
                 pay.Close();
