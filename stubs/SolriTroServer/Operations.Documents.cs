@@ -444,9 +444,10 @@ namespace SolriTroServer
         #endregion
 
         #region 客户与商品
-        // Customers not stopped; with ShowCustomer only those of the user's own documents.
-        static string DocCustomers(bool own) =>
-            "select * from CustomerTable where CompanyID=@p0 and ifnull(CustomerStop, '')<>'停用'" + (own ?
+        // Customers not stopped: with ShowCustomer (the user's PSeeCustomer, 客户是否可见) all of them, else
+        // only those of the user's own documents.
+        static string DocCustomers(bool all) =>
+            "select * from CustomerTable where CompanyID=@p0 and ifnull(CustomerStop, '')<>'停用'" + (!all ?
             " and CustomerNo in (select SalesCustomerNo from SalesMasterTable where CompanyID=@p0 and SalesPerson=@p2" +
             " union select SalesCustomerNo from SpeakforMasterTable where CompanyID=@p0 and SalesPerson=@p2)" : "");
 

@@ -13,12 +13,27 @@ namespace SolriTroServer
         const string GridSetColumns = "CompanyID, UserNo, FormName, GridName, SEQ, FieldNo, FieldType, FieldChineseName, GridWidth, GridVisible, GridORD";
 
         // string GetUpdateTime(CompanyID, FormName, GridName, UserNo): the stamp stored with the
-        // setting (grid, "UserDefineSearch", document header, "Report"), "" when there is none.
+        // setting (grid, "UserDefineSearch", document header, "Report"), "" when there is none. A grid (not
+        // those other three) the user has no stored layout of is built from the company's system fields
+        // (GetGridTable), so it is as new as their captions: the later of its own stamp and the fields'
+        // (see UpdateFieldSet).
         void GetUpdateTime(Call c)
         {
-            c.Result((string)c.Scalar("select UpdateDate from UpdateFlagTable where CompanyID=@p0 and FormName=@p1 and GridName=@p2 and UserNo=@p3",
-                c.Str("CompanyID"), c.Str("FormName"), c.Str("GridName"), c.Str("UserNo")) ?? "");
+            string company = c.Str("CompanyID"), form = c.Str("FormName"), grid = c.Str("GridName"), user = c.Str("UserNo");
+            string stamp = (string)c.Scalar("select UpdateDate from UpdateFlagTable where CompanyID=@p0 and FormName=@p1 and GridName=@p2 and UserNo=@p3",
+                company, form, grid, user) ?? "";
+            if (form != "Report" && grid != "UserDefineSearch" && form != grid && c.Scalar("select 1 from GridSetTable" +
+                " where CompanyID=@p0 and UserNo=@p1 and FormName=@p2 and GridName=@p3", company, user, form, grid) == null)
+            {
+                string fields = (string)c.Scalar("select UpdateDate from UpdateFlagTable where CompanyID=@p0 and FormName=@p1 and GridName=@p1 and UserNo=@p0",
+                    company, SystemFieldStamp) ?? "";
+                if (string.CompareOrdinal(fields, stamp) > 0) stamp = fields;
+            }
+            c.Result(stamp);
         }
+
+        // The FormName and GridName under which UpdateFlagTable keeps the company's stamp of its system field captions.
+        const string SystemFieldStamp = "SystemField";
 
         // byte[] GetGridTable(CompanyID, FormName, GridName, UserNo, DataTable Dtjg): the user's
         // stored columns of the grid in SEQ order. With none stored, one row per column of Dtjg

@@ -481,9 +481,12 @@ namespace SolriTroServer
                 c.Str("CompanyID"))));
         }
 
-        // bool UpdateFieldSet(CompanyID, byte[] dtMain, byte[] dtDetail (the changed rows), UpdateTime, ref ErrMsg):
-        // each changed field gets its new caption, in the system fields and in every stored grid setting
-        // of the company; those settings are stamped UpdateTime so the clients fetch them again.
+        // bool UpdateFieldSet(CompanyID, byte[] dtMain, byte[] dtDetail, UpdateTime, ref ErrMsg): dtMain is the
+        // company's system field table as GetSystemField gave it and frmSetDefine edited it, dtDetail its changed
+        // rows (dtMain's when absent). Each changed field gets its new caption in the two places grids take
+        // captions from: the system fields (grids with no stored layout, stamped UpdateTime as a whole, see
+        // GetUpdateTime) and every stored grid setting of the company that shows it (stamped UpdateTime), so
+        // each of those grids is fetched again on its next opening.
         void UpdateFieldSet(Call c)
         {
             string company = c.Str("CompanyID"), stamp = c.Str("UpdateTime") ?? Now();
@@ -499,6 +502,7 @@ namespace SolriTroServer
                     c.Execute("insert or replace into UpdateFlagTable (CompanyID, FormName, GridName, UserNo, UpdateDate)" +
                         " select distinct CompanyID, FormName, GridName, UserNo, @p2 from GridSetTable where CompanyID=@p0 and FieldNo=@p1", company, field, stamp);
                     c.Execute("update GridSetTable set FieldChineseName=@p2 where CompanyID=@p0 and FieldNo=@p1", company, field, caption);
+                    SetUpdateDate(c, company, SystemFieldStamp, SystemFieldStamp, company, stamp);
                 }
             });
         }

@@ -54,3 +54,5 @@ SELECT '001', FieldNo, FieldName, FieldName FROM (
     SELECT 'CustomerDefine2', '客户自定义二' UNION ALL SELECT 'CustomerAddress', '客户地址' UNION ALL
     SELECT 'CustomerNote', '客户备注' UNION ALL SELECT 'CustomerStop', '客户状态'
 );
+-- 系统栏位显示名称的更新时间(UpdateFieldSet 写入); 没有存栏位设置的表格以它为准(GetUpdateTime)
+INSERT INTO UpdateFlagTable VALUES ('001', 'SystemField', 'SystemField', '001', '2024-01-01 00:00:00');

@@ -438,7 +438,7 @@ namespace DevExpress.XtraEditors
     /// <summary>Check box; Properties.Caption is its text.</summary>
     public class CheckEdit : BaseEdit
     {
-        readonly CheckBox Check = new CheckBox { AutoSize = false };
+        readonly CheckBox Check = new CheckBox { AutoSize = false, UseCompatibleTextRendering = false };
         public CheckEdit() : base(new RepositoryItemCheckEdit())
         {
             SetInner(Check);
@@ -449,11 +449,23 @@ namespace DevExpress.XtraEditors
         public bool Checked { get => Check.Checked; set => Check.Checked = value; }
         public event EventHandler CheckedChanged;
         protected virtual void OnCheckedChanged(EventArgs e) => CheckedChanged?.Invoke(this, e);
+        /// <summary>With Properties.AutoHeight it is as tall, and at least as wide, as the box and its caption's
+        /// line need (the form's font may be larger than the one the designer laid it out with).</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (Inner != null && base.Properties.AutoHeight)
+            {
+                height = Inner.PreferredSize.Height;
+                if (Inner.Text != "") width = Math.Max(width, TextRenderer.MeasureText(Inner.Text, Inner.Font).Width + 17); // 17: the box and its gap
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
         protected override void OnPropertiesChanged()
         {
             if (Properties == null) return;
             Check.Text = Properties.Caption;
             Check.AutoCheck = !Properties.ReadOnly;
+            Size = Size;
         }
     }
 
