@@ -10,7 +10,17 @@ namespace Main
     static class Program
     {
         /// <summary>
-        /// 程序入口：公司别和员工编号取自 App.config，名称向服务器查询，然后打开主窗体。
+        /// 系统参数：公司资料里同名的栏位。授权值 FBuyType、FUserNumber、FUserExpreDate 不是参数，不读也不改。
+        /// </summary>
+        static readonly string[] Settings = {
+            "FUnitPrice", "FQuantity", "FPrice", "FWeight", "FDiscountType", "FDefaultDiscount", "FGetUnitPriceType",
+            "FTaxFlag", "FTaxRate", "FUnitType", "FItemDescUnitPrice", "FItemDescUnitPriceCompute", "FItemDescUnitPriceComputeValue",
+            "FComputeGS", "AppNumber", "SpeakforNumber", "PaymentNumber", "FMustUnitPrice", "FMustQuantity", "FCanInputCustomer",
+            "FAutoSaveCustomer", "FAutoSaveCustomerType", "FCanInputItem", "FAutoSaveItem", "FAutoSaveItemType", "FCustomerRepeatTip",
+            "FItemRepeatTip", "FImageModal", "FAutoPrintFlag", "FCanPrintEditFlag", "FWechatFlag", "FWechatAppID", "FBufferSelectList" };
+
+        /// <summary>
+        /// 程序入口：公司别和员工编号取自 App.config，名称、权限和系统参数向服务器查询，记录登录，然后打开主窗体。
         /// </summary>
         [STAThread]
         static void Main()
@@ -36,6 +46,12 @@ namespace Main
                 if (dt.Rows.Count > 0)
                 {
                     UserClass.FCompanyName = dt.Rows[0]["CompanyName"].ToString();
+                    // 公司的系统参数（系统参数设置所存）放进同名的 UserClass 栏位
+                    foreach (string name in Settings)
+                    {
+                        System.Reflection.FieldInfo setting = typeof(UserClass).GetField(name);
+                        setting.SetValue(null, Convert.ChangeType(dt.Rows[0][name], setting.FieldType));
+                    }
                 }
                 // 员工的单项权限（员工权限资料维护里的 ItemTypeAdd … CannotUpdateUnitPrice）放进同名的 UserClass.P* 栏位
                 dt = UserClass.Compress.DeCompressdt(ws.GetUserMaster(Author, UserClass.FUserNo, UserClass.FCompanyID));
@@ -47,6 +63,9 @@ namespace Main
                         flag.SetValue(null, dt.Rows[0][dc].ToString().Trim().Equals("True"));
                     }
                 }
+                // 记录本机的登录，主窗体的计时器用 CanGetComputeName 比对最后登录的电脑
+                string ErrMsg = "";
+                ws.AddUserLog(Author, UserClass.FCompanyID, UserClass.FUserNo, UserClass.GetComputeName(), UserClass.GetComputeIP(), ref ErrMsg);
             }
             catch (Exception ex)
             {

@@ -7,8 +7,8 @@ using Brireren.PublicClass;
 namespace Main.forms
 {
     /// <summary>
-    /// 系统参数设置：公司资料与系统参数（GetCompanyTable 的一行）逐栏列出编辑，可另选公司标志图片，
-    /// 确定后用 EditCompanyTable 保存。新参数在下次登录时生效。
+    /// 系统参数设置：公司资料与系统参数（GetCompanyTable 的一行）以中文名称逐栏列出编辑，可另选公司标志图片，
+    /// 确定后用 EditCompanyTable 保存；内容不合栏位类型的不保存。新参数在下次登录时由 Program 读入生效。
     /// </summary>
     public class frmSystem : DevExpress.XtraEditors.XtraForm
     {
@@ -19,6 +19,25 @@ namespace Main.forms
         private DataTable CompanyTable;
         private DataTable ParamTable;
         private byte[] LogoBytes;
+
+        /// <summary>各栏位的中文名称（系统参数的说明取自 UserClass 的同名栏位）。</summary>
+        private static readonly System.Collections.Generic.Dictionary<string, string> Captions = new System.Collections.Generic.Dictionary<string, string>
+        {
+            { "CompanyID", "公司代码" }, { "CompanyName", "公司名称" }, { "CompanyProduction", "公司生产" }, { "CompanyAddress", "公司地址" },
+            { "CompanyPostCode", "公司邮编" }, { "CompanyTel", "公司电话" }, { "CompanyFax", "公司传真" }, { "CompanyPerson", "公司联系人" },
+            { "CompanyMailAddress", "公司邮件地址" }, { "FUnitPrice", "单价保留小数位数" }, { "FQuantity", "数量保留小数位数" },
+            { "FPrice", "金额保留小数位数" }, { "FWeight", "重量保留小数位数" }, { "FDiscountType", "折扣类型（0 统一默认折扣，1 依客户折扣）" },
+            { "FDefaultDiscount", "默认折扣" }, { "FGetUnitPriceType", "带出单价方式（0 根据客户，1 根据商品，2 根据物料BOM）" },
+            { "FTaxFlag", "默认是否含税" }, { "FTaxRate", "默认税率" }, { "FUnitType", "公式中的单价类型（1 标准单价，2 单价，3 优惠单价）" },
+            { "FItemDescUnitPrice", "公式中是否带单价" }, { "FItemDescUnitPriceCompute", "公式中带单价时的运算符" },
+            { "FItemDescUnitPriceComputeValue", "公式中带单价时的运算值" }, { "FComputeGS", "计算列公式" }, { "AppNumber", "送货单号前缀" },
+            { "SpeakforNumber", "订单号前缀" }, { "PaymentNumber", "收款单号前缀" }, { "FMustUnitPrice", "必须录入单价" },
+            { "FMustQuantity", "必须录入数量" }, { "FCanInputCustomer", "开单时可录入新客户" }, { "FAutoSaveCustomer", "单据保存后自动保存新客户" },
+            { "FAutoSaveCustomerType", "自动保存的客户类型" }, { "FCanInputItem", "开单时可录入新商品" }, { "FAutoSaveItem", "单据保存后自动保存新商品" },
+            { "FAutoSaveItemType", "自动保存的商品类型" }, { "FCustomerRepeatTip", "客户名称重复提示" }, { "FItemRepeatTip", "商品名称重复提示" },
+            { "FImageModal", "图片模式" }, { "FAutoPrintFlag", "打印后单据改为已打印" }, { "FCanPrintEditFlag", "已打印单据不可修改" },
+            { "FWechatFlag", "保存后发送微信通知" }, { "FWechatAppID", "公众号接收人 OpenID" }, { "FBufferSelectList", "下拉资料使用本地缓存" }
+        };
 
         public frmSystem()
         {
@@ -37,16 +56,20 @@ namespace Main.forms
                 return;
             }
             if (CompanyTable == null || CompanyTable.Rows.Count == 0) return;
-            // One editable line per company column; binary columns (the logo) are left out.
+            // One editable line per company column, under its Chinese name; binary columns (the logo) are left out.
             ParamTable = new DataTable("ParamTable");
             ParamTable.Columns.Add("栏位", typeof(string));
+            ParamTable.Columns.Add("参数", typeof(string));
             ParamTable.Columns.Add("内容", typeof(string));
             foreach (DataColumn dc in CompanyTable.Columns)
             {
-                if (dc.DataType != typeof(byte[])) ParamTable.Rows.Add(dc.ColumnName, CompanyTable.Rows[0][dc].ToString());
+                string caption;
+                if (!Captions.TryGetValue(dc.ColumnName, out caption)) caption = dc.ColumnName;
+                if (dc.DataType != typeof(byte[])) ParamTable.Rows.Add(dc.ColumnName, caption, CompanyTable.Rows[0][dc].ToString());
             }
             grd_Param.DataSource = ParamTable;
-            grd_Param.Columns[0].ReadOnly = true;
+            grd_Param.Columns[0].Visible = false;
+            grd_Param.Columns[1].ReadOnly = true;
         }
 
         private void btnLogo_Click(object sender, EventArgs e)
@@ -69,15 +92,16 @@ namespace Main.forms
             {
                 string field = p[0].ToString();
                 if (field == "CompanyID") continue;
-                string value = p[1].ToString();
+                string value = p[2].ToString();
                 try
                 {
+                    // A value that is no number (or True/False) where the setting holds one is refused.
                     DataColumn dc = CompanyTable.Columns[field];
-                    row[dc] = value == "" && dc.DataType != typeof(string) ? (object)DBNull.Value : Convert.ChangeType(value, dc.DataType);
+                    row[dc] = Convert.ChangeType(value, dc.DataType);
                 }
                 catch
                 {
-                    FormKit.Warn("栏位【" + field + "】的内容【" + value + "】格式不正确！");
+                    FormKit.Warn("【" + p[1] + "】的内容【" + value + "】格式不正确！");
                     return;
                 }
             }

@@ -38,7 +38,7 @@ namespace SolriTroServer
         void CanGetComputeName(Call c)
         {
             var dt = c.Query("UserLogTable",
-                "select ComputeName, ComputeIP, LogDate from UserLogTable where CompanyID=@p0 and UserNo=@p1 order by LogDate desc limit 1",
+                "select ComputeName, ComputeIP, LogDate from UserLogTable where CompanyID=@p0 and UserNo=@p1 order by LogDate desc, rowid desc limit 1",
                 c.Str("CompanyID"), c.Str("UserNo"));
             bool found = dt.Rows.Count > 0;
             c.Result(found);
