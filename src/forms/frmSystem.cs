@@ -70,6 +70,7 @@ namespace Main.forms
             grd_Param.DataSource = ParamTable;
             grd_Param.Columns[0].Visible = false;
             grd_Param.Columns[1].ReadOnly = true;
+            grd_Param.Columns[1].FillWeight = 200;
         }
 
         private void btnLogo_Click(object sender, EventArgs e)
