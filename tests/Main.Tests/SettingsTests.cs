@@ -13,11 +13,19 @@ namespace Main.Tests
 {
     /// <summary>The start as Program.Main runs it: the company's settings that 系统参数设置 saves, and the sign-in record.</summary>
     [Collection("server")]
-    public class SettingsTests
+    public class SettingsTests : IDisposable
     {
         readonly ServerFixture server;
+        // The start sets UserClass's session values, rights and settings; each test puts them back.
+        readonly Dictionary<FieldInfo, object> before = typeof(UserClass).GetFields(BindingFlags.Public | BindingFlags.Static)
+            .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
 
         public SettingsTests(ServerFixture server) { this.server = server; }
+
+        public void Dispose()
+        {
+            foreach (var field in before) field.Key.SetValue(null, field.Value);
+        }
 
         /// <summary>
         /// Runs Program.Main on the UI thread; once its main window is loaded, work gets it, then the window is
@@ -88,7 +96,6 @@ namespace Main.Tests
             {
                 Execute("update CompanyTable set FDefaultDiscount=100 where CompanyID='001'");
                 Execute("delete from UserLogTable");
-                UserClass.FDefaultDiscount = 100;
             }
         }
 
