@@ -192,7 +192,7 @@ namespace Main.Tests
                 "PaymentDetailTable", "CustomerTable", "CustomerItemUnitPriceTable", "ItemTable", "SetUserDetailTable" };
             foreach (string t in tables)
                 Execute("create temp table C as select * from " + t + " where CompanyID='001'" + (t == "SetUserDetailTable" ? " and UserNo='001'" : "") +
-                    (t.EndsWith("MasterTable") ? " and " + (t == "PaymentMasterTable" ? "PaymentDate" : "SalesDate") + " < '2025'" : "") + // the seeded documents, not other tests'
+                    (t.EndsWith("MasterTable") ? " and " + (t == "PaymentMasterTable" ? "PaymentDate" : "SalesDate") + " < '2025-01-01'" : "") + // the seeded documents, not other tests'
                     "; update C set CompanyID='T09'; insert into " + t + " select * from C; drop table C");
             Func<string> documents = () => string.Join(",", Query("select SalesNo from SalesMasterTable where CompanyID='T09' union select SalesNo from SpeakforMasterTable" +
                 " where CompanyID='T09' union select PaymentNo from PaymentMasterTable where CompanyID='T09' order by 1").Rows.Cast<DataRow>().Select(r => r[0]));
