@@ -57,3 +57,6 @@ create table ReportTable (
     ReportDesignUser varchar(50) collate nocase,
     ReportDesignDate datetime
 );
+-- The blank report templates that AccessAddReportName copies, one per mode (ReportName = the mode).
+insert into ReportTable values ('all', 'all', '套表模式', X'', '', '2024-01-01 00:00:00');
+insert into ReportTable values ('all', 'all', '非套表模式', X'', '', '2024-01-01 00:00:00');

@@ -7,6 +7,8 @@
 // - "Select [Distinct] Top n ..." becomes "Select [Distinct] ... limit n";
 // - a Select with no From (Jet used as a calculator) divides as Jet does, in floating point: its
 //   whole-number literals become real ones (2*3/4 gives 1.5, not SQLite's 1).
+// - "Insert into t Select a AS x, y From ..." (no column list): Jet appends by name, so the
+//   names of the select list become the column list.
 // [bracketed] names, True/False, "alter table ... add column ... text(2)" SQLite reads as they are.
 using System;
 using System.Collections.Generic;
@@ -24,6 +26,7 @@ namespace Jet.OleDb
         private static readonly Regex Whole = new Regex(@"(?<![\w.])(\d+)(?![\w.])");
         private static readonly Regex Marker = new Regex(@"\?|@\w+");
         private static readonly Regex Format = new Regex(@"\bformat\s*\(", RegexOptions.IgnoreCase);
+        private static readonly Regex Append = new Regex(@"^(\s*insert\s+into\s+\S+\s+)(select\s+([^()]+?)\s+from\s)", RegexOptions.IgnoreCase);
 
         public static string Translate(string sql, out int parameterCount)
         {
@@ -62,6 +65,13 @@ namespace Jet.OleDb
             {
                 limit = " limit " + top.Groups[2].Value;
                 parts[0] = new KeyValuePair<bool, string>(true, parts[0].Value.Substring(0, top.Index) + top.Groups[1].Value + parts[0].Value.Substring(top.Index + top.Length));
+            }
+
+            Match append = Append.Match(parts[0].Value);
+            if (append.Success)
+            {
+                string columns = string.Join(", ", append.Groups[3].Value.Split(',').Select(c => c.Trim().Split(' ').Last()));
+                parts[0] = new KeyValuePair<bool, string>(true, append.Groups[1].Value + "(" + columns + ") " + parts[0].Value.Substring(append.Groups[2].Index));
             }
 
             var names = new List<string>();
