@@ -68,6 +68,8 @@ namespace Main.forms
             }
             grd_Report.DataSource = ReportTable;
             if (ReportTable == null) return;
+            grd_Report.Columns["CompanyID"].Visible = false;
+            grd_Report.Columns["ReportType"].Visible = false;
             DataRow r = ReportTable.Rows.Cast<DataRow>().FirstOrDefault(x => x["ReportName"].ToString() == ReportName)
                 ?? ReportTable.Select("ReportDefault='Y'").FirstOrDefault();
             if (r != null) this.BindingContext[ReportTable].Position = ReportTable.Rows.IndexOf(r);

@@ -141,7 +141,12 @@ namespace Main.Tests
         public void ADesignedReportPrintsItsTitleAndOnlyItsColumns()
         {
             Ui.Run(() => Ui.Click(quotation, "上一笔"));
-            Bitmap page = null;
+            var pages = new List<Bitmap>();
+            Action<Form> keep = f =>
+            {
+                pages.Add((Bitmap)Find<PictureBox>(f, p => true).Image.Clone());
+                f.Close();
+            };
             Font font = null;
             Manager(r =>
             {
@@ -157,16 +162,15 @@ namespace Main.Tests
                     while (list.SelectedIndex > list.Items.IndexOf("SalesNo")) Button(f, "上移").PerformClick();
                     ((Button)f.AcceptButton).PerformClick();
                 });
-                Press(r, "打印预览", f =>
-                {
-                    page = (Bitmap)Find<PictureBox>(f, p => true).Image.Clone();
-                    f.Close();
-                });
+                Press(r, "打印预览", keep);
+                Press(r, "设为默认");
                 font = r.Font;
             });
-            Assert.NotNull(page);
-            // The page as the plain drawing would show that title and those two columns, ItemName first.
-            var expected = new Bitmap(page.Width, page.Height);
+            // The note's own preview takes the type's default report.
+            Ui.Run(() => Ui.Answer(() => Ui.Click(quotation, "打印预览"), keep));
+            Assert.Equal(2, pages.Count);
+            // Each page as the plain drawing would show that title and those two columns, ItemName first.
+            var expected = new Bitmap(1169, 827);
             using (Graphics g = Graphics.FromImage(expected))
             using (Font title = new Font(font.FontFamily, 14, FontStyle.Bold))
             using (Font small = new Font(font.FontFamily, 8))
@@ -181,9 +185,10 @@ namespace Main.Tests
                     g.DrawRectangle(Pens.Black, 60 + i * w, y, w, h);
                     g.DrawString(header[i], small, Brushes.Black, new RectangleF(60 + i * w + 2, y + 2, w - 4, h - 2), sf);
                 }
-                for (int row = 55; row < (int)(y + h); row++)
-                    for (int x = 0; x < page.Width; x++)
-                        Assert.True(page.GetPixel(x, row).ToArgb() == expected.GetPixel(x, row).ToArgb(), "differs at " + x + "," + row);
+                foreach (Bitmap page in pages)
+                    for (int row = 55; row < (int)(y + h); row++)
+                        for (int x = 0; x < page.Width; x++)
+                            Assert.True(page.GetPixel(x, row).ToArgb() == expected.GetPixel(x, row).ToArgb(), "differs at " + x + "," + row);
             }
         }
 
