@@ -295,12 +295,13 @@ namespace Main.forms
         private bool DrawPage(Graphics g, Rectangle m)
         {
             List<DataColumn> cols = new List<DataColumn>();
+            string[] names = FTemplate == null ? new string[0] : FTemplate.Skip(1).Where(c => c != "").ToArray();
             if (dt != null)
             {
-                if (FTemplate != null) cols.AddRange(FTemplate.Skip(1).Where(c => c != "" && dt.Columns.Contains(c)).Select(c => dt.Columns[c]));
+                cols.AddRange(names.Where(c => dt.Columns.Contains(c)).Select(c => dt.Columns[c]));
                 foreach (DataColumn dc in dt.Columns)
                 {
-                    if (dc.DataType != typeof(byte[]) && (FTemplate == null || FTemplate.Length < 2)) cols.Add(dc);
+                    if (dc.DataType != typeof(byte[]) && names.Length == 0) cols.Add(dc);
                 }
             }
             string heading = FTemplate != null && FTemplate[0].Trim() != "" ? FTemplate[0] : UserClass.FCompanyName + "  " + ReportType;

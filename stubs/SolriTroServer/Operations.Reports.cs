@@ -3,7 +3,7 @@
 // report's template as frmReportForm writes it. Every change stamps ('Report', type, company) in
 // UpdateFlagTable, the stamp that UserClass.SetReport compares with GetUpdateTime, and answers it.
 using System;
-using System.Data;
+using System.Globalization;
 
 namespace SolriTroServer
 {
@@ -14,8 +14,11 @@ namespace SolriTroServer
         // stampName) and ErrMsg "", or false, the stamp as sent and the reason.
         static void ReportChange(Call c, string stampName, Func<bool> change)
         {
-            // To the millisecond, so that two changes within a second tell apart.
-            string company = c.Str("CompanyID"), stamp = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);
+            // Now, but always after the type's last stamp, so that two changes within a second tell apart.
+            string company = c.Str("CompanyID"), stamp = Now(), last = (string)c.Scalar("select UpdateDate from UpdateFlagTable" +
+                " where CompanyID=@p0 and FormName='Report' and GridName=@p1 and UserNo=@p0", company, c.Str("ReportType"));
+            if (last != null && string.CompareOrdinal(stamp, last) <= 0)
+                stamp = DateTime.Parse(last, CultureInfo.InvariantCulture).AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             try
             {
                 using (var tr = c.Db.BeginTransaction())
