@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Brireren.PublicClass;
@@ -24,6 +25,9 @@ namespace Main.Tests
             UserClass.FUserNo = "001";
             UserClass.FCompanyName = "示例公司";
             UserClass.PAddReport = UserClass.PDesignReport = UserClass.PDeleteReport = true;
+            // A local database made before db.sql held the blank report templates lacks them: start, as
+            // an installation does, from a fresh one.
+            File.Delete(Path.Combine(Application.StartupPath, "db", "db.mdb"));
             Ui.Run(() =>
             {
                 main = new frmMain();
