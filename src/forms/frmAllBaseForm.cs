@@ -68,6 +68,8 @@ namespace Main.forms
             Author.UserID = "YOUR_SERVICE_USER_ID";
             Author.Password = "YOUR_SERVICE_PASSWORD";
             this.InitializeComponent();
+            //新增、删除、查询后都显示表格中的笔数
+            this.MainBindingSource.ListChanged += (s, e) => this.lbl_AllCount.Text = "计：" + this.MainBindingSource.Count.ToString() + "笔";
         }
 
         #region 供派生窗体覆盖的操作
@@ -319,7 +321,6 @@ namespace Main.forms
                 }
                 this.edt_AllPage.Text = CountAllPage.ToString();
                 this.edt_CurrPage.Text = (CurrPage < 1 ? 1 : CurrPage).ToString();
-                this.lbl_AllCount.Text = "计：" + CountAllRow.ToString() + "笔";
                 this.MainBindingSource.DataSource = this.MainDataTable;
                 this.gridControl1.DataSource = this.MainBindingSource;
             }

@@ -198,10 +198,14 @@ namespace Main.forms
             }
             else
             {
-                //连续新增
-                this.edt_CustomerNo.Text = "";
-                this.edt_CustomerName.Text = "";
-                this.edt_CustomerQuick.Text = "";
+                //连续新增：除客户类别外都重新开始
+                foreach (TextEdit edit in this.FTexts.Values) edit.Text = "";
+                foreach (KeyValuePair<string, ComboBoxEdit> pair in this.FCombos)
+                {
+                    if (pair.Value != this.edt_CustomerTypeNo) pair.Value.Text = "";
+                }
+                this.edt_CustomerDiscount.Text = UserClass.FDefaultDiscount.ToString();
+                this.chk_CustomerStop.Checked = false;
                 this.edt_CustomerNo.Focus();
             }
         }

@@ -24,8 +24,8 @@ namespace Main.forms
         protected SolriTroSoapClient ws = new SolriTroSoapClient();
         protected WebAuthor Author = new WebAuthor();
         protected string TargetTable = "";        //导入的资料表名
-        private Dictionary<string, string> FFieldNo = new Dictionary<string, string>();   //显示名称 -> 栏位
-        private Dictionary<string, string> FCaption = new Dictionary<string, string>();   //栏位 -> 显示名称
+        private Dictionary<string, string> FFieldNo = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);   //显示名称 -> 栏位
+        private Dictionary<string, string> FCaption = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);   //栏位 -> 显示名称
         private DataTable FExcelTable;
         private DataTable FMapTable;
         private string FConString = "";
@@ -171,7 +171,7 @@ namespace Main.forms
             }
             this.grdMap.EndEdit();
             DataTable dt = new DataTable(this.TargetTable);
-            Dictionary<string, string> columns = new Dictionary<string, string>();   //系统栏位 -> Excel 栏
+            Dictionary<string, string> columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);   //系统栏位 -> Excel 栏
             foreach (DataRow map in this.FMapTable.Rows)
             {
                 string caption = map["FildD"].ToString();

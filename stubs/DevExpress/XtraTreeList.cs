@@ -111,6 +111,20 @@ namespace DevExpress.XtraTreeList
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType != ListChangedType.ItemChanged) RefreshData();
+            else UpdateTexts(Nodes, DataSourceReader.GetList(dataSource));
+        }
+
+        TreeListColumn TextColumn => Columns.Where(c => c.Visible && c.FieldName != "").OrderBy(c => c.VisibleIndex).FirstOrDefault();
+
+        /// <summary>An edited row keeps its node and place; its text is read again.</summary>
+        void UpdateTexts(TreeNodeCollection nodes, IList list)
+        {
+            var textColumn = TextColumn;
+            foreach (TreeListNode n in nodes)
+            {
+                if (textColumn != null && n.RowIndex < list.Count) n.Text = Convert.ToString(DataSourceReader.GetValue(list[n.RowIndex], textColumn.FieldName));
+                UpdateTexts(n.Nodes, list);
+            }
         }
 
         /// <summary>Rebuilds the nodes from the data source.</summary>
@@ -123,7 +137,7 @@ namespace DevExpress.XtraTreeList
                 Nodes.Clear();
                 var list = DataSourceReader.GetList(dataSource);
                 if (list == null || keyField == "") return;
-                var textColumn = Columns.Where(c => c.Visible && c.FieldName != "").OrderBy(c => c.VisibleIndex).FirstOrDefault();
+                var textColumn = TextColumn;
                 var all = new List<TreeListNode>();
                 var byKey = new Dictionary<string, TreeListNode>();
                 var parentOf = new Dictionary<TreeListNode, string>();

@@ -646,15 +646,15 @@ namespace Brireren.PublicClass
         #region 从服务器更新图片
         public static string GetTempPath(string ImgName)
         {
-            string tempPath = Environment.GetEnvironmentVariable("TEMP");
+            string tempPath = Environment.GetEnvironmentVariable("TEMP") ?? Path.GetTempPath();
             if (!string.IsNullOrEmpty(tempPath))
             {
-                if (!Directory.Exists(tempPath + @"\Imgs"))
+                if (!Directory.Exists(Path.Combine(tempPath, "Imgs")))
                 {
-                    Directory.CreateDirectory(tempPath + @"\Imgs");
+                    Directory.CreateDirectory(Path.Combine(tempPath, "Imgs"));
                 }
-                tempPath += @"\Imgs";
-                tempPath = tempPath + @"\" + ImgName;
+                tempPath = Path.Combine(tempPath, "Imgs");
+                tempPath = Path.Combine(tempPath, ImgName);
             }
             else
             {
@@ -669,15 +669,15 @@ namespace Brireren.PublicClass
             wa.UserID = "<service-user>";
             wa.Password = "<service-password>";
 
-            string tempPath = Environment.GetEnvironmentVariable("TEMP");
+            string tempPath = Environment.GetEnvironmentVariable("TEMP") ?? Path.GetTempPath();
             if (!string.IsNullOrEmpty(tempPath))
             {
-                if (!Directory.Exists(tempPath + @"\Imgs"))
+                if (!Directory.Exists(Path.Combine(tempPath, "Imgs")))
                 {
-                    Directory.CreateDirectory(tempPath + @"\Imgs");
+                    Directory.CreateDirectory(Path.Combine(tempPath, "Imgs"));
                 }
-                tempPath += @"\Imgs";
-                tempPath = tempPath + @"\" + ImgName;
+                tempPath = Path.Combine(tempPath, "Imgs");
+                tempPath = Path.Combine(tempPath, ImgName);
 
 
                 FileInfo filePath = new FileInfo(tempPath);
