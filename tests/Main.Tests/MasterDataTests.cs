@@ -340,7 +340,12 @@ namespace Main.Tests
                     Assert.Null(Scalar("select 1 from ItemTable where ItemNo='T10I01'"));
                 });
             }
-            finally { Environment.SetEnvironmentVariable("TEMP", temp); File.Delete(jpg); }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TEMP", temp);
+                File.Delete(jpg);
+                File.Delete(Path.Combine(Path.GetTempPath(), "Imgs", "T10I01.jpg"));
+            }
         }
 
         [Fact]
@@ -497,10 +502,10 @@ namespace Main.Tests
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["SalesWechatOpenID"].Value == "oT10-OPENID");
                 fill("另一个名称", "重复");
                 Press(form, "新增");
-                Assert.Contains("资料保存过程中发生错误", Last());
+                Assert.Contains("OpenID【oT10-OPENID】已存在", Last());
                 fill("测试微信改", "第二次");
                 Press(form, "修改");
-                Assert.Equal("测试微信改", Scalar("select SalesWechatName || '/' || SalesWechatNote from SalesWechatTable where SalesWechatOpenID='oT10-OPENID'").ToString().Split('/')[0]);
+                Assert.Equal("测试微信改/第二次", Scalar("select SalesWechatName || '/' || SalesWechatNote from SalesWechatTable where SalesWechatOpenID='oT10-OPENID'"));
                 fill("测试微信改", "");
                 Press(form, "删除");
                 Assert.Null(Scalar("select 1 from SalesWechatTable where SalesWechatOpenID='oT10-OPENID'"));
