@@ -594,7 +594,7 @@ namespace Main.forms
             UserClass.ESalesCustomerName = edt_CustomerName.Text;
             UserClass.ESalesPhone = edt_SalesPhone.Text;
             UserClass.ESalesAddress = edt_SalesAddress.Text;
-            DataTable myDT = UserClass.Compress.DeCompressdt(ws.GetSalesReport(Author, UserClass.FCompanyID, edt_SalesNo.Text));
+            DataTable myDT = UserClass.Compress.DeCompressdt(ws.GetSpeakforReport(Author, UserClass.FCompanyID, edt_SalesNo.Text));
             frmReportForm frm = new frmReportForm();
             try
             {

@@ -107,6 +107,11 @@ namespace SolriTroServer
 
         void Handle(HttpListenerContext ctx)
         {
+            if (ctx.Request.Url.AbsolutePath.EndsWith(".ashx", StringComparison.OrdinalIgnoreCase))
+            {
+                try { WechatRelay.Record(ctx, connectionString, dbLock); } catch (Exception e) { Log?.WriteLine("WeChat relay: " + e.Message); ctx.Response.Abort(); }
+                return;
+            }
             string op = null;
             byte[] reply;
             int status = 200;

@@ -35,7 +35,7 @@ namespace Brireren.PublicClass
 		public static string Post(Dictionary<string, string> dic)
 		{
 			string result = "";
-			string url = "https://templates.example/Templant_Info.ashx";
+			string url = System.Configuration.ConfigurationManager.AppSettings["WechatPostUrl"];
 			HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
 			req.Method = "POST";
 			req.ContentType = "application/x-www-form-urlencoded";
