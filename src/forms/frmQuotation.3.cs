@@ -129,5 +129,13 @@ namespace Main.forms
             // added: an item total of 1000 less a discount of 50 gives 950.
             edt_SalesTruePrice.Value = GetSalesTruePrice() - edt_SalesFreePrice.Value;
         }
+
+        // 去零头：把实际金额的小数部分记入优惠金额
+        private void btn_Zero_Click(object sender, EventArgs e)
+        {
+            decimal dSaleTrue = GetSalesTruePrice();
+            edt_SalesFreePrice.Value = dSaleTrue - (decimal)(int)(dSaleTrue);
+            edt_SalesTruePrice.Value = GetSalesTruePrice() - edt_SalesFreePrice.Value;
+        }
     }
 }

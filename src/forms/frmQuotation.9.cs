@@ -1470,6 +1470,7 @@ namespace Main.forms
             this.btn_Zero.Size = new System.Drawing.Size(52, 31);
             this.btn_Zero.TabIndex = 6;
             this.btn_Zero.Text = "去零头";
+            this.btn_Zero.Click += new System.EventHandler(this.btn_Zero_Click);
             // 
             // edt_SalesFreePrice
             // 

@@ -49,24 +49,35 @@ namespace Main.Tests
         DataTable Lines => F<DataTable>(form, "MainDataTable");
         GridView View => F<GridView>(form, "gd_View");
         string No => F<Control>(form, "edt_SalesNo").Text;
+        decimal Val(string editor) => F<DevExpress.XtraEditors.CalcEdit>(form, editor).Value;
+        /// <summary>The file dialogs' folder: kept between runs (Mono's dialogs open where the last one was), holding no pictures.</summary>
+        static string Files => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainTests-files")).FullName;
         static bool IsOrder(string caption) => caption == Order;
 
         /// <summary>Runs the action; named dialogs go to their handler, message boxes get OK, other dialogs Cancel.</summary>
-        static List<string> Do(Action action, params (string name, Action<Form> act)[] handlers) => Ui.Answer(action, f =>
+        static List<string> Do(Action action, params (string name, Action<Form> act)[] handlers)
         {
-            var h = handlers.FirstOrDefault(x => x.name == f.Name || x.name == f.GetType().Name);
-            if (h.act != null) h.act(f);
-            else f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.OK : DialogResult.Cancel;
-        });
+            Exception error = null;
+            var said = Ui.Answer(action, f =>
+            {
+                var h = handlers.FirstOrDefault(x => x.name == f.Name || x.name == f.GetType().Name);
+                try { if (h.act != null) { h.act(f); if (!f.Visible || f.DialogResult != DialogResult.None) return; } }
+                catch (Exception ex) { error = error ?? ex; }
+                f.DialogResult = f.GetType().Name == "MessageBoxForm" ? DialogResult.OK : DialogResult.Cancel;
+            });
+            if (error != null) throw new Exception(error.Message, error);
+            return said;
+        }
         List<string> Click(string caption, params (string, Action<Form>)[] handlers) => Do(() => Ui.Click(form, caption), handlers);
         List<string> Menu(string name, params (string, Action<Form>)[] handlers) => Do(() => F<ToolStripMenuItem>(form, name).PerformClick(), handlers);
         List<string> Press(string name, params (string, Action<Form>)[] handlers) => Do(() => F<Button>(form, name).PerformClick(), handlers);
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-        static void Ok(Form f) => (f.AcceptButton ?? (IButtonControl)All(f).First(c => c.Name == "btn_OK" || c.Name == "btnOK")).PerformClick();
+        /// <summary>Clicks the dialog's OK button, answering what it says on the way.</summary>
+        static List<string> Ok(Form f) => Do(() => (f.AcceptButton ?? (IButtonControl)All(f).First(c => c.Name == "btn_OK" || c.Name == "btnOK")).PerformClick());
         /// <summary>Answers a file dialog with its Save or Open button, the file name typed first when given.</summary>
         static Action<Form> File(string name) => f =>
         {
-            if (name != null) f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = name;
+            if (name != null) f.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = name;
             f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
         };
 
@@ -165,6 +176,203 @@ namespace Main.Tests
                 Assert.Empty(Click("保存"));
                 Assert.Equal(2L, Scalar("select count(*) from " + Master(caption).Replace("Master", "Detail") + " where SalesNo=@p0", No));
                 Assert.Equal(Lines.Rows.Cast<DataRow>().Sum(r => r["SalesPrice"] is DBNull ? 0 : Convert.ToDecimal(r["SalesPrice"])), Convert.ToDecimal(Scalar("select SalesTotalPrice from " + Master(caption) + " where SalesNo=@p0", No)));
+            });
+        }
+
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void CopyNewIsSavedThenEditedThenDeleted(string caption)
+        {
+            Ui.Run(() =>
+            {
+                Open(caption);
+                SaveNew(3);
+                string first = No;
+                Click("复制新增");
+                Assert.Equal("", No);
+                Assert.Equal("A001", Lines.Rows[0]["ItemNo"]);
+                Assert.Empty(Click("保存"));
+                string copy = No;
+                Assert.NotEqual(first, copy);
+                Click("修改");
+                F<Control>(form, "edt_SalesMasterNote").Text = "改过11";
+                Assert.Empty(Click("保存"));
+                Assert.Equal("改过11", Scalar("select SalesMasterNote from " + Master(caption) + " where SalesNo=@p0", copy));
+                Click("修改");
+                F<Control>(form, "edt_SalesMasterNote").Text = "不要";
+                Click("取消");
+                Assert.Equal("改过11", Scalar("select SalesMasterNote from " + Master(caption) + " where SalesNo=@p0", copy));
+                var said = Click("删除");
+                Assert.Contains("确定要删除", Assert.Single(said));
+                Assert.Null(Scalar("select SalesNo from " + Master(caption) + " where SalesNo=@p0", copy));
+            });
+        }
+
+        [Fact]
+        public void DeliveredOrderCannotBeDeleted()
+        {
+            Ui.Run(() =>
+            {
+                Open(Order);
+                Click("查询", ("frmFindSpeakforGo", f => { F<TextBox>(f, "edt_SalesNo").Text = "SO20240105001"; Ok(f); }));
+                Assert.Contains("未交数量才可以删除单据", Assert.Single(Click("删除")));
+                Assert.NotNull(Scalar("select SalesNo from SpeakforMasterTable where SalesNo='SO20240105001'"));
+            });
+        }
+
+        [Fact]
+        public void PaidNoteCannotBeEditedOrDeleted()
+        {
+            Ui.Run(() =>
+            {
+                Open(Note);
+                Click("查询", ("frmFindSalesGo", f => { F<TextBox>(f, "edt_SalesNo").Text = "BJ20240108001"; Ok(f); }));
+                Assert.Contains("已有收款记录", Assert.Single(Click("修改")));
+                Assert.Contains("已有收款", Assert.Single(Click("删除")));
+                Assert.NotNull(Scalar("select SalesNo from SalesMasterTable where SalesNo='BJ20240108001'"));
+            });
+        }
+
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void CustomerIsPickedFromTheListOrFromSeveralMatches(string caption)
+        {
+            Ui.Run(() =>
+            {
+                Open(caption);
+                Click("新增");
+                var customer = F<DevExpress.XtraEditors.ButtonEdit>(form, "edt_SalesCustomerNo");
+                Do(() => customer.Controls.OfType<Button>().First().PerformClick(), ("frmSelectCustomer", f =>
+                {
+                    var v = F<GridView>(f, "gd_View");
+                    v.FocusedRowHandle = Enumerable.Range(0, v.DataRowCount).First(i => v.GetDataRow(i)["CustomerNo"].ToString() == "C003");
+                    Ok(f);
+                }));
+                Assert.Equal("北方贸易公司", F<Control>(form, "edt_CustomerName").Text);
+                customer.Text = "C00";
+                Do(() => Raise(customer, "OnLeave"), ("frmSelectCustomer2", f =>
+                {
+                    var v = F<GridView>(f, "gd_View");
+                    v.FocusedRowHandle = Enumerable.Range(0, v.DataRowCount).First(i => v.GetDataRow(i)["CustomerNo"].ToString() == "C002");
+                    Ok(f);
+                }));
+                Assert.Equal("C002", customer.Text);
+                Assert.Equal("南方建材公司", F<Control>(form, "edt_CustomerName").Text);
+            });
+        }
+
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void StatusIsChanged(string caption)
+        {
+            Ui.Run(() =>
+            {
+                Open(caption);
+                SaveNew();
+                Assert.Empty(Click("单据状态", ("frmCheckStatus", f => { F<DevExpress.XtraEditors.ComboBoxEdit>(f, "edt_AppStatus").Text = "已审核"; Ok(f); })));
+                Assert.Equal("已审核", Scalar("select SalesStatus from " + Master(caption) + " where SalesNo=@p0", No));
+                Assert.Equal("已审核", F<Control>(form, "lbl_Status").Text);
+            });
+        }
+
+        [Theory, InlineData(Order, "销售订单"), InlineData(Note, "送货单")]
+        public void PreviewPrintAndExpressPrintTakeTheDocument(string caption, string report)
+        {
+            Ui.Run(() =>
+            {
+                Open(caption);
+                SaveNew(4);
+                var seen = new List<string>();
+                Action<Form> look = f =>
+                {
+                    var r = Application.OpenForms.OfType<Main.forms.frmReportForm>().Last();
+                    seen.Add(r.ReportType + ":" + r.dt.Rows.Count + ":" + r.dt.Rows[0]["SalesNo"]);
+                    f.DialogResult = DialogResult.Cancel;
+                };
+                Do(() => Ui.Click(form, "打印预览"), ("", look), ("PrintPreviewDialog", look));
+                Do(() => Ui.Click(form, "快递打印"), ("frmReportForm", look));
+                Assert.Equal(new[] { report + ":1:" + No, "快递单:1:" + No }, seen);
+            });
+        }
+
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void LineToolsAddInsertDeleteDiscountComputeRoundOffAndHistory(string caption)
+        {
+            Ui.Run(() =>
+            {
+                Open(caption);
+                NewWithLine(7);
+                int rows = Lines.Rows.Count;
+                Menu("mem_Add"); Assert.Equal(rows + 1, Lines.Rows.Count);
+                Menu("mem_10Add"); Assert.Equal(rows + 11, Lines.Rows.Count);
+                View.FocusedRowHandle = 0;
+                Menu("mem_Insert"); Assert.Equal(rows + 12, Lines.Rows.Count);
+                Assert.Equal("", Lines.Rows[0]["ItemNo"].ToString());
+                View.FocusedRowHandle = 0;
+                Menu("mem_Del"); Assert.Equal(rows + 11, Lines.Rows.Count);
+                Assert.Equal("A001", Lines.Rows[0]["ItemNo"]);
+                Menu("mem_ChangeDiscount", ("frmBatchChangeDiscount", f => { F<NumericUpDown>(f, "edt_Discount").Value = 50; Ok(f); }));
+                Assert.Equal(50m, Convert.ToDecimal(Lines.Rows[0]["Discount"]));
+                Assert.Equal(0.595m, Convert.ToDecimal(Lines.Rows[0]["SalesPrice"]), 2);
+                var history = new List<string>();
+                View.FocusedRowHandle = 0;
+                Menu("mem_History", ("frmPriceHistory", f => { history.Add(F<string>(f, "ItemNo")); f.DialogResult = DialogResult.Cancel; }));
+                Assert.Equal(new[] { "A001" }, history);
+                Type(0, "Quantity", 1001);
+                Press("btn_Zero");
+                Assert.Equal(Math.Truncate(Val("edt_SalesTruePrice")), Val("edt_SalesTruePrice"));
+                Assert.NotEqual(0m, Val("edt_SalesFreePrice"));
+                Assert.Empty(Menu("mem_CellCompute", ("frmSetNum", f => { F<NumericUpDown>(f, "edt_Rate").Value = 2; Ok(f); })));
+            });
+        }
+
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void GridSettingsSavedLayoutAndFaceSettings(string caption)
+        {
+            Ui.Run(() =>
+            {
+                Open(caption);
+                var opened = new List<string>();
+                Click("表格设置", ("frmSetGrid", f => { Ok(f); opened.Add(f.Name + ":" + f.DialogResult); }));
+                Assert.Contains("表格格式已成功保存", Assert.Single(Click("表格存储")));
+                Click("界面设置", ("frmChangeFace", f => { opened.AddRange(Ok(f)); opened.Add(f.Name + ":" + f.DialogResult); }));
+                Assert.Equal(new[] { "frmSetGrid:OK", "界面设置已保存，重新打开单据窗体后生效。", "frmChangeFace:OK" }, opened);
+            });
+        }
+
+        [Fact]
+        public void NoteSavedWithAPaymentMakesAReceiptAndRaisesTheReceivableByTheRest()
+        {
+            Ui.Run(() =>
+            {
+                Open(Note);
+                NewWithLine(20);
+                decimal before = Val("edt_CustomerYS");
+                Press("btn_AllPrice");
+                decimal total = Val("edt_SalesTruePrice");
+                Assert.Equal(total, Val("edt_SalesPaymentPrice"));
+                F<DevExpress.XtraEditors.CalcEdit>(form, "edt_SalesPaymentPrice").Value = total - 1;
+                Assert.Empty(Click("保存"));
+                Assert.Equal(total - 1, Convert.ToDecimal(Scalar("select PaymentPrice from PaymentDetailTable where SalesNo=@p0", No)));
+                Assert.Equal(before + 1, Val("edt_CustomerYS"));
+            });
+        }
+
+        [Fact]
+        public void WechatNoticeReachesTheRelayForTheCompanyAndTheCustomer()
+        {
+            Ui.Run(() =>
+            {
+                UserClass.FWechatAppID = "oCOMPANY-11"; // as the start loads it from the company's settings
+                Open(Note);
+                SaveNew(2);
+                string note = No;
+                Assert.Empty(Click("微信提醒"));
+                UserClass.FWechatFlag = true;
+                SaveNew(3);
+                string second = No;
+                Func<string, long> count = no => (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0", no);
+                Assert.Equal(2L, count(note));
+                Assert.Equal(2L, count(second));
+                Assert.Equal(1L, (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0 and OpenID='oEXAMPLE-OPENID-0001' and NoticeText like '%不锈钢螺丝%'", note));
+                Assert.Equal("YOUR_WECHAT_TEMPLATE_ID", Scalar("select TemplateID from WechatNoticeTable where SalesNo=@p0 and OpenID='oCOMPANY-11'", note));
             });
         }
     }
