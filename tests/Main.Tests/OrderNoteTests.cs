@@ -39,19 +39,18 @@ namespace Main.Tests
 
         static T F<T>(object o, string name)
         {
-            for (var t = o.GetType(); ; t = t.BaseType)
+            for (var t = o.GetType(); t != null; t = t.BaseType)
             {
                 var field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                 if (field != null) return (T)field.GetValue(o);
             }
+            throw new MissingFieldException(o.GetType().Name, name);
         }
         static void Raise(Control c, string on) => typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         DataTable Lines => F<DataTable>(form, "MainDataTable");
         GridView View => F<GridView>(form, "gd_View");
         string No => F<Control>(form, "edt_SalesNo").Text;
         decimal Val(string editor) => F<DevExpress.XtraEditors.CalcEdit>(form, editor).Value;
-        /// <summary>The file dialogs' folder: kept between runs (Mono's dialogs open where the last one was), holding no pictures.</summary>
-        static string Files => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainTests-files")).FullName;
         static bool IsOrder(string caption) => caption == Order;
 
         /// <summary>Runs the action; named dialogs go to their handler, message boxes get OK, other dialogs Cancel.</summary>
@@ -74,12 +73,6 @@ namespace Main.Tests
         static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
         /// <summary>Clicks the dialog's OK button, answering what it says on the way.</summary>
         static List<string> Ok(Form f) => Do(() => (f.AcceptButton ?? (IButtonControl)All(f).First(c => c.Name == "btn_OK" || c.Name == "btnOK")).PerformClick());
-        /// <summary>Answers a file dialog with its Save or Open button, the file name typed first when given.</summary>
-        static Action<Form> File(string name) => f =>
-        {
-            if (name != null) f.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = name;
-            f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-        };
 
         void Open(string caption)
         {
@@ -334,6 +327,32 @@ namespace Main.Tests
                 Assert.Contains("表格格式已成功保存", Assert.Single(Click("表格存储")));
                 Click("界面设置", ("frmChangeFace", f => { opened.AddRange(Ok(f)); opened.Add(f.Name + ":" + f.DialogResult); }));
                 Assert.Equal(new[] { "frmSetGrid:OK", "界面设置已保存，重新打开单据窗体后生效。", "frmChangeFace:OK" }, opened);
+            });
+        }
+
+        [Fact]
+        public void NotePullsOpenOrderLinesAndSavingUpdatesTheDelivered()
+        {
+            Ui.Run(() =>
+            {
+                Open(Order);
+                SaveNew(9);
+                string order = No;
+                Open(Note);
+                Click("新增");
+                Click("选择订单", ("frmSelectSpeakfor", f =>
+                {
+                    Do(() => F<Button>(f, "simpleButton1").PerformClick());
+                    var v = F<GridView>(f, "gd_View");
+                    int row = Enumerable.Range(0, v.DataRowCount).First(i => v.GetDataRow(i)["SalesNo"].ToString() == order);
+                    F<HashSet<object>>(v, "Checked").Add(v.GetDataRow(row));   // the line's check box ticked
+                    Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
+                }));
+                var line = Lines.Rows[0];
+                Assert.Equal(order, line["SpeakforNo"]);
+                Assert.Equal("华东五金商行", F<Control>(form, "edt_CustomerName").Text);
+                Assert.Empty(Click("保存"));
+                Assert.Equal(9m, Convert.ToDecimal(Scalar("select InQty from SpeakforDetailTable where SalesNo=@p0", order)));
             });
         }
 
