@@ -75,6 +75,27 @@ namespace Main.Tests
         /// <summary>Clicks the dialog's OK button, answering what it says on the way.</summary>
         static List<string> Ok(Form f) => Do(() => (f.AcceptButton ?? (IButtonControl)All(f).First(c => c.Name == "btn_OK" || c.Name == "btnOK")).PerformClick());
 
+        /// <summary>
+        /// A fresh, empty folder for the file dialogs, which Mono's dialogs open on: they start in the last
+        /// folder used (~/.mono/mwf_config), which other tests leave at the shared temp folder.
+        /// </summary>
+        static string Files()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainTests11-" + Guid.NewGuid().ToString("N"))).FullName;
+            LastFolder(dir);
+            return dir;
+        }
+        /// <summary>Puts the dialogs' last folder back at the temp folder (a removed one makes the next dialog complain) and removes dir.</summary>
+        static void NoFiles(string dir) { LastFolder(Path.GetTempPath()); Directory.Delete(dir, true); }
+        static void LastFolder(string dir) => typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+            .Invoke(null, new object[] { "FileDialog", "LastFolder", dir });
+        /// <summary>Answers a file dialog by typing the path into its file name box and pressing its Open or Save button.</summary>
+        static Action<Form> File(string path) => f =>
+        {
+            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path; // not 文件类型's list
+            f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+        };
+
         void Open(string caption)
         {
             Ui.Click(main, caption); Ui.Pump();
@@ -394,6 +415,62 @@ namespace Main.Tests
                 Assert.Equal(1L, (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0 and OpenID='oEXAMPLE-OPENID-0001' and NoticeText like '%不锈钢螺丝%'", note));
                 Assert.Equal("YOUR_WECHAT_TEMPLATE_ID", Scalar("select TemplateID from WechatNoticeTable where SalesNo=@p0 and OpenID='oCOMPANY-11'", note));
             });
+        }
+
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void LinesExportedAndImported(string caption)
+        {
+            string dir = Files(), xls = Path.Combine(dir, "lines.xls");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Open(caption);
+                    SaveNew(6);
+                    Assert.Empty(Click("数据导出", ("DialogForm", File(xls))));
+                    Click("新增");
+                    Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
+                    {
+                        Assert.Empty(Do(() => F<Button>(f, "Btn_SelectExcel").PerformClick(), ("DialogForm", File(xls))));
+                        F<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo_end").EditValue = 1;   // the saved line, not the empty ones after it
+                        Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
+                    })));
+                    var line = Assert.Single(Lines.Select("ItemName <> ''"));
+                    Assert.Equal("A001", line["ItemNo"]);
+                    Assert.Equal(6m, Convert.ToDecimal(line["Quantity"]));
+                });
+            }
+            finally { NoFiles(dir); }
+        }
+
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void AttachmentIsUploadedSavedAsAndDeleted(string caption)
+        {
+            string dir = Files(), src = Path.Combine(dir, "plan11-" + (IsOrder(caption) ? "o" : "n") + ".txt"), copy = Path.Combine(dir, "copy.txt");
+            System.IO.File.WriteAllText(src, "附档内容");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Open(caption);
+                    SaveNew();
+                    var said = new List<string>();
+                    said.AddRange(Press("simpleButton1", ("frmSalesFile", f =>
+                    {
+                        Button button(string text) => All(f).OfType<Button>().First(b => b.Text.Contains(text));
+                        said.AddRange(Do(() => button("上传文件").PerformClick(), ("DialogForm", File(src))));
+                        var grid = F<DataGridView>(f, "grd_File");
+                        Assert.Equal(1, grid.Rows.Count);
+                        said.AddRange(Do(() => button("另存为").PerformClick(), ("DialogForm", File(copy))));
+                        Assert.Equal("附档内容", System.IO.File.ReadAllText(copy));
+                        said.AddRange(Do(() => button("删除").PerformClick()));
+                        Assert.Equal(0, grid.Rows.Count);
+                        f.DialogResult = DialogResult.Cancel;
+                    })));
+                    Assert.Equal(new[] { "确定要删除文件【" + Path.GetFileName(src) + "】吗？" }, said);
+                });
+            }
+            finally { NoFiles(dir); }
         }
     }
 }
