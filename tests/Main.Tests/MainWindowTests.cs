@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Brireren.PublicClass;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Main.Tests
@@ -164,13 +163,6 @@ namespace Main.Tests
             });
         }
 
-        void Execute(string sql)
-        {
-            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
-            {
-                conn.Open();
-                using (var cmd = new SqliteCommand(sql, conn)) cmd.ExecuteNonQuery();
-            }
-        }
+        void Execute(string sql) => server.Execute(sql);
     }
 }

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Brireren.PublicClass;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Main.Tests
@@ -157,18 +156,7 @@ namespace Main.Tests
             Assert.False(HasType(form, name));
         }
 
-        object Scalar(string sql, params object[] values)
-        {
-            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
-            {
-                conn.Open();
-                using (var cmd = new SqliteCommand(sql, conn))
-                {
-                    for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                    return cmd.ExecuteScalar();
-                }
-            }
-        }
+        object Scalar(string sql, params object[] values) => server.Scalar(sql, values);
 
         /// <summary>
         /// 导入 on the screen with a one-sheet .xls made here (headers, then one row whose second value is the

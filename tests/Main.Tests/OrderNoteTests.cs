@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brireren.PublicClass;
 using DevExpress.XtraGrid.Views.Grid;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Main.Tests
@@ -104,16 +103,7 @@ namespace Main.Tests
 
         static string Master(string caption) => IsOrder(caption) ? "SpeakforMasterTable" : "SalesMasterTable";
 
-        object Scalar(string sql, params object[] args)
-        {
-            using (var cn = new SqliteConnection("Data Source=" + server.Server.DbFile))
-            using (var cmd = new SqliteCommand(sql, cn))
-            {
-                cn.Open();
-                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-                return cmd.ExecuteScalar();
-            }
-        }
+        object Scalar(string sql, params object[] args) => server.Scalar(sql, args);
 
         /// <summary>Types a value into the focused line's cell as the grid's editor posts it.</summary>
         void Type(int row, string field, object value) { View.FocusedRowHandle = row; View.SetFocusedRowCellValue(field, value); }

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brireren.PublicClass;
 using Main.forms;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Main.Tests
@@ -53,14 +52,7 @@ namespace Main.Tests
             return main.MdiChildren.First(f => f.Name == name && f.Visible);
         }
 
-        object Scalar(string sql)
-        {
-            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
-            {
-                conn.Open();
-                using (var cmd = new SqliteCommand(sql, conn)) return cmd.ExecuteScalar();
-            }
-        }
+        object Scalar(string sql) => server.Scalar(sql);
 
         void Execute(string sql) => Scalar(sql);
 

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brireren.PublicClass;
 using Main.SolriTro;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Main.Tests
@@ -139,13 +138,6 @@ namespace Main.Tests
             finally { Execute("delete from UserLogTable"); }
         }
 
-        void Execute(string sql)
-        {
-            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
-            {
-                conn.Open();
-                using (var cmd = new SqliteCommand(sql, conn)) cmd.ExecuteNonQuery();
-            }
-        }
+        void Execute(string sql) => server.Execute(sql);
     }
 }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Brireren.PublicClass;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Main.Tests
@@ -341,24 +340,8 @@ namespace Main.Tests
 
         string Password() => Query("select UserPassword from SetUserMasterTable where CompanyID='001' and UserNo='001'").Rows[0][0].ToString();
 
-        DataTable Query(string sql)
-        {
-            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
-            using (var a = new SqliteDataAdapter(sql, conn))
-            {
-                var dt = new DataTable();
-                a.Fill(dt);
-                return dt;
-            }
-        }
+        DataTable Query(string sql) => server.Query(sql);
 
-        void Execute(string sql)
-        {
-            using (var conn = new SqliteConnection("Data Source=" + server.Server.DbFile))
-            {
-                conn.Open();
-                using (var cmd = new SqliteCommand(sql, conn)) cmd.ExecuteNonQuery();
-            }
-        }
+        void Execute(string sql) => server.Execute(sql);
     }
 }
