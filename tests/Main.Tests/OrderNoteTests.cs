@@ -417,6 +417,8 @@ namespace Main.Tests
                 {
                     Open(caption);
                     SaveNew(6);
+                    var more = Ui.Items(form).OfType<ToolStripDropDownItem>().First(d => d.DropDownItems.Cast<ToolStripItem>().Any(i => i.Text == "数据导出"));
+                    Assert.Equal(ToolStripItemPlacement.Main, more.Placement); // on the bar, not in its overflow list, which opens no submenu
                     Assert.Empty(Click("数据导出", ("DialogForm", File(xls))));
                     Click("新增");
                     Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>

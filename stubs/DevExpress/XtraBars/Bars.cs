@@ -164,7 +164,7 @@ namespace DevExpress.XtraBars
                 Fill(m.DropDownItems, popup.AllLinks(), ItemPlace.Menu, sender);
                 return m;
             }
-            var split = new ToolStripSplitButton { DropDown = popup.Menu };
+            var split = new ToolStripSplitButton { DropDown = popup.Menu, Overflow = ToolStripItemOverflow.Never };
             split.ButtonClick += (s, e) => PerformClick(sender);
             return split;
         }
@@ -176,13 +176,13 @@ namespace DevExpress.XtraBars
         internal override Image ImageFor(ItemPlace place) => Glyph ?? LargeGlyph;
     }
 
-    /// <summary>A submenu holding its links' items.</summary>
+    /// <summary>A submenu holding its links' items. On a toolbar it never goes into the overflow list, from which Mono opens no submenu.</summary>
     public class BarSubItem : BarItem
     {
         public List<LinkPersistInfo> LinksPersistInfo { get; } = new List<LinkPersistInfo>();
         internal override ToolStripItem MakeView(ItemPlace place, object sender)
         {
-            ToolStripDropDownItem v = place == ItemPlace.Menu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem v = place == ItemPlace.Menu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton { Overflow = ToolStripItemOverflow.Never };
             Fill(v.DropDownItems, LinksPersistInfo, ItemPlace.Menu, sender);
             return v;
         }
