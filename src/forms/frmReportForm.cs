@@ -212,7 +212,7 @@ namespace Main.forms
             }
         }
 
-        /// <summary>Without any printer the pages (landscape A4 at 100 dpi) are drawn as images and shown one under another.</summary>
+        /// <summary>Without any printer the pages (landscape A4 at 100 dpi) are drawn as images and shown one under another, above a 关闭 button (also Escape): without a window manager the window has no title bar to close it by.</summary>
         private void ImagePreview()
         {
             using (Form f = new Form())
@@ -226,6 +226,12 @@ namespace Main.forms
                 pages.FlowDirection = FlowDirection.TopDown;
                 pages.WrapContents = false;
                 f.Controls.Add(pages);
+                Button close = new Button();
+                close.Text = "关闭";
+                close.Dock = DockStyle.Bottom;
+                close.DialogResult = DialogResult.Cancel;
+                f.Controls.Add(close);
+                f.CancelButton = close;
                 FRow = 0;
                 bool more = true;
                 while (more)

@@ -149,7 +149,7 @@ namespace Main.Tests
             Action<Form> keep = f =>
             {
                 pages.Add((Bitmap)Find<PictureBox>(f, p => true).Image.Clone());
-                f.Close();
+                Find<Button>(f, b => b.Text == "关闭").PerformClick(); // no title bar to close it by without a window manager
             };
             Font font = null;
             Manager(r =>
