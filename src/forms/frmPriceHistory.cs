@@ -37,7 +37,9 @@ namespace Main.forms
             try
             {
                 Main.SolriTro.SolriTroSoapClient ws = new Main.SolriTro.SolriTroSoapClient();
-                grd_History.DataSource = FormKit.Table(ws.GetItemPrice_History(FormKit.NewAuthor(), UserClass.FCompanyID, ItemNo, ItemName, ItemDesc, SalesCustomerNo, chk_Customer.Checked, SpeakforFlag));
+                System.Data.DataTable dt = FormKit.Table(ws.GetItemPrice_History(FormKit.NewAuthor(), UserClass.FCompanyID, ItemNo, ItemName, ItemDesc, SalesCustomerNo, chk_Customer.Checked, SpeakforFlag));
+                grd_History.DataSource = dt;
+                frmFindBase.CaptionGrid(ws, FormKit.NewAuthor(), grd_History, dt);
             }
             catch (Exception ex)
             {

@@ -32,7 +32,9 @@ namespace Main.forms
         {
             try
             {
-                grd_File.DataSource = FormKit.Table(ws.GetTableForFirstCondition(Author, UserClass.FCompanyID, "SalesFileTable", "SalesNo", SalesNo, "SalesFileName"));
+                DataTable dt = FormKit.Table(ws.GetTableForFirstCondition(Author, UserClass.FCompanyID, "SalesFileTable", "SalesNo", SalesNo, "SalesFileName"));
+                grd_File.DataSource = dt;
+                frmFindBase.CaptionGrid(ws, Author, grd_File, dt);
             }
             catch (Exception ex)
             {

@@ -1,5 +1,5 @@
 -- Stand-in for the SolriTro SOAP web service: the captions of the query screens' fields (frmFindBase
--- and its children, frmBatchSales, the lines of frmSalesPayment) that SolriTro.ZhCaptions.sql does not hold: totals, creators,
+-- and its children, frmBatchSales, the lines of frmSalesPayment, the attachments of frmSalesFile) that SolriTro.ZhCaptions.sql does not hold: totals, creators,
 -- 收款单 fields, as system fields that QueryFieldInfo and GetGridTable answer with.
 INSERT OR IGNORE INTO SystemFieldTable (CompanyID, FieldNo, FieldName, FieldChineseName) VALUES
     ('001', 'CompanyID', '公司代码', '公司代码'), ('001', 'SalesDept', '部门编号', '部门编号'), ('001', 'SalesDeptName', '部门名称', '部门名称'),
@@ -21,4 +21,6 @@ INSERT OR IGNORE INTO SystemFieldTable (CompanyID, FieldNo, FieldName, FieldChin
     ('001', 'PaymentInvoiceNo', '发票号码', '发票号码'), ('001', 'PaymentOtherNo', '相关号码', '相关号码'), ('001', 'PaymentRem', '摘要', '摘要'),
     ('001', 'PaymentPrice', '收款金额', '收款金额'), ('001', 'PaymentMasterNote', '备注', '备注'), ('001', 'PaymentCreatePerson', '建档人', '建档人'),
     ('001', 'PaymentCreatePersonName', '建档人姓名', '建档人姓名'), ('001', 'PaymentCreateDate', '建档日期', '建档日期'),
-    ('001', 'PaymentDetailNote', '冲销备注', '冲销备注');
+    ('001', 'PaymentDetailNote', '冲销备注', '冲销备注'),
+    ('001', 'SalesFileName', '文件名称', '文件名称'), ('001', 'SalesFileNote', '文件备注', '文件备注'),
+    ('001', 'SalesFileSize', '文件大小', '文件大小'), ('001', 'SalesFileDate', '上传日期', '上传日期');

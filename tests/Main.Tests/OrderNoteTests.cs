@@ -318,8 +318,8 @@ namespace Main.Tests
                 Assert.Equal(0.595m, Convert.ToDecimal(Lines.Rows[0]["SalesPrice"]), 2);
                 var history = new List<string>();
                 View.FocusedRowHandle = 0;
-                Menu("mem_History", ("frmPriceHistory", f => { history.Add(F<string>(f, "ItemNo")); f.DialogResult = DialogResult.Cancel; }));
-                Assert.Equal(new[] { "A001" }, history);
+                Menu("mem_History", ("frmPriceHistory", f => { history.Add(F<string>(f, "ItemNo") + ":" + F<DataGridView>(f, "grd_History").Columns["SalesNo"].HeaderText); f.DialogResult = DialogResult.Cancel; }));
+                Assert.Equal(new[] { "A001:单据编号" }, history);
                 Type(0, "Quantity", 1001);
                 Press("btn_Zero");
                 Assert.Equal(Math.Truncate(Val("edt_SalesTruePrice")), Val("edt_SalesTruePrice"));
@@ -453,6 +453,7 @@ namespace Main.Tests
                         said.AddRange(Do(() => button("上传文件").PerformClick(), ("DialogForm", File(src))));
                         var grid = F<DataGridView>(f, "grd_File");
                         Assert.Equal(1, grid.Rows.Count);
+                        Assert.Equal("文件名称", grid.Columns["SalesFileName"].HeaderText);
                         said.AddRange(Do(() => button("另存为").PerformClick(), ("DialogForm", File(copy))));
                         Assert.Equal("附档内容", System.IO.File.ReadAllText(copy));
                         said.AddRange(Do(() => button("删除").PerformClick()));
