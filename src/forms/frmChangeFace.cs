@@ -28,10 +28,14 @@ namespace Main.forms
             {
                 MainDataTable = FormKit.Table(ws.GetQuotation(Author, UserClass.FCompanyID, FormKey));
                 grd_Face.DataSource = MainDataTable;
-                // Only the new caption and the two flags are the user's to change.
+                // Only the new caption and the two flags are the user's to change; the field and its first name are shown beside them.
+                string[] headers = { "FieldNo", "栏位", "FieldName", "原名称", "FieldNewName", "显示名称", "FieldNameShow", "显示", "FieldNameMustInput", "必填" };
                 foreach (DataGridViewColumn c in grd_Face.Columns)
                 {
                     c.ReadOnly = c.DataPropertyName != "FieldNewName" && c.DataPropertyName != "FieldNameShow" && c.DataPropertyName != "FieldNameMustInput";
+                    int i = Array.IndexOf(headers, c.DataPropertyName);
+                    c.Visible = i >= 0 && i % 2 == 0;
+                    if (c.Visible) c.HeaderText = headers[i + 1];
                 }
             }
             catch (Exception ex)

@@ -337,8 +337,8 @@ namespace Main.Tests
                 var opened = new List<string>();
                 Click("表格设置", ("frmSetGrid", f => { Ok(f); opened.Add(f.Name + ":" + f.DialogResult); }));
                 Assert.Contains("表格格式已成功保存", Assert.Single(Click("表格存储")));
-                Click("界面设置", ("frmChangeFace", f => { opened.AddRange(Ok(f)); opened.Add(f.Name + ":" + f.DialogResult); }));
-                Assert.Equal(new[] { "frmSetGrid:OK", "界面设置已保存，重新打开单据窗体后生效。", "frmChangeFace:OK" }, opened);
+                Click("界面设置", ("frmChangeFace", f => { opened.Add(F<DataGridView>(f, "grd_Face").Columns["FieldNewName"].HeaderText); opened.AddRange(Ok(f)); opened.Add(f.Name + ":" + f.DialogResult); }));
+                Assert.Equal(new[] { "frmSetGrid:OK", "显示名称", "界面设置已保存，重新打开单据窗体后生效。", "frmChangeFace:OK" }, opened);
             });
         }
 
