@@ -226,11 +226,8 @@ namespace Main.forms
                 pages.FlowDirection = FlowDirection.TopDown;
                 pages.WrapContents = false;
                 f.Controls.Add(pages);
-                Button close = new Button();
-                close.Text = "关闭";
-                close.Dock = DockStyle.Bottom;
+                Button close = FormKit.Button(FormKit.Bar(f, DockStyle.Bottom), "关闭", null);
                 close.DialogResult = DialogResult.Cancel;
-                f.Controls.Add(close);
                 f.CancelButton = close;
                 FRow = 0;
                 bool more = true;
