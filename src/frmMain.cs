@@ -892,6 +892,12 @@ namespace Main
             }
         }
 
+        private void barButtonItem11_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // 退 出: FormClosing asks first.
+            this.Close();
+        }
+
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
         }

@@ -176,10 +176,9 @@ namespace Main.forms
                             strDef += this.repositoryItemComboBox1.Items[j].ToString() + ",";
                         }
                     }
-                    // A sheet header found in the caption list is pre-mapped to a caption of the
-                    // same text. Any other header starts as "未指定". The test is a substring match
-                    // against the joined list.
-                    if (strDef.Contains(dt.Columns[i].ColumnName))
+                    // A sheet header equal to one of the captions is pre-mapped to that caption.
+                    // Any other header starts as "未指定".
+                    if (("," + strDef).Contains("," + dt.Columns[i].ColumnName + ","))
                     {
                         dr["FildD"] = dt.Columns[i].ColumnName;
                     }

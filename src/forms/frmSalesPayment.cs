@@ -208,6 +208,19 @@ namespace Main.forms
             }
         }
 
+        /// <summary>A typed customer number fills the name and payment type as 选择客户 does, then the notes.</summary>
+        private void CustomerTyped()
+        {
+            string no = edt_CustomerNo.Text.Trim();
+            DataTable t = no == "" ? null : FormKit.Table(ws.GetCustomerSingleList(Author, UserClass.FCompanyID, no, UserClass.PSeeCustomer, UserClass.FUserNo));
+            if (t != null && t.Rows.Count > 0)
+            {
+                edt_CustomerName.Text = Get(t.Rows[0], "CustomerName");
+                if (edt_PaymentType.Text == "") edt_PaymentType.Text = Get(t.Rows[0], "CustomerPaymentType");
+            }
+            if (edt_PaymentStatus.Text != "预收" && no != FNotesCustomer) LoadNotes();
+        }
+
         private void btnCancel_Click(object sender, EventArgs e)
         {
             SetEditMode(false);
@@ -400,7 +413,7 @@ namespace Main.forms
             this.edt_CustomerYF.Maximum = 1000000000;
             this.edt_CustomerYF.Minimum = -1000000000;
             this.grd_Detail.CellValueChanged += (s, e) => SumLines();
-            this.edt_CustomerNo.Validated += (s, e) => { if (FEditing && edt_PaymentStatus.Text != "预收" && edt_CustomerNo.Text.Trim() != FNotesCustomer) Go(() => { LoadNotes(); return null; }); };
+            this.edt_CustomerNo.Validated += (s, e) => { if (FEditing) Go(() => { CustomerTyped(); return null; }); };
             this.bar = FormKit.Bar(this, DockStyle.Top);
             FormKit.Button(bar, "新增", new EventHandler(this.btnAdd_Click));
             FormKit.Button(bar, "修改", new EventHandler(this.btnEdit_Click));

@@ -130,6 +130,17 @@ namespace Main.forms
         /// list, then loads either the requested document or the latest one. The wait dialog is
         /// closed in finally, so it also closes on the early return below and on any exception.
         /// </summary>
+        private void frmSpeakfor_Activated(object sender, EventArgs e)
+        {
+            // As in frmQuotation: the order named in QuotationNo is loaded once and then cleared. Before
+            // Load has run (Mono activates a maximized MDI child first) Load reads it.
+            if (Created && QuotationNo != "")
+            {
+                DataToControls(QuotationNo);
+                QuotationNo = "";
+            }
+        }
+
         private void frmSpeakfor_Load(object sender, EventArgs e)
         {
             WaitDialogForm wd = new WaitDialogForm("正在加载数据，请稍候...");

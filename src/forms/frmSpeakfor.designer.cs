@@ -2115,6 +2115,7 @@ namespace Main.forms
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "销售订单";
             this.Load += new System.EventHandler(this.frmSpeakfor_Load);
+            this.Activated += new System.EventHandler(this.frmSpeakfor_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).EndInit();

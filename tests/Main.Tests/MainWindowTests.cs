@@ -99,14 +99,16 @@ namespace Main.Tests
         }
 
         [Fact]
-        public void ClosingAsksAndCancelKeepsTheWindow()
+        public void ExitAsksClosesAndCancelKeepsTheWindow()
         {
             Ui.Run(() =>
             {
-                var asked = Ui.Answer(() => main.Close(), DialogResult.Cancel);
+                var asked = Ui.Answer(() => Ui.Click(main, "退 出"), DialogResult.Cancel);
                 Assert.Contains("确定要退出", Assert.Single(asked));
                 Assert.False(main.IsDisposed);
                 Assert.True(main.Visible);
+                Assert.Single(Ui.Answer(() => Ui.Click(main, "退 出"), DialogResult.OK));
+                Assert.True(main.IsDisposed);
             });
         }
 

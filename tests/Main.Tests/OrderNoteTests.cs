@@ -407,19 +407,21 @@ namespace Main.Tests
             });
         }
 
-        [Theory, InlineData(Order), InlineData(Note)]
-        public void LinesExportedAndImported(string caption)
+        /// <summary>One form's exported lines go into the other's: their sheet headers and captions differ (项次, 来源项次).</summary>
+        [Theory, InlineData(Order, Note), InlineData(Note, Order)]
+        public void LinesExportedAndImported(string from, string into)
         {
             string dir = Files(), xls = Path.Combine(dir, "lines.xls");
             try
             {
                 Ui.Run(() =>
                 {
-                    Open(caption);
+                    Open(from);
                     SaveNew(6);
                     var more = Ui.Items(form).OfType<ToolStripDropDownItem>().First(d => d.DropDownItems.Cast<ToolStripItem>().Any(i => i.Text == "数据导出"));
                     Assert.Equal(ToolStripItemPlacement.Main, more.Placement); // on the bar, not in its overflow list, which opens no submenu
                     Assert.Empty(Click("数据导出", ("DialogForm", File(xls))));
+                    Open(into);
                     Click("新增");
                     Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
                     {

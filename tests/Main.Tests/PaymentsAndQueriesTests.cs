@@ -95,6 +95,7 @@ namespace Main.Tests
         public void PaymentsOfEachKindAreEnteredEditedDeletedNavigatedAndPrinted()
         {
             Customer("T12A", 300, 400);
+            Execute("update CustomerTable set CustomerPaymentType='月结30天' where CustomerNo='T12A'");
             Ui.Run(() =>
             {
                 Form pay = Open("收款单资料维护", "frmSalesPayment");
@@ -142,10 +143,15 @@ namespace Main.Tests
                 Assert.Equal(100m, Paid("T12A-1"));
                 Assert.Equal(50m, Paid("T12A-2"));
 
-                // 预收冲应收: the prepayment left (400) is offered; more than a note lacks, or than is prepaid, is refused.
+                // 预收冲应收, the customer typed (Tab validates it): its name and payment type are filled, and the
+                // prepayment left (400) is offered; more than a note lacks, or than is prepaid, is refused.
                 Press(pay, "新增");
                 status.SelectedItem = "预收冲应收";
-                ChooseCustomer(pay, "T12A");
+                var customer = Get<TextBox>(pay, "edt_CustomerNo");
+                customer.Text = "T12A";
+                typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(customer, new object[] { EventArgs.Empty });
+                Assert.Equal("测试客户T12A", Get<TextBox>(pay, "edt_CustomerName").Text);
+                Assert.Equal("月结30天", Get<Control>(pay, "edt_PaymentType").Text);
                 Assert.Equal(400m, Get<NumericUpDown>(pay, "edt_CustomerYF").Value);
                 SetLine(pay, "T12A-2", 360);
                 Assert.Contains("未收金额", Assert.Single(Save(pay)));
@@ -155,6 +161,7 @@ namespace Main.Tests
                 SetLine(pay, "T12A-2", 150);
                 Assert.Empty(Save(pay));
                 string cx = no.Text;
+                Assert.Equal("月结30天", Scalar("select PaymentType from PaymentMasterTable where PaymentNo='" + cx + "'"));
                 Assert.Equal(300m, Paid("T12A-1"));
                 Assert.Equal(200m, Paid("T12A-2"));
                 Assert.Equal(200m, Owed("T12A", "CustomerYS"));
@@ -210,7 +217,7 @@ namespace Main.Tests
             });
         }
 
-        /// <summary>The test's own customer T12Q: two 送货单 (300 and 200, one line each), an order of 400 and two 预收 (100 and 50).</summary>
+        /// <summary>The test's own customer T12Q: two 送货单 (300 and 200, one line each), orders of 400 and 100 and two 预收 (100 and 50).</summary>
         void QueryData()
         {
             Customer("T12Q", 300, 200);
@@ -218,10 +225,10 @@ namespace Main.Tests
             Execute("insert into SalesDetailTable (CompanyID, SalesNo, Itm, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values" +
                 " ('001', 'T12Q-1', 1, 'A001', '不锈钢螺丝', 10, 30, 300), ('001', 'T12Q-2', 1, 'A001', '不锈钢螺丝', 5, 40, 200)");
             Execute("insert into SpeakforMasterTable (CompanyID, SalesNo, SalesDate, SalesStatus, SalesPerson, SalesCustomerNo, CustomerName, SalesTotalQuantity, SalesTotalPrice, SalesTruePrice)" +
-                " values ('001', 'T12Q-O1', '2025-03-01 09:00:00', '未打印', '001', 'T12Q', '测试客户T12Q', 20, 400, 400)");
-            Execute("insert into SpeakforDetailTable (CompanyID, SalesNo, Itm, SalesSEQ, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values ('001', 'T12Q-O1', 1, 1, 'A001', '不锈钢螺丝', 20, 20, 400)");
+                " values ('001', 'T12Q-O1', '2025-03-01 09:00:00', '未打印', '001', 'T12Q', '测试客户T12Q', 20, 400, 400), ('001', 'T12Q-O2', '2025-03-03 09:00:00', '未打印', '001', 'T12Q', '测试客户T12Q', 10, 100, 100)");
+            Execute("insert into SpeakforDetailTable (CompanyID, SalesNo, Itm, SalesSEQ, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values ('001', 'T12Q-O1', 1, 1, 'A001', '不锈钢螺丝', 20, 20, 400), ('001', 'T12Q-O2', 1, 1, 'A001', '不锈钢螺丝', 10, 10, 100)");
             Execute("insert into PaymentMasterTable (CompanyID, PaymentNo, PaymentDate, CustomerNo, PaymentStatus, PaymentPerson, PaymentPrice) values" +
-                " ('001', 'T12Q-P1', '2025-03-02 00:00:00', 'T12Q', '预收', '001', 100), ('001', 'T12Q-P0', '2025-03-01 00:00:00', 'T12Q', '预收', '001', 50)");
+                " ('001', 'T12Q-P1', '2025-03-02 11:00:00', 'T12Q', '预收', '001', 100), ('001', 'T12Q-P0', '2025-03-01 00:00:00', 'T12Q', '预收', '001', 50)");
         }
 
         /// <summary>Runs the screen's 查询 with the customer criterion T12Q (frmDocQuery or frmPaymentQuery).</summary>
@@ -241,9 +248,9 @@ namespace Main.Tests
             // caption, first column, rows, summed column and its total, the document a double-click opens (form, its number field)
             var screens = new (string Caption, int Rows, string Sum, string Total, string Form, string Field)[]
             {
-                ("销售订单查询", 1, "SalesTruePrice", "400.00", "frmSpeakfor", "SalesNo"), ("送货单查询", 2, "SalesNoPaymentPrice", "500.00", "frmQuotation", "SalesNo"),
-                ("订单未交表", 1, "Quantity", "20.00", "frmSpeakfor", "SalesNo"), ("对账单", 2, "SalesPrice", "500.00", "frmQuotation", "SalesNo"),
-                ("订单资料汇总(依商品)", 1, "SalesTotalNoInQty", "20.00", null, null), ("订单资料汇总(依客户)", 1, "SalesTotalPrice", "400.00", null, null),
+                ("销售订单查询", 2, "SalesTruePrice", "500.00", "frmSpeakfor", "SalesNo"), ("送货单查询", 2, "SalesNoPaymentPrice", "500.00", "frmQuotation", "SalesNo"),
+                ("订单未交表", 2, "Quantity", "30.00", "frmSpeakfor", "SalesNo"), ("对账单", 2, "SalesPrice", "500.00", "frmQuotation", "SalesNo"),
+                ("订单资料汇总(依商品)", 1, "SalesTotalNoInQty", "30.00", null, null), ("订单资料汇总(依客户)", 1, "SalesTotalPrice", "500.00", null, null),
                 ("送货单资料汇总(依客户)", 1, "SalesTotalPrice", "500.00", null, null), ("送货资料汇总(依商品)", 1, "SalesTotalQuantity", "15.00", null, null),
                 ("送货单汇总(依业务员)", 1, "SalesTotalPrice", "500.00", null, null), ("客户收款表", 2, "PaymentPrice", "150.00", "frmSalesPayment", "PaymentNo"),
                 ("客户收款/应收统计表", 1, "SalesNoPaymentPrice", "500.00", null, null),
@@ -260,6 +267,14 @@ namespace Main.Tests
                     var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(find, "gd_View");
                     Assert.Equal(s.Rows, view.DataRowCount);
                     Assert.Equal(s.Total, view.Columns[s.Sum].SummaryText);
+                    if (s.Caption == "客户收款表")
+                    {
+                        // 收款日期 shows one way, whatever the time of day (T12Q-P1 at 11:00, T12Q-P0 at midnight).
+                        var grid = All(find).OfType<DataGridView>().First();
+                        int date = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "PaymentDate").Index;
+                        Assert.Equal(new[] { new DateTime(2025, 3, 1).ToString("d"), new DateTime(2025, 3, 2).ToString("d") },
+                            grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[date].FormattedValue.ToString()).OrderBy(x => x));
+                    }
                     // Chinese captions, widths kept (a sideways scroll bar where they don't fit).
                     Assert.DoesNotContain(view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>(), c => c.Caption == c.FieldName);
                     Assert.False(view.OptionsView.ColumnAutoWidth);
@@ -277,13 +292,18 @@ namespace Main.Tests
 
                     if (s.Form != null)
                     {
-                        // The row that isn't the company's newest document opens that document.
-                        view.FocusedRowHandle = s.Rows - 1;
-                        string wanted = view.GetDataRow(s.Rows - 1)[s.Field].ToString();
-                        typeof(frmFindBase).GetMethod("gd_View_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(find, new object[] { view, EventArgs.Empty });
-                        Ui.Pump();
-                        Form doc = main.MdiChildren.First(f => f.Name == s.Form);
-                        Assert.Equal(wanted, Get<Control>(doc, "edt_" + s.Field).Text);
+                        // Each double-clicked row opens its document, the second one in the window the first opened.
+                        Form doc = null;
+                        foreach (int row in new[] { 1, 0 })
+                        {
+                            find.Activate();
+                            view.FocusedRowHandle = row;
+                            string wanted = view.GetDataRow(row)[s.Field].ToString();
+                            typeof(frmFindBase).GetMethod("gd_View_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(find, new object[] { view, EventArgs.Empty });
+                            Ui.Pump();
+                            doc = main.MdiChildren.Single(f => f.Name == s.Form);
+                            Assert.Equal(wanted, Get<Control>(doc, "edt_" + s.Field).Text);
+                        }
                         doc.Close();
                     }
                     find.Close();
