@@ -34,6 +34,7 @@ namespace Main.forms
         protected int FSortType = 0;
 
         private string FTypeNo = "";   //双击选中的分类，空为全部
+        private int FOtherRows = 0;    //查询到的其他页的笔数
         private bool FLoading = false;
         private SolriTroSoapClient ws = new SolriTroSoapClient();
         private WebAuthor Author = new WebAuthor();
@@ -68,8 +69,8 @@ namespace Main.forms
             Author.UserID = "YOUR_SERVICE_USER_ID";
             Author.Password = "YOUR_SERVICE_PASSWORD";
             this.InitializeComponent();
-            //新增、删除、查询后都显示表格中的笔数
-            this.MainBindingSource.ListChanged += (s, e) => this.lbl_AllCount.Text = "计：" + this.MainBindingSource.Count.ToString() + "笔";
+            //查询到的笔数，新增、删除后随本页的笔数增减
+            this.MainBindingSource.ListChanged += (s, e) => this.lbl_AllCount.Text = "计：" + (this.FOtherRows + this.MainBindingSource.Count).ToString() + "笔";
         }
 
         #region 供派生窗体覆盖的操作
@@ -321,6 +322,7 @@ namespace Main.forms
                 }
                 this.edt_AllPage.Text = CountAllPage.ToString();
                 this.edt_CurrPage.Text = (CurrPage < 1 ? 1 : CurrPage).ToString();
+                this.FOtherRows = CountAllRow - this.MainDataTable.Rows.Count;
                 this.MainBindingSource.DataSource = this.MainDataTable;
                 this.gridControl1.DataSource = this.MainBindingSource;
             }
@@ -602,6 +604,7 @@ namespace Main.forms
             this.gd_View.Name = "gd_View";
             this.gd_View.OptionsBehavior.Editable = false;
             this.gd_View.OptionsView.ShowGroupPanel = false;
+            this.gd_View.OptionsView.ColumnAutoWidth = false;
             this.gd_View.DoubleClick += new System.EventHandler((s, e) => { if (this.btnEdit.Enabled) this.Edit(); });
             // 
             // panelControl3 分页

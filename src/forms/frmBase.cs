@@ -80,6 +80,7 @@ namespace Main.forms
             {
                 MainDataTable = FormKit.Table(ws.GetTable(Author, UserClass.FCompanyID, TableName, FieldNo));
                 grd_Content.DataSource = MainDataTable;
+                frmFindBase.CaptionGrid(ws, Author, grd_Content, MainDataTable);
                 if (grd_Content.Columns.Contains("CompanyID")) grd_Content.Columns["CompanyID"].Visible = false;
             }
             catch (Exception ex)

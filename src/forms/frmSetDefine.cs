@@ -28,6 +28,7 @@ namespace Main.forms
                 MainDataTable = FormKit.Table(ws.GetSystemField(Author, UserClass.FCompanyID));
                 MainDataTable.AcceptChanges();
                 grd_Field.DataSource = MainDataTable;
+                frmFindBase.CaptionGrid(ws, Author, grd_Field, MainDataTable);
                 // The keys stay fixed; captions and flags may be edited.
                 foreach (DataGridViewColumn c in grd_Field.Columns)
                 {

@@ -27,6 +27,7 @@ namespace Main.forms
             try
             {
                 grd_Wechat.DataSource = FormKit.Table(ws.GetTable(Author, UserClass.FCompanyID, "SalesWechatTable", "SalesWechatName"));
+                frmFindBase.CaptionGrid(ws, Author, grd_Wechat, (DataTable)grd_Wechat.DataSource);
                 if (grd_Wechat.Columns.Contains("CompanyID")) grd_Wechat.Columns["CompanyID"].Visible = false;
             }
             catch (Exception ex)

@@ -444,10 +444,10 @@ namespace SolriTroServer
         #endregion
 
         #region 客户与商品
-        // Customers not stopped: with ShowCustomer (the user's PSeeCustomer, 客户是否可见) all of them, else
-        // only those of the user's own documents.
-        static string DocCustomers(bool all) =>
-            "select * from CustomerTable where CompanyID=@p0 and ifnull(CustomerStop, '')<>'停用'" + (!all ?
+        // Customers not stopped: with ShowCustomer (the user's PSeeCustomer, 仅能查看自己客户) only those of the
+        // user's own documents, else all of them.
+        static string DocCustomers(bool own) =>
+            "select * from CustomerTable where CompanyID=@p0 and ifnull(CustomerStop, '')<>'停用'" + (own ?
             " and CustomerNo in (select SalesCustomerNo from SalesMasterTable where CompanyID=@p0 and SalesPerson=@p2" +
             " union select SalesCustomerNo from SpeakforMasterTable where CompanyID=@p0 and SalesPerson=@p2)" : "");
 

@@ -29,7 +29,7 @@ CREATE TABLE UserTable (
     UserFax        NVARCHAR(50),
     UserMail       NVARCHAR(100),
     UserAddress    NVARCHAR(200),
-    UserStop       NVARCHAR(10),
+    UserStop       NVARCHAR(10) NOT NULL DEFAULT '在职',
     PRIMARY KEY (CompanyID, UserNo)
 );
 INSERT INTO UserTable (CompanyID, UserNo, UserTypeNo, UserName, UserSex, UserBirthDay, UserDuty, UserComeInDate, UserStop)
@@ -91,8 +91,8 @@ CREATE TABLE SetUserMasterTable (
     CannotUpdateUnitPrice BIT NOT NULL DEFAULT 0,
     PRIMARY KEY (CompanyID, UserNo)
 );
--- 管理员: 全部权限; UserShowApp=0 看全部单据, CannotUpdateUnitPrice=0 可改单价
-INSERT INTO SetUserMasterTable VALUES ('001', '001', '', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 1, 1, 0);
+-- 管理员: 全部权限; UserShowApp=0 看全部单据, SeeCustomer=0 看全部客户, ShowCost=0 可查成本单价, CannotUpdateUnitPrice=0 可改单价
+INSERT INTO SetUserMasterTable VALUES ('001', '001', '', 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 0, 0, 0);
 
 -- 权限: 用户对每个窗体的权限(GetSetUserDetailTable, CheckPurview, CheckPurviewForSearch, ChangeQXTable 的 byteUserDetail)
 CREATE TABLE SetUserDetailTable (

@@ -160,9 +160,9 @@ namespace Main.Tests
 
         /// <summary>
         /// 导入 on the screen with a one-sheet .xls made here (headers, then one row whose second value is the
-        /// number): 已成功导入1笔资料 is said; answers the stored row's field, and removes the row again.
+        /// number): 已成功导入1笔资料 is said; runs listed, answers the stored row's field, and removes the row again.
         /// </summary>
-        object ImportOne(Form form, string table, string field, string[] headers, string[] values)
+        object ImportOne(Form form, string table, string field, string[] headers, string[] values, Action listed = null)
         {
             string xls = Path.Combine(Path.GetTempPath(), "T10-" + Guid.NewGuid().ToString("N") + ".xls");
             var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
@@ -180,6 +180,7 @@ namespace Main.Tests
                 dialogs[form.Name.Replace("frm", "frmImport_")] = f => { Press(f, "选择文件"); Press(f, "转入系统"); f.DialogResult = DialogResult.Cancel; };
                 Tool(form, "导入");
                 Assert.Contains("已成功导入1笔资料", Last());
+                listed?.Invoke();
                 return Scalar("select " + field + key, values[1]);
             }
             finally { Scalar("delete" + key, values[1]); File.Delete(xls); }
@@ -226,44 +227,53 @@ namespace Main.Tests
         [Fact]
         public void CustomersAddedOneAfterAnotherEditedAndDeletedWithTheCountShown()
         {
-            Ui.Run(() =>
+            for (int i = 1; i <= 20; i++) Scalar("insert into CustomerTable (CompanyID, CustomerNo, CustomerName) values ('001', @p0, '分页客户')", "T10P" + i.ToString("00"));
+            try
             {
-                var form = Open("客户基本资料维护", "frmCustomer");
-                int before = Source(form).Count;
-                Assert.Equal("计：" + before + "笔", Count(form));
-                bool emptyAfterSave = false;
-                dialogs["frmEditCustomer"] = f =>
+                Ui.Run(() =>
                 {
-                    Confirm(f, "不可为空");
-                    Confirm(f, "已存在客户档中", "edt_CustomerNo", "C001", "edt_CustomerName", "测试客户甲");
-                    Confirm(f, "", "edt_CustomerNo", "T10K01", "edt_CustomerContact", "赵先生", "edt_CustomerPhone1", "0571-1234567", "edt_CustomerArea", "华东");
-                    emptyAfterSave = new[] { "edt_CustomerNo", "edt_CustomerName", "edt_CustomerContact", "edt_CustomerPhone1" }.All(e => F<TextEdit>(f, e).Text == "")
-                        && F<ComboBoxEdit>(f, "edt_CustomerArea").Text == "";
-                    Confirm(f, "", "edt_CustomerNo", "T10K02", "edt_CustomerName", "测试客户乙");
-                    f.DialogResult = DialogResult.Cancel;
-                };
-                Tool(form, "新 增");
-                Assert.True(emptyAfterSave);
-                Assert.Equal("赵先生", Scalar("select CustomerContact from CustomerTable where CustomerNo='T10K01'"));
-                Assert.Equal("", Scalar("select ifnull(CustomerContact, '') from CustomerTable where CustomerNo='T10K02'"));
-                Assert.Equal("计：" + (before + 2) + "笔", Count(form));
+                    var form = Open("客户基本资料维护", "frmCustomer");
+                    F<ComboBoxEdit>(form, "edt_PageSize").Text = "20";
+                    // 20 a page, so two pages or more (the 3 seeded and the 20 made here); 计 is what the query found.
+                    int before = Convert.ToInt32(Scalar("select count(*) from CustomerTable where CompanyID='001'"));
+                    Assert.Equal(20, Source(form).Count);
+                    Assert.Equal("计：" + before + "笔", Count(form));
+                    bool emptyAfterSave = false;
+                    dialogs["frmEditCustomer"] = f =>
+                    {
+                        Confirm(f, "不可为空");
+                        Confirm(f, "已存在客户档中", "edt_CustomerNo", "C001", "edt_CustomerName", "测试客户甲");
+                        Confirm(f, "", "edt_CustomerNo", "T10K01", "edt_CustomerContact", "赵先生", "edt_CustomerPhone1", "0571-1234567", "edt_CustomerArea", "华东");
+                        emptyAfterSave = new[] { "edt_CustomerNo", "edt_CustomerName", "edt_CustomerContact", "edt_CustomerPhone1" }.All(e => F<TextEdit>(f, e).Text == "")
+                            && F<ComboBoxEdit>(f, "edt_CustomerArea").Text == "";
+                        Confirm(f, "", "edt_CustomerNo", "T10K02", "edt_CustomerName", "测试客户乙");
+                        f.DialogResult = DialogResult.Cancel;
+                    };
+                    Tool(form, "新 增");
+                    Assert.True(emptyAfterSave);
+                    Assert.Equal("赵先生", Scalar("select CustomerContact from CustomerTable where CustomerNo='T10K01'"));
+                    Assert.Equal("", Scalar("select ifnull(CustomerContact, '') from CustomerTable where CustomerNo='T10K02'"));
+                    Assert.Equal("计：" + (before + 2) + "笔", Count(form));
 
-                SelectRow(form, "CustomerNo", "T10K02");
-                dialogs["frmEditCustomer"] = f => { F<TextEdit>(f, "edt_CustomerName").Text = "测试客户丙"; Press(f, "确定"); };
-                Tool(form, "修 改");
-                Assert.Equal("测试客户丙", Scalar("select CustomerName from CustomerTable where CustomerNo='T10K02'"));
+                    SelectRow(form, "CustomerNo", "T10K02");
+                    dialogs["frmEditCustomer"] = f => { F<TextEdit>(f, "edt_CustomerName").Text = "测试客户丙"; Press(f, "确定"); };
+                    Tool(form, "修 改");
+                    Assert.Equal("测试客户丙", Scalar("select CustomerName from CustomerTable where CustomerNo='T10K02'"));
 
-                SelectRow(form, "CustomerNo", "C001");
-                Tool(form, "删 除");
-                Assert.Contains("已有单据", Last());
-                foreach (string no in new[] { "T10K01", "T10K02" })
-                {
-                    SelectRow(form, "CustomerNo", no);
+                    SelectRow(form, "CustomerNo", "C001");
                     Tool(form, "删 除");
-                }
-                Assert.Null(Scalar("select 1 from CustomerTable where CustomerNo like 'T10K%'"));
-                Assert.Equal("计：" + before + "笔", Count(form));
-            });
+                    Assert.Contains("已有单据", Last());
+                    foreach (string no in new[] { "T10K01", "T10K02" })
+                    {
+                        SelectRow(form, "CustomerNo", no);
+                        Tool(form, "删 除");
+                    }
+                    Assert.Null(Scalar("select 1 from CustomerTable where CustomerNo like 'T10K%'"));
+                    Assert.Equal("计：" + before + "笔", Count(form));
+                    F<ComboBoxEdit>(form, "edt_PageSize").Text = "60";
+                });
+            }
+            finally { Scalar("delete from CustomerTable where CustomerNo like 'T10P%'"); }
         }
 
         [Fact]
@@ -334,6 +344,20 @@ namespace Main.Tests
                 File.Delete(jpg);
                 File.Delete(Path.Combine(Path.GetTempPath(), "Imgs", "T10I01.jpg"));
             }
+        }
+
+        [Fact]
+        public void ItemColumnsKeepTheirWidthAndTheGridScrollsSideways()
+        {
+            Ui.Run(() =>
+            {
+                var form = Open("商品基本资料维护", "frmItem");
+                var grid = All(form).OfType<DataGridView>().First(g => g.Columns.Count > 30);
+                var shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+                Assert.All(shown, c => Assert.Equal(Math.Max(c.MinimumWidth, ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).Width), c.Width));
+                Assert.True(shown.Sum(c => c.Width) > grid.ClientSize.Width);
+                Assert.Contains(grid.Controls.OfType<HScrollBar>(), s => s.Visible);
+            });
         }
 
         [Fact]
@@ -428,7 +452,13 @@ namespace Main.Tests
                 Assert.Equal("计：1笔", Count(form));
 
                 object birthday = ImportOne(form, "UserTable", "UserBirthDay", new[] { "UserTypeNo", "UserNo", "UserName", "UserBirthDay", "UserComeInDate" },
-                    new[] { "03", "T10E91", "导入员工", "1995-02-03", "2024-05-06" });
+                    new[] { "03", "T10E91", "导入员工", "1995-02-03", "2024-05-06" }, () =>
+                    {
+                        // In service (在职) when the sheet doesn't say: still listed with 忽略离职员工 ticked.
+                        F<CheckEdit>(form, "chk_Stop").Checked = true;
+                        Press(form, "查询");
+                        Assert.Single(Rows(form).Select("UserNo = 'T10E91'"));
+                    });
                 Assert.Equal("1995-02-03", Convert.ToDateTime(birthday).ToString("yyyy-MM-dd"));
             });
         }
@@ -451,6 +481,7 @@ namespace Main.Tests
                 var list = F<ListBox>(form, "lst_Table");
                 list.SelectedIndex = 12; // ItemUnitTable
                 var grid = F<DataGridView>(form, "grd_Content");
+                Assert.Equal(new[] { "商品单位", "序号" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
                 var value = F<TextBox>(form, "edt_Value");
                 value.Text = "T10桶";
                 Press(form, "新增");
@@ -478,6 +509,7 @@ namespace Main.Tests
             {
                 var form = Open("微信用户名单维护", "frmWechat");
                 var grid = F<DataGridView>(form, "grd_Wechat");
+                Assert.Equal(new[] { "名称", "OpenID", "备注" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
                 Action<string, string> fill = (name, note) =>
                 {
                     F<TextBox>(form, "edt_Name").Text = name;

@@ -27,13 +27,12 @@ namespace Main.Tests
         {
             this.server = server;
             UserClass.FCompanyID = "001"; UserClass.FUserNo = "001";
-            UserClass.PSeeCustomer = true; // 001 holds every right, 客户是否可见 among them, as the start loads it
             Ui.Run(() => { main = new frmMain(); main.Show(); main.Size = new System.Drawing.Size(874, 574); Ui.Pump(); });
         }
 
         public void Dispose()
         {
-            UserClass.FWechatFlag = false; UserClass.FWechatAppID = ""; UserClass.PSeeCustomer = false;
+            UserClass.FWechatFlag = false; UserClass.FWechatAppID = "";
             Ui.Run(() => { if (!main.IsDisposed) Ui.Answer(() => main.Close(), DialogResult.OK); });
         }
 

@@ -67,7 +67,7 @@ namespace Main.Tests
                     Assert.Equal("您没有使用本功能的权限！", Assert.Single(Ui.Answer(() => Ui.Click(m, "客户基本资料维护"), DialogResult.OK)));
                     Assert.True(UserClass.PItemTypeAdd && UserClass.PSeeCustomer);
                     Assert.False(UserClass.PItemTypeEdit || UserClass.PDeptAdd || UserClass.PShowCost);
-                    Assert.Contains("C002", Customers()); // every customer, though 901 has no documents
+                    Assert.Empty(Customers()); // 仅能查看自己客户: only those of 901's own documents, and it has none
                 });
                 Open();
                 Ui.Run(() =>
@@ -80,8 +80,10 @@ namespace Main.Tests
                 {
                     Assert.True(UserClass.PItemTypeAdd);
                     Assert.False(UserClass.PSeeCustomer);
-                    Assert.Empty(Customers()); // only those of 901's own documents
+                    Assert.Contains("C002", Customers()); // every customer, though 901 has no documents
                 });
+                Start("001", m => Assert.Contains("C002", Customers())); // 001 has no document of C002's
+
             }
             finally { RemoveAccount(); }
         }
@@ -143,8 +145,12 @@ namespace Main.Tests
                 item.Close();
                 return text;
             };
-            Action<string> rename = name => Assert.Single(Dialog("自定义栏目设置",
-                f => ((DataTable)Controls(f).OfType<DataGridView>().First().DataSource).Select("FieldNo='ItemDefine1'")[0]["FieldChineseName"] = name));
+            Action<string> rename = name => Assert.Single(Dialog("自定义栏目设置", f =>
+            {
+                var grid = Controls(f).OfType<DataGridView>().First();
+                Assert.Equal(new[] { "公司代码", "栏位", "原名称", "显示名称" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
+                ((DataTable)grid.DataSource).Select("FieldNo='ItemDefine1'")[0]["FieldChineseName"] = name;
+            }));
             Ui.Run(() =>
             {
                 string old = caption();
