@@ -7,13 +7,15 @@ namespace Main.forms
 {
     /// <summary>
     /// 报表设计：frmReportForm 的「设计」打开本窗体，编辑报表格式的标题及要印的栏位（打勾）与其顺序（上移、下移）。
-    /// 调用方给出 ReportTitle、Columns（已选栏位，依序）及 AllColumns（数据的栏位），确定后取回 ReportTitle 与 Columns。
+    /// 调用方给出 ReportTitle、Columns（已选栏位，依序）、AllColumns（数据的栏位）及 Caption（栏位的显示名称），
+    /// 确定后取回 ReportTitle 与 Columns。
     /// </summary>
     public class frmReportDesign : DevExpress.XtraEditors.XtraForm
     {
         public string ReportTitle = string.Empty;
         public List<string> Columns = new List<string>();
         public List<string> AllColumns = new List<string>();
+        public Func<string, string> Caption = name => name;
         private TextBox txt_Title;
         private CheckedListBox lst_Columns;
 
@@ -25,8 +27,8 @@ namespace Main.forms
         private void frmReportDesign_Load(object sender, EventArgs e)
         {
             txt_Title.Text = ReportTitle;
-            foreach (string c in Columns) lst_Columns.Items.Add(c, true);
-            foreach (string c in AllColumns.Except(Columns)) lst_Columns.Items.Add(c, false);
+            foreach (string c in Columns) lst_Columns.Items.Add(new KeyValuePair<string, string>(c, Caption(c)), true);
+            foreach (string c in AllColumns.Except(Columns)) lst_Columns.Items.Add(new KeyValuePair<string, string>(c, Caption(c)), false);
         }
 
         /// <summary>Moves the selected column step places up (-1) or down (1).</summary>
@@ -45,7 +47,7 @@ namespace Main.forms
         private void btn_OK_Click(object sender, EventArgs e)
         {
             ReportTitle = txt_Title.Text.Trim();
-            Columns = lst_Columns.CheckedItems.Cast<string>().ToList();
+            Columns = lst_Columns.CheckedItems.Cast<KeyValuePair<string, string>>().Select(c => c.Key).ToList();
             this.DialogResult = DialogResult.OK;
         }
 
@@ -63,6 +65,7 @@ namespace Main.forms
             this.lst_Columns.Name = "lst_Columns";
             this.lst_Columns.Dock = DockStyle.Fill;
             this.lst_Columns.CheckOnClick = true;
+            this.lst_Columns.DisplayMember = "Value";
             this.Controls.Add(this.lst_Columns);
             this.lst_Columns.BringToFront();
             this.Load += new EventHandler(this.frmReportDesign_Load);

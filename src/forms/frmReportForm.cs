@@ -16,7 +16,8 @@ namespace Main.forms
     /// 然后 PriviewReport() 预览、PrintReport() 直接打印，或 ShowDialog() 打开本窗体再选择。
     /// 数据按表格逐行印出（横向，标题为公司名称 + 报表类型）；报表格式可改标题及要印的栏位与顺序。
     /// ShowDialog() 时为报表管理器：左边列出该类型的报表（UserClass.SetReport 与本地 ReportTable），
-    /// 可新增、改名、删除、设为默认、设计（新增、设计、删除各需 PAddReport、PDesignReport、PDeleteReport）。
+    /// 可新增、改名、删除、设为默认、设计（新增需 PAddReport，改名、设为默认、设计需 PDesignReport，删除需 PDeleteReport）。
+    /// 栏位以系统栏位的显示名称示人（frmFindBase.FieldNames），报表格式里存的是栏位名。
     /// </summary>
     public class frmReportForm : DevExpress.XtraEditors.XtraForm
     {
@@ -34,6 +35,8 @@ namespace Main.forms
         private WebAuthor Author = FormKit.NewAuthor();
         /// <summary>The template being printed: title ("" = default) and columns (empty = all), or null.</summary>
         private string[] FTemplate;
+        /// <summary>dt's columns as the system fields caption them; null until first asked for.</summary>
+        private Dictionary<string, string> FCaptions;
 
         public frmReportForm()
         {
@@ -43,11 +46,12 @@ namespace Main.forms
         private void frmReportForm_Load(object sender, EventArgs e)
         {
             grd_Data.DataSource = dt;
+            frmFindBase.CaptionGrid(ws, Author, grd_Data, dt);
             if (ReportType != "") this.Text = "报表 - " + ReportType;
             lbl_ReportType.Text = "报表类型：" + ReportType + "    共 " + (dt == null ? 0 : dt.Rows.Count) + " 笔";
             if (GirdName != "") grd_Report.Name = GirdName;
             btn_Add.Enabled = UserClass.PAddReport;
-            btn_Design.Enabled = UserClass.PDesignReport;
+            btn_Design.Enabled = btn_Rename.Enabled = btn_Default.Enabled = UserClass.PDesignReport;
             btn_Delete.Enabled = UserClass.PDeleteReport;
             LoadReports(null);
         }
@@ -70,9 +74,24 @@ namespace Main.forms
             if (ReportTable == null) return;
             grd_Report.Columns["CompanyID"].Visible = false;
             grd_Report.Columns["ReportType"].Visible = false;
+            grd_Report.Columns["ReportDefault"].DisplayIndex = 1;
+            frmFindBase.CaptionGrid(ws, Author, grd_Report, ReportTable);
             DataRow r = ReportTable.Rows.Cast<DataRow>().FirstOrDefault(x => x["ReportName"].ToString() == ReportName)
                 ?? ReportTable.Select("ReportDefault='Y'").FirstOrDefault();
             if (r != null) this.BindingContext[ReportTable].Position = ReportTable.Rows.IndexOf(r);
+        }
+
+        /// <summary>The caption of dt's column name, the name itself when the system fields have none.</summary>
+        private string Caption(string name)
+        {
+            if (FCaptions == null)
+            {
+                FCaptions = new Dictionary<string, string>();
+                DataTable names = dt == null ? null : frmFindBase.FieldNames(ws, Author, dt);
+                if (names != null) foreach (DataRow r in names.Rows) FCaptions[r["FieldNo"].ToString()] = r["FieldChineseName"].ToString();
+            }
+            string caption;
+            return FCaptions.TryGetValue(name, out caption) && caption != "" ? caption : name;
         }
 
         private string CurrentReport()
@@ -172,6 +191,7 @@ namespace Main.forms
                 f.ReportTitle = template[0];
                 f.Columns = template.Skip(1).Where(c => c != "").ToList();
                 if (dt != null) f.AllColumns = dt.Columns.Cast<DataColumn>().Where(c => c.DataType != typeof(byte[])).Select(c => c.ColumnName).ToList();
+                f.Caption = Caption;
                 if (f.ShowDialog() != DialogResult.OK) return;
                 byte[] ReportFileName = Encoding.UTF8.GetBytes(f.ReportTitle + "\r\n" + string.Join("\r\n", f.Columns));
                 ChangeReport("设计", ReportName,
@@ -218,8 +238,9 @@ namespace Main.forms
             using (Form f = new Form())
             {
                 f.Text = "打印预览 - " + ReportType;
-                f.Size = new Size(1220, 760);
-                f.WindowState = FormWindowState.Maximized;
+                // Inside the screen's working area, which Maximized gives only with a window manager.
+                f.StartPosition = FormStartPosition.Manual;
+                f.Bounds = Screen.FromControl(this).WorkingArea;
                 FlowLayoutPanel pages = new FlowLayoutPanel();
                 pages.Dock = DockStyle.Fill;
                 pages.AutoScroll = true;
@@ -320,7 +341,7 @@ namespace Main.forms
                 float h = font.GetHeight(g) + 4;
                 for (int i = 0; i < cols.Count; i++)
                 {
-                    Cell(g, cols[i].Caption, font, m.Left + i * w, y, w, h, sf);
+                    Cell(g, Caption(cols[i].ColumnName), font, m.Left + i * w, y, w, h, sf);
                 }
                 y += h;
                 int count = dt == null ? 0 : dt.Rows.Count;

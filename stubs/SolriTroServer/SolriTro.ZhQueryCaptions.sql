@@ -1,6 +1,6 @@
 -- Stand-in for the SolriTro SOAP web service: the captions of the query screens' fields (frmFindBase
 -- and its children, frmBatchSales, the lines of frmSalesPayment, the attachments of frmSalesFile, the lists of frmBase, frmWechat
--- and frmSetDefine) that SolriTro.ZhCaptions.sql does not hold: totals, creators, 收款单 fields, as system fields that QueryFieldInfo
+-- and frmSetDefine, the report manager's list) that SolriTro.ZhCaptions.sql does not hold: totals, creators, 收款单 fields, as system fields that QueryFieldInfo
 -- and GetGridTable answer with.
 INSERT OR IGNORE INTO SystemFieldTable (CompanyID, FieldNo, FieldName, FieldChineseName) VALUES
     ('001', 'CompanyID', '公司代码', '公司代码'), ('001', 'SalesDept', '部门编号', '部门编号'), ('001', 'SalesDeptName', '部门名称', '部门名称'),
@@ -27,4 +27,6 @@ INSERT OR IGNORE INTO SystemFieldTable (CompanyID, FieldNo, FieldName, FieldChin
     ('001', 'SalesFileSize', '文件大小', '文件大小'), ('001', 'SalesFileDate', '上传日期', '上传日期'),
     ('001', 'SEQ', '序号', '序号'), ('001', 'SalesBetweenType', '往来方式', '往来方式'),
     ('001', 'SalesWechatName', '名称', '名称'), ('001', 'SalesWechatOpenID', 'OpenID', 'OpenID'), ('001', 'SalesWechatNote', '备注', '备注'),
-    ('001', 'FieldNo', '栏位', '栏位'), ('001', 'FieldName', '原名称', '原名称'), ('001', 'FieldChineseName', '显示名称', '显示名称');
+    ('001', 'FieldNo', '栏位', '栏位'), ('001', 'FieldName', '原名称', '原名称'), ('001', 'FieldChineseName', '显示名称', '显示名称'),
+    ('001', 'ReportName', '报表名称', '报表名称'), ('001', 'ReportDefault', '默认', '默认'), ('001', 'ReportFileName', '报表格式', '报表格式'),
+    ('001', 'ReportDesignUser', '设计人员', '设计人员'), ('001', 'ReportDesignDate', '设计日期', '设计日期');

@@ -16,11 +16,13 @@ namespace Main.Tests
     public class ReportTests : IDisposable
     {
         readonly bool[] rights = { UserClass.PAddReport, UserClass.PDesignReport, UserClass.PDeleteReport };
+        readonly ServerFixture server;
         frmMain main;
         Form quotation;
 
         public ReportTests(ServerFixture server)
         {
+            this.server = server;
             UserClass.FCompanyID = "001";
             UserClass.FUserNo = "001";
             UserClass.FCompanyName = "示例公司";
@@ -138,6 +140,10 @@ namespace Main.Tests
             {
                 Assert.Equal(new[] { "T13戊" }, Names(r));
                 Assert.Equal("Y", Reports(r).Select("ReportName='T13戊'")[0]["ReportDefault"]);
+                // Captioned, and 默认 in view beside the name.
+                DataGridView g = Find<DataGridView>(r, x => x.Name == "lb_ReportNameItemTable");
+                Assert.DoesNotContain(g.Columns.Cast<DataGridViewColumn>(), c => c.Visible && c.HeaderText == c.DataPropertyName);
+                Assert.Equal(g.Columns["ReportDefault"].Width, g.GetColumnDisplayRectangle(g.Columns["ReportDefault"].Index, false).Width);
             });
         }
 
@@ -146,12 +152,15 @@ namespace Main.Tests
         {
             Ui.Run(() => Ui.Click(quotation, "上一笔"));
             var pages = new List<Bitmap>();
+            var inside = new List<bool>();
             Action<Form> keep = f =>
             {
+                inside.Add(Screen.FromControl(f).WorkingArea.Contains(f.Bounds)); // each preview, without a window manager too
                 pages.Add((Bitmap)Find<PictureBox>(f, p => true).Image.Clone());
                 Find<Button>(f, b => b.Text == "关闭").PerformClick(); // no title bar to close it by without a window manager
             };
             Font font = null;
+            List<string> listed = null;
             Manager(r =>
             {
                 Add(r, "T13设计");
@@ -159,11 +168,14 @@ namespace Main.Tests
                 Press(r, "设计", f =>
                 {
                     Find<TextBox>(f, t => t.Name == "txt_Title").Text = "T13出货单";
+                    // The columns by their captions: 单据编号 is SalesNo, 商品名称 ItemName.
                     var list = Find<CheckedListBox>(f, l => true);
-                    list.SetItemChecked(list.Items.IndexOf("SalesNo"), true);
-                    list.SetItemChecked(list.Items.IndexOf("ItemName"), true);
-                    list.SelectedIndex = list.Items.IndexOf("ItemName");
-                    while (list.SelectedIndex > list.Items.IndexOf("SalesNo")) Button(f, "上移").PerformClick();
+                    listed = list.Items.Cast<object>().Select(list.GetItemText).ToList();
+                    Func<string, int> at = caption => list.Items.Cast<object>().Select(list.GetItemText).ToList().IndexOf(caption);
+                    list.SetItemChecked(at("单据编号"), true);
+                    list.SetItemChecked(at("商品名称"), true);
+                    list.SelectedIndex = at("商品名称");
+                    while (list.SelectedIndex > at("单据编号")) Button(f, "上移").PerformClick();
                     ((Button)f.AcceptButton).PerformClick();
                 });
                 Press(r, "打印预览", keep);
@@ -173,7 +185,11 @@ namespace Main.Tests
             // The note's own preview takes the type's default report.
             Ui.Run(() => Ui.Answer(() => Ui.Click(quotation, "打印预览"), keep));
             Assert.Equal(2, pages.Count);
-            // Each page as the plain drawing would show that title and those two columns, ItemName first.
+            Assert.Equal(new[] { true, true }, inside);
+            Assert.Contains("单据编号", listed);
+            Assert.DoesNotContain("SalesNo", listed);
+            // The template names the fields; each page as the plain drawing would show that title and those two columns, ItemName first.
+            Assert.EndsWith("T13出货单\r\nItemName\r\nSalesNo", System.Text.Encoding.UTF8.GetString((byte[])server.Scalar("select ReportFileName from ReportTable where ReportName='T13设计'")));
             var expected = new Bitmap(1169, 827);
             using (Graphics g = Graphics.FromImage(expected))
             using (Font title = new Font(font.FontFamily, 14, FontStyle.Bold))
@@ -183,7 +199,7 @@ namespace Main.Tests
                 g.Clear(Color.White);
                 g.DrawString("T13出货单", title, Brushes.Black, 60, 60);
                 float y = 60 + title.GetHeight(g) + 6, w = 1049 / 2f, h = small.GetHeight(g) + 4;
-                string[] header = { "ItemName", "SalesNo" };
+                string[] header = { "商品名称", "单据编号" };
                 for (int i = 0; i < 2; i++)
                 {
                     g.DrawRectangle(Pens.Black, 60 + i * w, y, w, h);
@@ -197,13 +213,13 @@ namespace Main.Tests
         }
 
         [Fact]
-        public void WithoutTheRightToAddReportsAddIsOff()
+        public void WithoutTheRightsToAddAndChangeReportsTheirButtonsAreOff()
         {
-            UserClass.PAddReport = false;
+            UserClass.PAddReport = UserClass.PDesignReport = false;
             Manager(r =>
             {
                 Assert.False(Button(r, "新增").Enabled);
-                Assert.True(Button(r, "设计").Enabled);
+                Assert.False(Button(r, "设计").Enabled || Button(r, "改名").Enabled || Button(r, "设为默认").Enabled); // 报表修改
                 Assert.True(Button(r, "删除").Enabled);
             });
         }
