@@ -25,7 +25,7 @@ INSERT OR IGNORE INTO SystemFieldTable (CompanyID, FieldNo, FieldName, FieldChin
     ('001', 'PaymentDetailNote', '冲销备注', '冲销备注'),
     ('001', 'SalesFileName', '文件名称', '文件名称'), ('001', 'SalesFileNote', '文件备注', '文件备注'),
     ('001', 'SalesFileSize', '文件大小', '文件大小'), ('001', 'SalesFileDate', '上传日期', '上传日期'),
-    ('001', 'SEQ', '序号', '序号'), ('001', 'SalesBetweenType', '往来方式', '往来方式'),
+    ('001', 'SEQ', '序号', '序号'), ('001', 'AppStatus', '单据状态', '单据状态'), ('001', 'SalesBetweenType', '往来方式', '往来方式'),
     ('001', 'SalesWechatName', '名称', '名称'), ('001', 'SalesWechatOpenID', 'OpenID', 'OpenID'), ('001', 'SalesWechatNote', '备注', '备注'),
     ('001', 'FieldNo', '栏位', '栏位'), ('001', 'FieldName', '原名称', '原名称'), ('001', 'FieldChineseName', '显示名称', '显示名称'),
     ('001', 'ReportName', '报表名称', '报表名称'), ('001', 'ReportDefault', '默认', '默认'), ('001', 'ReportFileName', '报表格式', '报表格式'),

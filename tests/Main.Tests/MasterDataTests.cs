@@ -479,8 +479,13 @@ namespace Main.Tests
             {
                 var form = Open("基本资料数据字典", "frmBase");
                 var list = F<ListBox>(form, "lst_Table");
-                list.SelectedIndex = 12; // ItemUnitTable
                 var grid = F<DataGridView>(form, "grd_Content");
+                for (int i = 0; i < list.Items.Count; i++)
+                {
+                    list.SelectedIndex = i; // each list under the system fields' captions
+                    Assert.DoesNotContain(grid.Columns.Cast<DataGridViewColumn>(), c => c.Visible && c.HeaderText == c.DataPropertyName);
+                }
+                list.SelectedIndex = 12; // ItemUnitTable
                 Assert.Equal(new[] { "商品单位", "序号" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
                 var value = F<TextBox>(form, "edt_Value");
                 value.Text = "T10桶";
