@@ -243,9 +243,8 @@ namespace Main.forms
 
         /// <summary>
         /// Opens the document window T (permission key = its Name) on a number: setNo gives it the number,
-        /// then the open one is brought forward and its Activated loads the number (raised here, since Mono
-        /// raises it for no maximized MDI child already open), else a new MDI child is shown. Nothing when
-        /// the user lacks the permission.
+        /// then the open one is brought forward (its Activated loads the number), else a new MDI child is
+        /// shown. Nothing when the user lacks the permission.
         /// </summary>
         protected void OpenDoc<T>(string formName, Action<T> setNo) where T : Form, new()
         {
@@ -269,8 +268,7 @@ namespace Main.forms
                 doc.MdiParent = this.MdiParent;
             }
             setNo(doc);
-            if (!doc.Visible) doc.Show();
-            else { doc.Activate(); typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(doc, new object[] { EventArgs.Empty }); }
+            if (doc.Visible) doc.Activate(); else doc.Show();
         }
 
         /// <summary>

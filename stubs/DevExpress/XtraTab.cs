@@ -26,13 +26,15 @@ namespace DevExpress.XtraTabbedMdi
 {
     /// <summary>Shows the MDI children of MdiParent as tabs: a tab strip docked in the parent next to the MDI
     /// area follows MdiChildren, a click on a tab activates its form, and closing a form removes its tab.
-    /// Children are shown maximized so each tab looks like a page.</summary>
+    /// Children are shown maximized so each tab looks like a page; since Mono raises Activated for a maximized child
+    /// only once, its later activations raise it here, as a tab switch does.</summary>
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
         Form parent;
         readonly TabControl strip = new TabControl { Height = 24, TabStop = false, Visible = false };
         readonly Dictionary<Form, TabPage> pages = new Dictionary<Form, TabPage>();
         bool syncing;
+        Form activated;   // the child whose Activated came last
 
         public XtraTabbedMdiManager() { strip.SelectedIndexChanged += (s, e) => ActivateSelected(); }
         public XtraTabbedMdiManager(IContainer container) : this() { container?.Add(this); }
@@ -81,7 +83,15 @@ namespace DevExpress.XtraTabbedMdi
             parent.Controls.Remove(strip);
         }
 
-        void OnChildActivate(object sender, EventArgs e) => Sync();
+        void OnChildActivate(object sender, EventArgs e)
+        {
+            Sync();
+            var active = parent.ActiveMdiChild;
+            if (active != null && active != activated && active.Created)
+                typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(active, new object[] { EventArgs.Empty });
+        }
+
+        void OnChildActivated(object sender, EventArgs e) => activated = (Form)sender;
         void OnClientChanged(object sender, ControlEventArgs e) => Sync();
 
         /// <summary>Makes the tabs match the parent's MDI children and selects the active one.</summary>
@@ -98,6 +108,7 @@ namespace DevExpress.XtraTabbedMdi
                     pages[gone].Dispose();
                     pages.Remove(gone);
                     gone.TextChanged -= OnChildTextChanged;
+                    gone.Activated -= OnChildActivated;
                 }
                 foreach (var f in children.Where(f => !pages.ContainsKey(f)))
                 {
@@ -105,6 +116,7 @@ namespace DevExpress.XtraTabbedMdi
                     pages.Add(f, page);
                     strip.TabPages.Add(page);
                     f.TextChanged += OnChildTextChanged;
+                    f.Activated += OnChildActivated;
                     f.FormClosed += (s, e) => { if (parent != null) parent.BeginInvoke((Action)Sync); };
                     if (f.WindowState != FormWindowState.Maximized) f.WindowState = FormWindowState.Maximized;
                 }
