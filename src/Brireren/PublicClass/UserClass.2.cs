@@ -294,7 +294,8 @@ namespace Brireren.PublicClass
             catch (Exception ex)
             {
                 //发生错误，事务回滚
-                Mytran.Rollback();
+                if (Mytran.Connection != null)
+                    Mytran.Rollback();
                 conn.Close();
                 conn.Dispose();
                 // Any failure inside the try, including a bad cast or a failed insert, is reported
@@ -561,7 +562,8 @@ namespace Brireren.PublicClass
             catch (Exception ex)
             {
                 //发生错误，事务回滚
-                Mytran.Rollback();
+                if (Mytran.Connection != null)
+                    Mytran.Rollback();
                 conn.Close();
                 conn.Dispose();
                 ErrMsg = ex.Message.ToString();
