@@ -332,7 +332,7 @@ namespace Brireren.PublicClass
             }
             catch (Exception e)
             {
-                myTrans.Rollback();
+                try { myTrans.Rollback(); } catch (InvalidOperationException) { }
                 _db_con.Close();
                 _db_con.Dispose();
                 ErrMsg = e.Message.ToString();
@@ -546,7 +546,7 @@ namespace Brireren.PublicClass
             }
             catch (Exception e)
             {
-                myTrans.Rollback();
+                try { myTrans.Rollback(); } catch (InvalidOperationException) { }
                 _db_con.Close();
                 _db_con.Dispose();
                 ErrMsg = e.Message.ToString();
@@ -613,6 +613,8 @@ namespace Brireren.PublicClass
                 _OraPara[0].Value = FCompanyID;
                 _OraPara[1].Value = FUserNo;
                 _OraPara[2].Value = FormName;
+                myCommand.Parameters.Clear();
+                myCommand.Parameters.AddRange(_OraPara);
                 OleDbDataReader dr1 = myCommand.ExecuteReader();
                 if (dr1.HasRows)
                 {
