@@ -539,7 +539,7 @@ namespace Brireren.PublicClass
         {
             Image img = null;
 
-            using (MemoryStream ms = new MemoryStream(bytes))
+            MemoryStream ms = new MemoryStream(bytes);
             {
                 ms.Write(bytes, 0, bytes.Length);
                 // With validation on, bytes that do not form a readable image make FromStream
@@ -717,7 +717,6 @@ namespace Brireren.PublicClass
                 }
 
                 //--------------------------------------把表格设置读到GridTable里头----------------
-                ot.Commit();
 
                 // Only rows marked FieldNameShow are returned, and ordering by Itm fixes the row
                 // order of the result.
@@ -732,6 +731,7 @@ namespace Brireren.PublicClass
                 DataTable dt_Grid;
                 dt_Grid = new DataTable("CompanyAppTypeDetailTable");
                 da.Fill(dt_Grid);
+                ot.Commit();
                 cn.Close();
                 cn.Dispose();
 
@@ -784,7 +784,7 @@ namespace Brireren.PublicClass
             wa.Password = "<service-password>";
 
             // The price is fetched from the service on every call, and nothing is cached here.
-            UnitPrice = ws.GetUnitPrice(wa ,FCompanyID,CustomerNo,ItemNo,FGetUnitPriceType);
+            UnitPrice = ws.GetUnitPrice(wa ,FCompanyID,CustomerNo,ItemNo,GetUnitPriceType);
 
             return UnitPrice; 
         }
