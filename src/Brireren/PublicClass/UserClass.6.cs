@@ -7,6 +7,7 @@ using Jet.OleDb;
 using System.Data.SqlClient;
 using System.Data;
 using System.Security.Cryptography;
+using System.Text.RegularExpressions;
 namespace Brireren.PublicClass
 {
 	public partial class UserClass
@@ -158,10 +159,7 @@ namespace Brireren.PublicClass
             {
                 string[] items=ItemDesc.Split('*');
                 string strMigong = ComputeGS;
-                for (int i = 0; i <= items.Length - 1; i++)
-                {
-                    strMigong = strMigong.Replace(Convert.ToChar(65 + i).ToString(), items[i].ToString());
-                }
+                strMigong = Regex.Replace(strMigong, ".", m => { int k = m.Value[0] - 65; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
 
                 sqlstr = "Select format(" + strMigong + ",\"0.00000000\") AS FieldNo"; 
                 OleDbConnection sqlconn = new OleDbConnection(FConStr.ToString());
@@ -219,10 +217,7 @@ namespace Brireren.PublicClass
             {
                 string[] items = ItemDesc.Split('*');
                 string strMigong = FComputeGS;
-                for (int i = 0; i <= items.Length - 1; i++)
-                {
-                    strMigong = strMigong.Replace(Convert.ToChar(65 + i).ToString(), items[i].ToString());
-                }
+                strMigong = Regex.Replace(strMigong, ".", m => { int k = m.Value[0] - 65; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
 
                 sqlstr = "Select format(" + strMigong + ",\"0.00000000\") AS FieldNo";
                 OleDbConnection sqlconn = new OleDbConnection(FConStr.ToString());
@@ -532,13 +527,13 @@ namespace Brireren.PublicClass
                     myResult = DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd");
                     break;
                 case "本周":
-                    beginDate = DateTime.Now.AddDays(1 - Convert.ToInt32(DateTime.Now.DayOfWeek.ToString("d"))).ToString("yyyy-MM-dd");
+                    beginDate = DateTime.Now.AddDays(-((Convert.ToInt32(DateTime.Now.DayOfWeek.ToString("d")) + 6) % 7)).ToString("yyyy-MM-dd");
                     endDate = Convert.ToDateTime(beginDate).AddDays(6).ToString("yyyy-MM-dd");
                     myResult = beginDate + "," + endDate;
                     break;
                 case "上周":
-                    beginDate = DateTime.Now.AddDays(1 - Convert.ToInt32(DateTime.Now.DayOfWeek) - 7).ToString("yyyy-MM-dd");
-                    endDate = DateTime.Now.AddDays(1 - Convert.ToInt32(DateTime.Now.DayOfWeek) - 7).AddDays(6).ToString("yyyy-MM-dd");
+                    beginDate = DateTime.Now.AddDays(-((Convert.ToInt32(DateTime.Now.DayOfWeek) + 6) % 7) - 7).ToString("yyyy-MM-dd");
+                    endDate = DateTime.Now.AddDays(-((Convert.ToInt32(DateTime.Now.DayOfWeek) + 6) % 7) - 7).AddDays(6).ToString("yyyy-MM-dd");
                     myResult = beginDate + "," + endDate;
                     break;
                 case "本月":
