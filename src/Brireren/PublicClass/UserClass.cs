@@ -43,12 +43,12 @@ namespace Brireren.PublicClass
 			StringBuilder buffer = new StringBuilder();
 			int i = 0;
 			// The counter puts "&" only between pairs, so {a:1, b:2} becomes "a=1&b=2". Keys and
-			// values are written as given.
+			// values are URL-encoded.
 			foreach (string key in dic.Keys)
 			{
 				if (i > 0)
 					buffer.Append("&");
-				buffer.AppendFormat("{0}={1}", key, dic[key]);
+				buffer.AppendFormat("{0}={1}", Uri.EscapeDataString(key), Uri.EscapeDataString(dic[key] ?? ""));
 				i++;
 			}
 			byte[] data = Encoding.UTF8.GetBytes(buffer.ToString());
@@ -295,6 +295,7 @@ namespace Brireren.PublicClass
 					SqlCon.Open();
 				}
 				OleDbTransaction SqlTran = SqlCon.BeginTransaction();
+				bool committed = false;
 				try
 				{
 					OleDbCommand SqlCmd = new OleDbCommand();
@@ -469,6 +470,7 @@ namespace Brireren.PublicClass
 					// The commit comes before the read below, so the read sees the rows just
 					// written.
 					SqlTran.Commit();
+					committed = true;
 					//从客户端取配置信息
 					SqlCmd.CommandText = "Select * From GridSetTable Where CompanyID = @C1 and UserNo = @C2 and FormName = @C3 and GridName = @C4 Order by GridORD";
 					OleDbParameter[] prams5 ={ new OleDbParameter("@C1",OleDbType.VarChar,30),new OleDbParameter("@C2",OleDbType.VarChar,10),
@@ -575,7 +577,8 @@ namespace Brireren.PublicClass
 				}
 				catch (Exception exc)
 				{
-					SqlTran.Rollback();
+					if (!committed)
+						SqlTran.Rollback();
 					SqlCon.Close();
 					SqlCon.Dispose();
 					ErrMsg = exc.Message.ToString();
