@@ -545,6 +545,7 @@ namespace Main.forms
                         MainRow1["CostPrice"] = (Convert.ToDouble(MainRow1["AllQuantity"]) * Convert.ToDouble(MainRow1["UnitCostPrice"])).ToString(UserClass.GetPriceString());
                     }
                 }
+                MainRow1.EndEdit();
             }
             // Runs after every edit, whatever the column, so the header total follows the grid.
             // The free amount is subtracted from GetSalesTruePrice().
