@@ -47,7 +47,7 @@ namespace Main.forms
             else
             {
                 bool exists = this.ws.ReportNameExists(this.Author, UserClass.FCompanyID, this.txt_ReportClass.Text, this.txt_ReportName.Text);
-                if (!exists)
+                if (exists)
                 {
                     MessageBox.Show("报表名称已存在！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.txt_ReportName.Focus();

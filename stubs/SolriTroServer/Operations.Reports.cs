@@ -39,12 +39,11 @@ namespace SolriTroServer
             }
         }
 
-        // bool ReportNameExists(CompanyID, ReportType, ReportName): true while the name is still free
-        // (frmAddReport refuses the name on false).
+        // bool ReportNameExists(CompanyID, ReportType, ReportName): true when the name is already used.
         void ReportNameExists(Call c)
         {
             c.Result(c.Scalar("select count(*) from ReportTable where CompanyID=@p0 and ReportType=@p1 and ReportName=@p2",
-                c.Str("CompanyID"), c.Str("ReportType"), c.Str("ReportName")) is long n && n == 0);
+                c.Str("CompanyID"), c.Str("ReportType"), c.Str("ReportName")) is long n && n > 0);
         }
 
         // bool AddReport(CompanyID, UserNo, ReportType, ReportName, ReportModal, ref UpdateTime, ref ErrMsg):
