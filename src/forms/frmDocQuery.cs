@@ -14,7 +14,7 @@ namespace Main.forms
         public string strQueryType = string.Empty;
         /// <summary>
         /// Built only by appending pieces that each start with " and". The caller has to place it
-        /// after a condition that already exists. This form never clears it.
+        /// after a condition that already exists. Each OK press restarts it from its value at Load.
         /// </summary>
         public string SQL = string.Empty;
         /// <summary>
@@ -36,6 +36,9 @@ namespace Main.forms
         /// Read only in Load. It controls whether the source-number criterion is visible.
         /// </summary>
         public bool SalesSearchDetailFlag = false;
+
+        private string sqlAtLoad = string.Empty;
+        private string sqlProAtLoad = string.Empty;
 
         public frmDocQuery()
         {
@@ -203,6 +206,8 @@ namespace Main.forms
             // focused control does when KeyPreview is on. The designer does not set it, so it is
             // set here.
             this.KeyPreview = true;
+            sqlAtLoad = SQL;
+            sqlProAtLoad = SQL_pro;
         }
         //单据日期
         private void chDocDate_CheckedChanged(object sender, EventArgs e)
@@ -311,6 +316,8 @@ namespace Main.forms
         //确定
         private void btnOK_Click(object sender, EventArgs e)
         {
+            SQL = sqlAtLoad;
+            SQL_pro = sqlProAtLoad;
             //单据日期
             if (chDocDate.Checked)
             {
@@ -1081,38 +1088,38 @@ namespace Main.forms
                 txtDealPerson.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.P && e.Control)
+            if (e.KeyCode == Keys.P && e.Control && chItemNo.Visible)
             {
                 chItemNo.Checked = true;
                 txtItemNo.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.Q && e.Control)
+            if (e.KeyCode == Keys.Q && e.Control && chItemName.Visible)
             {
                 chItemName.Checked = true;
                 txtItemName.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.R && e.Control)
+            if (e.KeyCode == Keys.R && e.Control && chXHGG.Visible)
             {
                 chXHGG.Checked = true;
                 txtXHGG.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.S && e.Control)
+            if (e.KeyCode == Keys.S && e.Control && chItemDefine1.Visible)
             {
                 chItemDefine1.Checked = true;
                 txtItemDefine1.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.T && e.Control)
+            if (e.KeyCode == Keys.T && e.Control && chOrderNo.Visible)
             {
                 chOrderNo.Checked = true;
                 txtOrderNo.Focus();
                 return;
             }
             // The source-number criterion uses Ctrl+W.
-            if (e.KeyCode == Keys.W && e.Control)
+            if (e.KeyCode == Keys.W && e.Control && chk_SpeakforNo.Visible)
             {
                 chk_SpeakforNo.Checked = true;
                 edt_SpeakforNo.Focus();
