@@ -531,13 +531,13 @@ namespace Main.forms
                 {
                     for (int iRow = 0; iRow <= CustomerItemTable.Rows.Count - 1; iRow++)
                     {
-                        if (e.RowHandle != iRow)
+                        if (CustomerItemTable.Rows[iRow] != gridView1.GetDataRow(e.RowHandle))
                         {
                             if (e.Value.ToString() == CustomerItemTable.Rows[iRow]["CustomerNo"].ToString())
                             {
                                 System.Windows.Forms.MessageBox.Show("编号为【" + e.Value.ToString() + "】的客户,在第【" + (iRow + 1).ToString() + "】行已有存在价格！", "提示信息",
                                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
-                                DataRow dataRow = CustomerItemTable.Rows[e.RowHandle];
+                                DataRow dataRow = gridView1.GetDataRow(e.RowHandle);
                                 dataRow.BeginEdit();
                                 dataRow["CustomerNo"] = "";
                                 dataRow["CustomerName"] = "";
