@@ -92,9 +92,9 @@ namespace Main.forms
             this.com_Duty.Text = ((UserDataTable.Rows[UserBindingSource.Position]["UserDuty"] != null) ?
                 UserDataTable.Rows[UserBindingSource.Position]["UserDuty"].ToString() : string.Empty);
             date_Birthday.Text = ((UserDataTable.Rows[UserBindingSource.Position]["UserBirthDay"] != null) ?
-               UserDataTable.Rows[UserBindingSource.Position]["UserBirthDay"].ToString().Trim().Substring(0, 10) : string.Empty);
+               UserDataTable.Rows[UserBindingSource.Position]["UserBirthDay"].ToString().Trim().PadRight(10).Substring(0, 10).Trim() : string.Empty);
             date_RuZhi.Text = ((UserDataTable.Rows[UserBindingSource.Position]["UserComeInDate"] != null) ?
-                UserDataTable.Rows[UserBindingSource.Position]["UserComeInDate"].ToString().Trim().Substring(0, 10) : string.Empty);
+                UserDataTable.Rows[UserBindingSource.Position]["UserComeInDate"].ToString().Trim().PadRight(10).Substring(0, 10).Trim() : string.Empty);
             this.edit_Phone.Text = ((UserDataTable.Rows[UserBindingSource.Position]["UserPhone"] != null) ?
                 UserDataTable.Rows[UserBindingSource.Position]["UserPhone"].ToString() : string.Empty);
             this.edit_Mail.Text = ((UserDataTable.Rows[UserBindingSource.Position]["UserMail"] != null) ?
