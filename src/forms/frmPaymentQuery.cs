@@ -16,6 +16,12 @@ namespace Main.forms
         /// 用于返回SQL字句
         /// </summary>
         public string SQL_pro = string.Empty;
+        /// <summary>
+        /// 首次确定前的SQL与SQL_pro取值
+        /// </summary>
+        private string baseSQL;
+        private string baseSQL_pro;
+        private bool baseCaptured;
 
         /// <summary>
         /// 初始化构造函数
@@ -297,7 +303,16 @@ namespace Main.forms
         {
             // Each checked criterion adds one clause to both SQL and SQL_pro. Clauses start with "
             // and ", so the caller places them after an existing condition. The first checked
-            // field left empty gets focus and ends the build before DialogResult is set.
+            // field left empty gets focus and ends the build before DialogResult is set. Each
+            // click starts again from the values SQL and SQL_pro held before the first click.
+            if (!baseCaptured)
+            {
+                baseSQL = this.SQL;
+                baseSQL_pro = this.SQL_pro;
+                baseCaptured = true;
+            }
+            this.SQL = baseSQL;
+            this.SQL_pro = baseSQL_pro;
             if (chDocDate.Checked)
             {
                 if (string.IsNullOrEmpty(date_start.Text.Trim()) || string.IsNullOrEmpty(date_end.Text))
