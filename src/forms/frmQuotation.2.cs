@@ -231,6 +231,10 @@ namespace Main.forms
             {
                 btnCheck.Enabled = false;
             }
+            if (MSearchFlag == false)
+            {
+                btnSearch.Enabled = false;
+            }
             // Nothing in this method enables mem_Set, mem_FaceSet, mem_GridSet or mem_Export; it
             // only disables them when the permission is missing.
             if (MSetFlag == false)
