@@ -87,7 +87,9 @@ namespace Main.forms
 
             // Moving the focused row ends any cell edit still open in the grid, so the footer
             // summaries read below include the last value typed. Each branch asks for a row other
-            // than the current one.
+            // than the current one. The open editor is also closed and the row posted explicitly.
+            gd_View.CloseEditor();
+            gd_View.UpdateCurrentRow();
             if (gd_View.GetFocusedDataSourceRowIndex() == 0)
             {
                 gd_View.MoveNext();

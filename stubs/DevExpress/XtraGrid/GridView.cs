@@ -265,7 +265,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             int i = GetFocusedDataSourceRowIndex();
             if (i + 1 < Count) FocusedRowHandle = HandleOf(i + 1);
         }
-        internal void CloseEditor() { var h = GridControl?.Host; if (h != null && h.IsCurrentCellInEditMode) h.EndEdit(); }
+        public void CloseEditor() { var h = GridControl?.Host; if (h != null && h.IsCurrentCellInEditMode) h.EndEdit(); }
+        /// <summary>Closes the editor and posts the focused row to its data source (ValidateRow, then RowUpdated when changed).</summary>
+        public bool UpdateCurrentRow()
+        {
+            CloseEditor();
+            var cm = Manager;
+            if (cm == null || cm.Count == 0) return true;
+            if (!ValidateModifiedRow(cm.Position)) return false;
+            cm.EndCurrentEdit();
+            OnRowLeft(cm.Position, List[cm.Position]);
+            return true;
+        }
 
         /// <summary>The checked rows (check-box selection), the selected rows, or else the focused row.</summary>
         public int[] GetSelectedRows()
