@@ -174,9 +174,9 @@ namespace Main.forms
                             newrow["AllQuantity"] = (UserClass.GetAllComputeQuantity(newrow["ItemDesc"].ToString()) * Convert.ToDouble(newrow["Quantity"])).ToString(UserClass.GetQuantityString());
                             if (UserClass.FTaxFlag == true)
                             {
-                                newrow["TaxPrice"] = (Convert.ToDouble(oldrow["AllQuantity"]) * Convert.ToDouble(newrow["DiscountUnitPrice"]) / (1 + Convert.ToDouble(newrow["Rate"]) / 100) * Convert.ToDouble(newrow["Rate"]) / 100).ToString(UserClass.GetPriceString());
-                                newrow["SalesPrice"] = (Convert.ToDouble(oldrow["AllQuantity"]) * Convert.ToDouble(newrow["DiscountUnitPrice"])).ToString(UserClass.GetPriceString());
-                                newrow["CostPrice"] = (Convert.ToDouble(oldrow["AllQuantity"]) * Convert.ToDouble(newrow["UnitCostPrice"])).ToString(UserClass.GetPriceString());
+                                newrow["TaxPrice"] = (Convert.ToDouble(newrow["AllQuantity"]) * Convert.ToDouble(newrow["DiscountUnitPrice"]) / (1 + Convert.ToDouble(newrow["Rate"]) / 100) * Convert.ToDouble(newrow["Rate"]) / 100).ToString(UserClass.GetPriceString());
+                                newrow["SalesPrice"] = (Convert.ToDouble(newrow["AllQuantity"]) * Convert.ToDouble(newrow["DiscountUnitPrice"])).ToString(UserClass.GetPriceString());
+                                newrow["CostPrice"] = (Convert.ToDouble(newrow["AllQuantity"]) * Convert.ToDouble(newrow["UnitCostPrice"])).ToString(UserClass.GetPriceString());
                             }
                             else
                             {
