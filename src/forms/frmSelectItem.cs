@@ -582,25 +582,18 @@ namespace Main.forms
 
         private void edt_GoPage_KeyPress(object sender, KeyPressEventArgs e)
         {
-            WaitDialogForm form = new WaitDialogForm("正在加载数据，请稍候...");
-            form.Show();
-            try
+            if (e.KeyChar == '\r')
             {
-                int i = Convert.ToInt32(this.edt_CurrPage.Text);
-                int CountAllPage = Convert.ToInt32(this.edt_AllPage.Text);
-                int CountAllRow = 0;
-                int PageSize = Convert.ToInt32(this.edt_PageSize.Text);
-                this.MainDataTable = BrireRenUserClass.GetLastPage(this.FDataTableName, this.FWhere, this.FDataTableSortField, this.FSortType, PageSize, ref i, ref CountAllPage, ref CountAllRow);
-                this.MainDataTable.PrimaryKey = new DataColumn[] { this.MainDataTable.Columns[this.MainDataTable.Columns.IndexOf("ItemNo")] };
-                this.edt_AllPage.Text = CountAllPage.ToString();
-                this.edt_CurrPage.Text = i.ToString();
-                this.lbl_AllCount.Text = "计：" + CountAllRow.ToString() + "笔";
-                this.MainBindingSource.DataSource = this.MainDataTable;
-                this.gridControl1.DataSource = this.MainBindingSource;
-            }
-            finally
-            {
-                form.Close();
+                WaitDialogForm form = new WaitDialogForm("正在加载数据，请稍候...");
+                form.Show();
+                try
+                {
+                    this.btn_GoPage_Click(sender, e);
+                }
+                finally
+                {
+                    form.Close();
+                }
             }
         }
 
