@@ -109,6 +109,10 @@ namespace Main.forms
             {
                 btnCheck.Enabled = false;
             }
+            if (!MSearchFlag)
+            {
+                btnSearch.Enabled = false;
+            }
             // mem_Set, mem_FaceSet, mem_GridSet and mem_Export are only ever disabled here, never
             // enabled by any mode.
             if (!MSetFlag)
