@@ -594,6 +594,7 @@ namespace Main.forms
                         mDataRow["CostPrice"] = (Convert.ToDouble(mDataRow["AllQuantity"]) * Convert.ToDouble(mDataRow["UnitCostPrice"])).ToString(UserClass.GetPriceString());
                     }
                 }
+                mDataRow.EndEdit();
             }
 
             // This runs after every cell change, including bulk fills and lookups that found
