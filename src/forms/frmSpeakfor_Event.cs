@@ -100,9 +100,11 @@ namespace Main.forms
                     }
                 }
             }
-            // Changing the focused row makes the grid post the row being edited, so the footer
-            // summaries read below include it. Either branch moves focus away from the current
-            // row.
+            // The open editor is closed and the row being edited is posted, so the footer
+            // summaries read below include it, even when the order has only one line. Focus is
+            // then moved as before.
+            gd_View.CloseEditor();
+            gd_View.UpdateCurrentRow();
             if (gd_View.GetFocusedDataSourceRowIndex() == 0) 
                 gd_View.MoveNext(); 
             else 
