@@ -61,8 +61,9 @@ namespace Main.forms
                 Main.SolriTro.WebAuthor author = new Main.SolriTro.WebAuthor();
                 author.UserID = "YOUR_SERVICE_USER_ID";
                 author.Password = "YOUR_SERVICE_PASSWORD";
-                string ht = (base.TypeDataTable.Rows[base.TypeBindingSource.Position]["UserTypeNo"] != null) ? base.TypeDataTable.Rows[base.TypeBindingSource.Position]["UserTypeNo"].ToString().Trim() : string.Empty;
-                string hs = (base.TypeDataTable.Rows[base.TypeBindingSource.Position]["UserTypeName"] != null) ? base.TypeDataTable.Rows[base.TypeBindingSource.Position]["UserTypeName"].ToString().Trim() : string.Empty;
+                DataRow typeRow = ((DataRowView)base.TypeBindingSource.Current).Row;
+                string ht = (typeRow["UserTypeNo"] != null) ? typeRow["UserTypeNo"].ToString().Trim() : string.Empty;
+                string hs = (typeRow["UserTypeName"] != null) ? typeRow["UserTypeName"].ToString().Trim() : string.Empty;
                 if (!string.IsNullOrEmpty(ht))
                 {
                     MessageBoxButtons buttons = MessageBoxButtons.OKCancel;
@@ -153,7 +154,8 @@ namespace Main.forms
             }
             else
             {
-                string str = MainDataTable.Rows[MainBindingSource.Position]["UserNo"].ToString();
+                DataRow userRow = ((DataRowView)MainBindingSource.Current).Row;
+                string str = userRow["UserNo"].ToString();
                 DialogResult result = MessageBox.Show("确定要删除编号为【" + str + "】的员工吗？", "提示信息", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (result != DialogResult.Cancel)
                 {
@@ -172,9 +174,9 @@ namespace Main.forms
                     else
                     {
                         string str2 = "";
-                        if (client.DeleteUserTable(author, UserClass.FCompanyID, MainDataTable.Rows[MainBindingSource.Position]["UserNo"].ToString(), ref str2))
+                        if (client.DeleteUserTable(author, UserClass.FCompanyID, userRow["UserNo"].ToString(), ref str2))
                         {
-                            MainDataTable.Rows.RemoveAt(MainBindingSource.Position);
+                            MainDataTable.Rows.Remove(userRow);
                         }
                         else
                         {
