@@ -782,7 +782,7 @@ namespace Main
         private void barButtonItem18_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
 
-            if (ws.CheckPurviewForSearch(Author, UserClass.FCompanyID, UserClass.FUserNo, "frmQuotation") == true)
+            if (ws.CheckPurviewForSearch(Author, UserClass.FCompanyID, UserClass.FUserNo, "frmFindSalesTotalByPerson") == true)
             {
                 //防止重复打开
                 if (CheckFoms("frmFindSalesTotalByPerson") == false)
@@ -1354,11 +1354,11 @@ namespace Main
                         // Reads only SalesMasterTable header totals, with no join to detail lines.
                         // There is one row per customer number and name. Example: SalesTrue totals
                         // 3000 with 1800 paid give SalesNoPaymentPrice 1200.
-                        frmTotalCustomerPayment.SQL = "Select A.SalesCustomerNo,A.CustomerName,Sum(A.SalesTotalAllQuantity) As SalesTotalQuantity,Sum(A.SalesTotalWeight) AS SalesTotalWeight,Sum(A.SalesTotalAllQuantity) AS SalesTotalAllQuantity,Sum(A.SalesTotalTaxPrice) AS SalesTotalTaxPrice,Sum(A.SalesTotalPrice) As SalesTotalPrice,Sum(A.SalesFreePrice) as SalesTotalFreePrice,Sum(A.SalesTruePrice) as SalesTotalTruePrice,Sum(A.SalesTotalCostPrice) AS SalesTotalCostPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesTotalCostPrice)) AS SalesTotalRate,Sum(A.SalesPaymentPrice) as SalesPaymentPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesPaymentPrice)) AS SalesNoPaymentPrice From SalesMasterTable AS A where (1=1) and (a.CompanyId='" + SqlText(UserClass.FCompanyID) + "') and (A.SalesPerson='" + SqlText(UserClass.FUserNo) + "')  Group by SalesCustomerNo,CustomerName ";
+                        frmTotalCustomerPayment.SQL = "Select A.SalesCustomerNo,A.CustomerName,Sum(A.SalesTotalQuantity) As SalesTotalQuantity,Sum(A.SalesTotalWeight) AS SalesTotalWeight,Sum(A.SalesTotalAllQuantity) AS SalesTotalAllQuantity,Sum(A.SalesTotalTaxPrice) AS SalesTotalTaxPrice,Sum(A.SalesTotalPrice) As SalesTotalPrice,Sum(A.SalesFreePrice) as SalesTotalFreePrice,Sum(A.SalesTruePrice) as SalesTotalTruePrice,Sum(A.SalesTotalCostPrice) AS SalesTotalCostPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesTotalCostPrice)) AS SalesTotalRate,Sum(A.SalesPaymentPrice) as SalesPaymentPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesPaymentPrice)) AS SalesNoPaymentPrice From SalesMasterTable AS A where (1=1) and (a.CompanyId='" + SqlText(UserClass.FCompanyID) + "') and (A.SalesPerson='" + SqlText(UserClass.FUserNo) + "')  Group by SalesCustomerNo,CustomerName ";
                     }
                     else
                     {
-                        frmTotalCustomerPayment.SQL = "Select A.SalesCustomerNo,A.CustomerName,Sum(A.SalesTotalAllQuantity) As SalesTotalQuantity,Sum(A.SalesTotalWeight) AS SalesTotalWeight,Sum(A.SalesTotalAllQuantity) AS SalesTotalAllQuantity,Sum(A.SalesTotalTaxPrice) AS SalesTotalTaxPrice,Sum(A.SalesTotalPrice) As SalesTotalPrice,Sum(A.SalesFreePrice) as SalesTotalFreePrice,Sum(A.SalesTruePrice) as SalesTotalTruePrice,Sum(A.SalesTotalCostPrice) AS SalesTotalCostPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesTotalCostPrice)) AS SalesTotalRate,Sum(A.SalesPaymentPrice) as SalesPaymentPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesPaymentPrice)) AS SalesNoPaymentPrice From SalesMasterTable AS A "
+                        frmTotalCustomerPayment.SQL = "Select A.SalesCustomerNo,A.CustomerName,Sum(A.SalesTotalQuantity) As SalesTotalQuantity,Sum(A.SalesTotalWeight) AS SalesTotalWeight,Sum(A.SalesTotalAllQuantity) AS SalesTotalAllQuantity,Sum(A.SalesTotalTaxPrice) AS SalesTotalTaxPrice,Sum(A.SalesTotalPrice) As SalesTotalPrice,Sum(A.SalesFreePrice) as SalesTotalFreePrice,Sum(A.SalesTruePrice) as SalesTotalTruePrice,Sum(A.SalesTotalCostPrice) AS SalesTotalCostPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesTotalCostPrice)) AS SalesTotalRate,Sum(A.SalesPaymentPrice) as SalesPaymentPrice,(SUM(A.SalesTruePrice) - Sum(A.SalesPaymentPrice)) AS SalesNoPaymentPrice From SalesMasterTable AS A "
                        + "  where (1=1) and (a.CompanyId='" + SqlText(UserClass.FCompanyID) + "') Group by SalesCustomerNo,CustomerName ";
                     }
                     frmTotalCustomerPayment.FDataTableSortField = "SalesCustomerNo";

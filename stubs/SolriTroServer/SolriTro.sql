@@ -66,7 +66,8 @@ INSERT INTO ProgramTable (FormName, FormDesc, FormType, SEQ) VALUES
     ('frmFindSalesTotalByCustomer', '送货单资料汇总(依客户)', 'Search', 6),
     ('frmFindSalesTotalByItem', '送货资料汇总(依商品)', 'Search', 7),
     ('frmFindPayment', '客户收款表', 'Search', 8),
-    ('frmTotalCustomerPayment', '客户收款/应收统计表', 'Search', 9);
+    ('frmTotalCustomerPayment', '客户收款/应收统计表', 'Search', 9),
+    ('frmFindSalesTotalByPerson', '送货单汇总(依业务员)', 'Search', 10);
 
 -- 权限: 用户的密码与单一权限(GetUserMaster, ChangeQXTable 的 byteUserMaster)
 CREATE TABLE SetUserMasterTable (
