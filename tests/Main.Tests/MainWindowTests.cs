@@ -116,12 +116,21 @@ namespace Main.Tests
         public void AFormTheUserDoesNotHoldIsRefused()
         {
             UserClass.FUserNo = "002";
-            Ui.Run(() =>
+            // 002 holds 送货单资料维护 only, which doesn't open 送货单汇总(依业务员).
+            Execute("insert into SetUserDetailTable (CompanyID, UserNo, FormName, SearchFlag) values ('001', '002', 'frmQuotation', 1)");
+            try
             {
-                var said = Ui.Answer(() => Ui.Click(main, "客户基本资料维护"), DialogResult.OK);
-                Assert.Equal("您没有使用本功能的权限！", Assert.Single(said));
-                Assert.DoesNotContain(main.MdiChildren, f => f.Name == "frmCustomer");
-            });
+                Ui.Run(() =>
+                {
+                    foreach (string caption in new[] { "客户基本资料维护", "送货单汇总(依业务员)" })
+                    {
+                        var said = Ui.Answer(() => Ui.Click(main, caption), DialogResult.OK);
+                        Assert.Equal("您没有使用本功能的权限！", Assert.Single(said));
+                    }
+                    Assert.DoesNotContain(main.MdiChildren, f => f.Name == "frmCustomer" || f.Name == "frmFindSalesTotalByPerson");
+                });
+            }
+            finally { Execute("delete from SetUserDetailTable where UserNo='002'"); }
         }
 
         [Fact]
