@@ -396,12 +396,15 @@ namespace Main.Tests
                 string note = No;
                 Assert.Empty(Click("微信提醒"));
                 UserClass.FWechatFlag = true;
-                SaveNew(3);
+                NewWithLine(3);
+                F<Control>(form, "edt_SalesPhone").Text = "+86-21-5555&0101";
+                Click("保存");
                 string second = No;
                 Func<string, long> count = no => (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0", no);
                 Assert.Equal(2L, count(note));
                 Assert.Equal(2L, count(second));
                 Assert.Equal(1L, (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0 and OpenID='oEXAMPLE-OPENID-0001' and NoticeText like '%不锈钢螺丝%'", note));
+                Assert.Equal(2L, (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0 and NoticeText like '%+86-21-5555&0101%'", second));
                 Assert.Equal("YOUR_WECHAT_TEMPLATE_ID", Scalar("select TemplateID from WechatNoticeTable where SalesNo=@p0 and OpenID='oCOMPANY-11'", note));
             });
         }
