@@ -231,14 +231,22 @@ namespace Main.Tests
                 " ('001', 'T12Q-P1', '2025-03-02 11:00:00', 'T12Q', '预收', '001', 100), ('001', 'T12Q-P0', '2025-03-01 00:00:00', 'T12Q', '预收', '001', 50)");
         }
 
-        /// <summary>Runs the screen's 查询 with the customer criterion T12Q (frmDocQuery or frmPaymentQuery).</summary>
+        /// <summary>
+        /// Runs the screen's 查询 with the customer criterion T12Q (frmDocQuery or frmPaymentQuery), after a 确定
+        /// refused for the empty customer number with a date range in 2000 ticked, which then is unticked.
+        /// </summary>
         static void Query(frmFindBase find) =>
             Ui.Answer(() => Press(find, "查询"), f =>
             {
                 bool payment = f is frmPaymentQuery;
+                Action ok = () => f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                Get<CheckBox>(f, "chDocDate").Checked = true;
+                Get<Control>(f, "date_start").Text = Get<Control>(f, "date_end").Text = "2000-01-01";
                 Get<CheckBox>(f, payment ? "chk_CustomerNo" : "chCustomerNo").Checked = true;
+                Assert.Contains("客户编号不可为空", Assert.Single(Ui.Answer(ok, DialogResult.OK)));
+                Get<CheckBox>(f, "chDocDate").Checked = false;
                 Get<Control>(f, payment ? "edt_CustomerNo" : "txtCustomerNo").Text = "T12Q";
-                f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
+                ok();
             });
 
         [Fact]
@@ -267,6 +275,7 @@ namespace Main.Tests
                     var view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(find, "gd_View");
                     Assert.Equal(s.Rows, view.DataRowCount);
                     Assert.Equal(s.Total, view.Columns[s.Sum].SummaryText);
+                    if (s.Caption == "客户收款/应收统计表") Assert.Equal(15m, Convert.ToDecimal(view.GetDataRow(0)["SalesTotalQuantity"]));
                     if (s.Caption == "客户收款表")
                     {
                         // 收款日期 shows one way, whatever the time of day (T12Q-P1 at 11:00, T12Q-P0 at midnight).
