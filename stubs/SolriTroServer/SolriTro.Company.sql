@@ -1,6 +1,6 @@
 -- Stand-in for the SolriTro SOAP web service: the company's settings (系统参数设置) as columns of
 -- CompanyTable, named as the UserClass fields that the start loads them into, each company starting
--- with the values UserClass.7.cs holds. Runs after SolriTro.sql.
+-- with the values UserClass.Settings.cs holds. Runs after SolriTro.sql.
 -- The licence values (FBuyType, FUserNumber, FUserExpreDate) are no settings and have no column.
 ALTER TABLE CompanyTable ADD COLUMN FUnitPrice INT NOT NULL DEFAULT 3;
 ALTER TABLE CompanyTable ADD COLUMN FQuantity INT NOT NULL DEFAULT 3;
