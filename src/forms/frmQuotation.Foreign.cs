@@ -1,4 +1,4 @@
-// Foreign tail moved out of frmQuotation.9.cs (after InitializeComponent): handler bodies from
+// Foreign tail moved out of frmQuotation.Designer.cs (after InitializeComponent): handler bodies from
 // another product (CheckLock, Parser, MainDataAccess, frmItemMain, ...). Kept for reference only;
 // this file is left out of the build.
 using System;
