@@ -71,76 +71,76 @@ namespace Main.forms
         /// </summary>
         private void frmDocQuery_Load(object sender, EventArgs e)
         {
-            string dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesContact");
-            if (dep != "")
+            string caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesContact");
+            if (caption != "")
             {
-                chContant.Text = dep;
+                chContant.Text = caption;
             }
-            string dep2 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesInvoiceNo");
-            if (dep2 != "")
+            string caption2 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesInvoiceNo");
+            if (caption2 != "")
             {
-                chFPNo.Text = dep2;
+                chFPNo.Text = caption2;
             }
-            string dep3 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesOtherNo");
-            if (dep3 != "")
+            string caption3 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesOtherNo");
+            if (caption3 != "")
             {
-                chRelationNo.Text = dep3;
+                chRelationNo.Text = caption3;
             }
-            string dep4 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesBatchNo");
-            if (dep4 != "")
+            string caption4 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesBatchNo");
+            if (caption4 != "")
             {
-                chBatchNo.Text = dep4;
+                chBatchNo.Text = caption4;
             }
             // This caption comes from SalesCustomerOrderNo, which is also the column the
             // chableDate criterion filters on.
-            string dep5 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCustomerOrderNo");
-            if (dep5 != "")
+            string caption5 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCustomerOrderNo");
+            if (caption5 != "")
             {
-                chableDate.Text = dep5;
+                chableDate.Text = caption5;
             }
 
-            dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesPaymentType");
-            if (dep != "")
+            caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesPaymentType");
+            if (caption != "")
             {
-                chk_SalesPaymentType.Text = dep;
+                chk_SalesPaymentType.Text = caption;
             }
 
-            dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesType");
-            if (dep != "")
+            caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesType");
+            if (caption != "")
             {
-                chJHFS.Text = dep;
+                chJHFS.Text = caption;
             }
 
-            dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCarType");
-            if (dep != "")
+            caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCarType");
+            if (caption != "")
             {
-                chDealcondition.Text = dep;
+                chDealcondition.Text = caption;
             }
             
-            string dep6 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemNo");
-            if (dep6 != "")
+            string caption6 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemNo");
+            if (caption6 != "")
             {
-                chItemNo.Text = dep6;
+                chItemNo.Text = caption6;
             }
-            string dep7 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemName");
-            if (dep7 != "")
+            string caption7 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemName");
+            if (caption7 != "")
             {
-                chItemName.Text = dep7;
+                chItemName.Text = caption7;
             }
-            string dep8 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDesc");
-            if (dep8 != "")
+            string caption8 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDesc");
+            if (caption8 != "")
             {
-                chXHGG.Text = dep8;
+                chXHGG.Text = caption8;
             }
-            string dep9 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDefine1");
-            if (dep9 != "")
+            string caption9 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDefine1");
+            if (caption9 != "")
             {
-                chItemDefine1.Text = dep9;
+                chItemDefine1.Text = caption9;
             }
-            string dep10 = Brireren.PublicClass.UserClass.GetFieldChineseName("CustomerOrderNo");
-            if (dep10 != "")
+            string caption10 = Brireren.PublicClass.UserClass.GetFieldChineseName("CustomerOrderNo");
+            if (caption10 != "")
             {
-                chOrderNo.Text = dep10;
+                chOrderNo.Text = caption10;
             }
             // The delivery-quantity options are visible only for this search type. Hidden boxes
             // stay unticked unless set in code, so they add nothing to the filter.

@@ -219,7 +219,7 @@ namespace Main.forms
             }
             else
             {
-                SolriTroSoapClient webserice = new SolriTroSoapClient();
+                SolriTroSoapClient webservice = new SolriTroSoapClient();
                 WebAuthor wa = new WebAuthor();
                 wa.UserID = "YOUR_SERVICE_USER_ID";
                 wa.Password = "YOUR_SERVICE_PASSWORD";
@@ -229,12 +229,12 @@ namespace Main.forms
                 if (FormAddType)
                 {
                     //判断编号是否存在
-                    if (webserice.CheckDataExists(wa, "UserTable", "UserNo",userNo, UserClass.FCompanyID))
+                    if (webservice.CheckDataExists(wa, "UserTable", "UserNo",userNo, UserClass.FCompanyID))
                     {
                         MessageBox.Show("用户编号【" + userNo + "】已存在！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     //添加数据库
-                    else if (webserice.InsertUserTable(wa, UserClass.FCompanyID, userDep, userNo, userName, userSex, userBirthday, userDuty, userComeInDate, userPhone,userFax, userMail,
+                    else if (webservice.InsertUserTable(wa, UserClass.FCompanyID, userDep, userNo, userName, userSex, userBirthday, userDuty, userComeInDate, userPhone,userFax, userMail,
                           userAddress, userStop, ref strError))
                     {
                         // Clone copies the columns without the rows, so the single new row has the
@@ -274,7 +274,7 @@ namespace Main.forms
                 else
                 {
                     //修改数据库
-                    if (webserice.UpdateUserTable(wa,UserClass.FCompanyID, userDep, userNo, userName, userSex, userBirthday, userDuty, userComeInDate, userPhone,
+                    if (webservice.UpdateUserTable(wa,UserClass.FCompanyID, userDep, userNo, userName, userSex, userBirthday, userDuty, userComeInDate, userPhone,
                         userFax, userMail, userAddress, userStop, ref strError))
                     {
 

@@ -113,20 +113,20 @@ namespace Main.forms
                     return;
                 }
             }
-            string FGSales,FGSales2,FGSales3;
+            string numberSql,paymentNo,paymentNumberSql;
             if (EditFlag)
             {
-                FGSales = "";
-                FGSales2 = "";
-                FGSales3 = "";
+                numberSql = "";
+                paymentNo = "";
+                paymentNumberSql = "";
                 // A new quotation gets its number only at save time, dated by the quotation date.
-                // The value FGSales comes back through ref and is passed on to AddSales.
-                edt_SalesNo.Text = ws.GetNumberNo(Author, UserClass.FCompanyID,UserClass.GAppType,UserClass.AppNumber, "送货单", edt_SalesDate.DateTime, ref FGSales);
+                // The value numberSql comes back through ref and is passed on to AddSales.
+                edt_SalesNo.Text = ws.GetNumberNo(Author, UserClass.FCompanyID,UserClass.GAppType,UserClass.AppNumber, "送货单", edt_SalesDate.DateTime, ref numberSql);
                 // A payment document number is requested only when a payment is entered. With no
-                // payment, FGSales2 and FGSales3 stay empty.
+                // payment, paymentNo and paymentNumberSql stay empty.
                 if (edt_SalesPaymentPrice.Value != 0)
                 {
-                    FGSales2 = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, ref FGSales3);
+                    paymentNo = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, ref paymentNumberSql);
                 }
 
                 // The master row is built on the table structure supplied by the service, so the
@@ -176,8 +176,8 @@ namespace Main.forms
                 string strError = "";
                 string customerno = "";
                 if (ws.AddSales(Author, UserClass.FCompanyID, edt_SalesNo.Text.Trim(), UserClass.Compress.CompressDT(dtsList), UserClass.Compress.CompressDT(MainDataTable),
-                    FGSales, UserClass.FAutoSaveCustomer, UserClass.FAutoSaveCustomerType, UserClass.FAutoSaveItem, UserClass.FAutoSaveItemType,
-                    FGSales2, FGSales3,UserClass.FUnitType, UserClass.FItemDescUnitPrice, UserClass.FItemDescUnitPriceCompute, UserClass.FItemDescUnitPriceComputeValue, UserClass.FComputeGS, ref strError, ref customerno))
+                    numberSql, UserClass.FAutoSaveCustomer, UserClass.FAutoSaveCustomerType, UserClass.FAutoSaveItem, UserClass.FAutoSaveItemType,
+                    paymentNo, paymentNumberSql,UserClass.FUnitType, UserClass.FItemDescUnitPrice, UserClass.FItemDescUnitPriceCompute, UserClass.FItemDescUnitPriceComputeValue, UserClass.FComputeGS, ref strError, ref customerno))
                 {
                     EnabledButton(2);
                     EnabledControls(false);
@@ -282,17 +282,17 @@ namespace Main.forms
                 drde["SalesCheckDate"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 dtsList.Rows.Add(drde);
 
-                FGSales2 = "";
-                FGSales3="";
+                paymentNo = "";
+                paymentNumberSql="";
                 // Update requests a new payment number on each save that carries a nonzero
                 // payment.
                 if (edt_SalesPaymentPrice.Value != 0)
                 {
-                    FGSales2 = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, ref FGSales3);
+                    paymentNo = ws.GetNumberNo(Author, UserClass.FCompanyID, 2, UserClass.PaymentNumber, "收款单", System.DateTime.Now, ref paymentNumberSql);
                 }
                 string strError = "";
                 if (ws.UpdateSales(Author, UserClass.FCompanyID, edt_SalesNo.Text.Trim(), UserClass.Compress.CompressDT(dtsList), UserClass.Compress.CompressDT(MainDataTable)
-                    ,FGSales2,FGSales3, ref strError))
+                    ,paymentNo,paymentNumberSql, ref strError))
                 {
                     EnabledButton(2);
                     EnabledControls(false);

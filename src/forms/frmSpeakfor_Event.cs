@@ -114,10 +114,10 @@ namespace Main.forms
             edt_SalesTruePrice.Value = Convert.ToDecimal(gd_View.Columns["SalesPrice"].SummaryText) - edt_SalesFreePrice.Value;
             if (EditFlag)     //添加
             {
-                string ssns = "";
-                // The service issues the order number and returns ssns by ref. ssns is passed back
+                string numberSql = "";
+                // The service issues the order number and returns numberSql by ref. numberSql is passed back
                 // unchanged to AddSpeakfor.
-                edt_SalesNo.Text = ws.GetNumberNo(Author, UserClass.FCompanyID, UserClass.GAppType, UserClass.SpeakforNumber, "销售订单", edt_SalesDate.DateTime, ref ssns);
+                edt_SalesNo.Text = ws.GetNumberNo(Author, UserClass.FCompanyID, UserClass.GAppType, UserClass.SpeakforNumber, "销售订单", edt_SalesDate.DateTime, ref numberSql);
                 // The master row is built against the table structure the service supplies, so
                 // column names must match that schema.
                 DataTable MasterTable = UserClass.Compress.DeCompressdt(ws.GetStruTable(Author, "SpeakforMasterTable"));
@@ -168,7 +168,7 @@ namespace Main.forms
 
                 string cStatus = "";
 
-                if (ws.AddSpeakfor(Author, UserClass.FCompanyID, edt_SalesNo.Text.Trim(), UserClass.Compress.CompressDT(MasterTable), UserClass.Compress.CompressDT(MainDataTable), ssns, UserClass.FAutoSaveCustomer, UserClass.FAutoSaveCustomerType, UserClass.FAutoSaveItem, UserClass.FAutoSaveItemType, UserClass.FUnitType, UserClass.FItemDescUnitPrice, UserClass.FItemDescUnitPriceCompute, UserClass.FItemDescUnitPriceComputeValue, UserClass.FComputeGS, ref cError, ref cStatus)) //上传数据
+                if (ws.AddSpeakfor(Author, UserClass.FCompanyID, edt_SalesNo.Text.Trim(), UserClass.Compress.CompressDT(MasterTable), UserClass.Compress.CompressDT(MainDataTable), numberSql, UserClass.FAutoSaveCustomer, UserClass.FAutoSaveCustomerType, UserClass.FAutoSaveItem, UserClass.FAutoSaveItemType, UserClass.FUnitType, UserClass.FItemDescUnitPrice, UserClass.FItemDescUnitPriceCompute, UserClass.FItemDescUnitPriceComputeValue, UserClass.FComputeGS, ref cError, ref cStatus)) //上传数据
                 {
                     EnabledButton(2);
                     EnabledControls(false);

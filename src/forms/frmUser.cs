@@ -62,30 +62,30 @@ namespace Main.forms
                 author.UserID = "YOUR_SERVICE_USER_ID";
                 author.Password = "YOUR_SERVICE_PASSWORD";
                 DataRow typeRow = ((DataRowView)base.TypeBindingSource.Current).Row;
-                string ht = (typeRow["UserTypeNo"] != null) ? typeRow["UserTypeNo"].ToString().Trim() : string.Empty;
-                string hs = (typeRow["UserTypeName"] != null) ? typeRow["UserTypeName"].ToString().Trim() : string.Empty;
-                if (!string.IsNullOrEmpty(ht))
+                string typeNo = (typeRow["UserTypeNo"] != null) ? typeRow["UserTypeNo"].ToString().Trim() : string.Empty;
+                string typeName = (typeRow["UserTypeName"] != null) ? typeRow["UserTypeName"].ToString().Trim() : string.Empty;
+                if (!string.IsNullOrEmpty(typeNo))
                 {
                     MessageBoxButtons buttons = MessageBoxButtons.OKCancel;
-                    DialogResult result = MessageBox.Show("确定删除选中的类别【" + hs + "】吗?", "提示信息", buttons, MessageBoxIcon.Question);
+                    DialogResult result = MessageBox.Show("确定删除选中的类别【" + typeName + "】吗?", "提示信息", buttons, MessageBoxIcon.Question);
                     if (result == DialogResult.OK)
                     {
-                        if (client.CheckUserTypewithNodes(author, UserClass.FCompanyID, ht))
+                        if (client.CheckUserTypewithNodes(author, UserClass.FCompanyID, typeNo))
                         {
                             MessageBox.Show("该部门存在子部门，不可删除！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
-                        else if (client.CheckUserTypewithUsers(author, UserClass.FCompanyID, ht))
+                        else if (client.CheckUserTypewithUsers(author, UserClass.FCompanyID, typeNo))
                         {
                             MessageBox.Show("该部门下存在用户信息，不可删除！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                         else
                         {
-                            string str3 = "";
-                            if (client.DeleteUserTypeTable(author, UserClass.FCompanyID, ht, ref str3))
+                            string errMsg = "";
+                            if (client.DeleteUserTypeTable(author, UserClass.FCompanyID, typeNo, ref errMsg))
                             {
                                 for (int i = 0; i < base.TypeDataTable.Rows.Count; i++)
                                 {
-                                    if (base.TypeDataTable.Rows[i]["UserTypeNo"].ToString().Trim().Equals(ht))
+                                    if (base.TypeDataTable.Rows[i]["UserTypeNo"].ToString().Trim().Equals(typeNo))
                                     {
                                         base.TypeDataTable.Rows.RemoveAt(i);
                                         break;
@@ -94,7 +94,7 @@ namespace Main.forms
                             }
                             else
                             {
-                                MessageBox.Show("数据修改过程中发生错误，错误原因为【" + str3.ToString() + "】。", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show("数据修改过程中发生错误，错误原因为【" + errMsg.ToString() + "】。", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                         }
                     }
@@ -155,32 +155,32 @@ namespace Main.forms
             else
             {
                 DataRow userRow = ((DataRowView)MainBindingSource.Current).Row;
-                string str = userRow["UserNo"].ToString();
-                DialogResult result = MessageBox.Show("确定要删除编号为【" + str + "】的员工吗？", "提示信息", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                string userNo = userRow["UserNo"].ToString();
+                DialogResult result = MessageBox.Show("确定要删除编号为【" + userNo + "】的员工吗？", "提示信息", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (result != DialogResult.Cancel)
                 {
                     Main.SolriTro.SolriTroSoapClient client = new Main.SolriTro.SolriTroSoapClient();
                     Main.SolriTro.WebAuthor author = new Main.SolriTro.WebAuthor();
                     author.UserID = "YOUR_SERVICE_USER_ID";
                     author.Password = "YOUR_SERVICE_PASSWORD";
-                    if (client.CheckDataExists(author, "SetUserMasterTable", "UserNo", str, UserClass.FCompanyID))
+                    if (client.CheckDataExists(author, "SetUserMasterTable", "UserNo", userNo, UserClass.FCompanyID))
                     {
                         MessageBox.Show("此员工已有权限存在，无法进行删除作业！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
-                    else if (client.CheckDataExists(author, "QuotationMasterTable", "SalesPerson", str, UserClass.FCompanyID))
+                    else if (client.CheckDataExists(author, "QuotationMasterTable", "SalesPerson", userNo, UserClass.FCompanyID))
                     {
                         MessageBox.Show("此员工已有报价档存在，无法进行删除作业！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else
                     {
-                        string str2 = "";
-                        if (client.DeleteUserTable(author, UserClass.FCompanyID, userRow["UserNo"].ToString(), ref str2))
+                        string errMsg = "";
+                        if (client.DeleteUserTable(author, UserClass.FCompanyID, userRow["UserNo"].ToString(), ref errMsg))
                         {
                             MainDataTable.Rows.Remove(userRow);
                         }
                         else
                         {
-                            MessageBox.Show("数据删除过程中发生错误，错误原因为【" + str2.ToString() + "】。", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show("数据删除过程中发生错误，错误原因为【" + errMsg.ToString() + "】。", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
                 }

@@ -158,10 +158,10 @@ namespace Brireren.PublicClass
             try
             {
                 string[] items=ItemDesc.Split('*');
-                string strMigong = ComputeGS;
-                strMigong = Regex.Replace(strMigong, ".", m => { int k = m.Value[0] - 65; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
+                string formula = ComputeGS;
+                formula = Regex.Replace(formula, ".", m => { int k = m.Value[0] - 'A'; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
 
-                sqlstr = "Select format(" + strMigong + ",\"0.00000000\") AS FieldNo"; 
+                sqlstr = "Select format(" + formula + ",\"0.00000000\") AS FieldNo"; 
                 OleDbConnection sqlconn = new OleDbConnection(FConStr.ToString());
                 if (sqlconn.State == ConnectionState.Closed)
                 {
@@ -216,10 +216,10 @@ namespace Brireren.PublicClass
             try
             {
                 string[] items = ItemDesc.Split('*');
-                string strMigong = FComputeGS;
-                strMigong = Regex.Replace(strMigong, ".", m => { int k = m.Value[0] - 65; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
+                string formula = FComputeGS;
+                formula = Regex.Replace(formula, ".", m => { int k = m.Value[0] - 'A'; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
 
-                sqlstr = "Select format(" + strMigong + ",\"0.00000000\") AS FieldNo";
+                sqlstr = "Select format(" + formula + ",\"0.00000000\") AS FieldNo";
                 OleDbConnection sqlconn = new OleDbConnection(FConStr.ToString());
                 if (sqlconn.State == ConnectionState.Closed)
                 {
