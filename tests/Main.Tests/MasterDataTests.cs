@@ -15,7 +15,7 @@ namespace Main.Tests
 {
     /// <summary>
     /// 客户、商品、员工、基本资料数据字典、微信用户名单: each job from frmMain's menu item, then the screen's
-    /// own buttons. Rows made here are numbered T10…; seed rows are only read.
+    /// own buttons. Rows made here are numbered TM…; seed rows are only read.
     /// </summary>
     [Collection("server")]
     public class MasterDataTests : IDisposable
@@ -164,7 +164,7 @@ namespace Main.Tests
         /// </summary>
         object ImportOne(Form form, string table, string field, string[] headers, string[] values, Action listed = null)
         {
-            string xls = Path.Combine(Path.GetTempPath(), "T10-" + Guid.NewGuid().ToString("N") + ".xls");
+            string xls = Path.Combine(Path.GetTempPath(), "TM-" + Guid.NewGuid().ToString("N") + ".xls");
             var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
             var sheet = book.CreateSheet("Sheet1");
             foreach (var line in new[] { headers, values })
@@ -208,8 +208,8 @@ namespace Main.Tests
                 Assert.Contains(Rows(form).Rows.Cast<DataRow>(), r => (string)r["CustomerNo"] == "C001");
                 Assert.All(Rows(form).Rows.Cast<DataRow>(), r => Assert.Equal("0101", r["CustomerTypeNo"]));
 
-                TypesAddedAndRenamed(form, "frmEditCustomerType", "零售客户", "T10C", "测试类别", "测试子类", "测试类别改");
-                Assert.Equal("T10C", Scalar("select CustomerTypeParent from CustomerTypeTable where CustomerTypeNo='T10C1'"));
+                TypesAddedAndRenamed(form, "frmEditCustomerType", "零售客户", "TMC", "测试类别", "测试子类", "测试类别改");
+                Assert.Equal("TMC", Scalar("select CustomerTypeParent from CustomerTypeTable where CustomerTypeNo='TMC1'"));
                 Tool(form, "删除分类");
                 Assert.Contains("已有下级分类", Last());
                 SelectType(form, "华东批发");
@@ -220,14 +220,14 @@ namespace Main.Tests
                 SelectType(form, "测试类别改");
                 Tool(form, "删除分类");
                 Assert.False(HasType(form, "测试类别改") || HasType(form, "测试子类"));
-                Assert.Null(Scalar("select 1 from CustomerTypeTable where CustomerTypeNo like 'T10C%'"));
+                Assert.Null(Scalar("select 1 from CustomerTypeTable where CustomerTypeNo like 'TMC%'"));
             });
         }
 
         [Fact]
         public void CustomersAddedOneAfterAnotherEditedAndDeletedWithTheCountShown()
         {
-            for (int i = 1; i <= 20; i++) Scalar("insert into CustomerTable (CompanyID, CustomerNo, CustomerName) values ('001', @p0, '分页客户')", "T10P" + i.ToString("00"));
+            for (int i = 1; i <= 20; i++) Scalar("insert into CustomerTable (CompanyID, CustomerNo, CustomerName) values ('001', @p0, '分页客户')", "TMP" + i.ToString("00"));
             try
             {
                 Ui.Run(() =>
@@ -243,37 +243,37 @@ namespace Main.Tests
                     {
                         Confirm(f, "不可为空");
                         Confirm(f, "已存在客户档中", "edt_CustomerNo", "C001", "edt_CustomerName", "测试客户甲");
-                        Confirm(f, "", "edt_CustomerNo", "T10K01", "edt_CustomerContact", "赵先生", "edt_CustomerPhone1", "0571-1234567", "edt_CustomerArea", "华东");
+                        Confirm(f, "", "edt_CustomerNo", "TMK01", "edt_CustomerContact", "赵先生", "edt_CustomerPhone1", "0571-1234567", "edt_CustomerArea", "华东");
                         emptyAfterSave = new[] { "edt_CustomerNo", "edt_CustomerName", "edt_CustomerContact", "edt_CustomerPhone1" }.All(e => F<TextEdit>(f, e).Text == "")
                             && F<ComboBoxEdit>(f, "edt_CustomerArea").Text == "";
-                        Confirm(f, "", "edt_CustomerNo", "T10K02", "edt_CustomerName", "测试客户乙");
+                        Confirm(f, "", "edt_CustomerNo", "TMK02", "edt_CustomerName", "测试客户乙");
                         f.DialogResult = DialogResult.Cancel;
                     };
                     Tool(form, "新 增");
                     Assert.True(emptyAfterSave);
-                    Assert.Equal("赵先生", Scalar("select CustomerContact from CustomerTable where CustomerNo='T10K01'"));
-                    Assert.Equal("", Scalar("select ifnull(CustomerContact, '') from CustomerTable where CustomerNo='T10K02'"));
+                    Assert.Equal("赵先生", Scalar("select CustomerContact from CustomerTable where CustomerNo='TMK01'"));
+                    Assert.Equal("", Scalar("select ifnull(CustomerContact, '') from CustomerTable where CustomerNo='TMK02'"));
                     Assert.Equal("计：" + (before + 2) + "笔", Count(form));
 
-                    SelectRow(form, "CustomerNo", "T10K02");
+                    SelectRow(form, "CustomerNo", "TMK02");
                     dialogs["frmEditCustomer"] = f => { F<TextEdit>(f, "edt_CustomerName").Text = "测试客户丙"; Press(f, "确定"); };
                     Tool(form, "修 改");
-                    Assert.Equal("测试客户丙", Scalar("select CustomerName from CustomerTable where CustomerNo='T10K02'"));
+                    Assert.Equal("测试客户丙", Scalar("select CustomerName from CustomerTable where CustomerNo='TMK02'"));
 
                     SelectRow(form, "CustomerNo", "C001");
                     Tool(form, "删 除");
                     Assert.Contains("已有单据", Last());
-                    foreach (string no in new[] { "T10K01", "T10K02" })
+                    foreach (string no in new[] { "TMK01", "TMK02" })
                     {
                         SelectRow(form, "CustomerNo", no);
                         Tool(form, "删 除");
                     }
-                    Assert.Null(Scalar("select 1 from CustomerTable where CustomerNo like 'T10K%'"));
+                    Assert.Null(Scalar("select 1 from CustomerTable where CustomerNo like 'TMK%'"));
                     Assert.Equal("计：" + before + "笔", Count(form));
                     F<ComboBoxEdit>(form, "edt_PageSize").Text = "60";
                 });
             }
-            finally { Scalar("delete from CustomerTable where CustomerNo like 'T10P%'"); }
+            finally { Scalar("delete from CustomerTable where CustomerNo like 'TMP%'"); }
         }
 
         [Fact]
@@ -284,7 +284,7 @@ namespace Main.Tests
                 var form = Open("客户基本资料维护", "frmCustomer");
                 Assert.Equal(Rows(form).Rows.Count, Print(form));
                 Assert.Equal("02/导入客户", ImportOne(form, "CustomerTable", "CustomerTypeNo || '/' || CustomerName",
-                    new[] { "CustomerTypeNo", "CustomerNo", "CustomerName" }, new[] { "02", "T10K91", "导入客户" }));
+                    new[] { "CustomerTypeNo", "CustomerNo", "CustomerName" }, new[] { "02", "TMK91", "导入客户" }));
             });
         }
 
@@ -292,7 +292,7 @@ namespace Main.Tests
         public void ItemPictureAndCustomerPricesKeptThroughAnEditWithoutTemp()
         {
             string temp = Environment.GetEnvironmentVariable("TEMP");
-            string jpg = Path.Combine(Path.GetTempPath(), "T10-" + Guid.NewGuid().ToString("N") + ".jpg");
+            string jpg = Path.Combine(Path.GetTempPath(), "TM-" + Guid.NewGuid().ToString("N") + ".jpg");
             using (var bmp = new Bitmap(12, 8)) { using (var g = Graphics.FromImage(bmp)) g.Clear(Color.SteelBlue); bmp.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg); }
             Environment.SetEnvironmentVariable("TEMP", null);
             try
@@ -303,7 +303,7 @@ namespace Main.Tests
                     FileDialog(jpg);
                     dialogs["frmEditItem"] = f =>
                     {
-                        F<TextEdit>(f, "edt_ItemNo").Text = "T10I01";
+                        F<TextEdit>(f, "edt_ItemNo").Text = "TMI01";
                         F<TextEdit>(f, "edt_ItemName").Text = "测试图片商品";
                         DataRow price = F<DataTable>(f, "CustomerItemTable").Rows[0];
                         price["CustomerNo"] = "C002";
@@ -315,10 +315,10 @@ namespace Main.Tests
                     };
                     Tool(form, "新 增");
                     Assert.Equal("", Last());
-                    Assert.NotNull(Scalar("select 1 from ImageTable where ImgName='T10I01.jpg'"));
+                    Assert.NotNull(Scalar("select 1 from ImageTable where ImgName='TMI01.jpg'"));
 
                     bool shown = false;
-                    SelectRow(form, "ItemNo", "T10I01");
+                    SelectRow(form, "ItemNo", "TMI01");
                     dialogs["frmShowMaxPic"] = p => { shown = F<Image>(p, "pe") != null; p.DialogResult = DialogResult.Cancel; };
                     dialogs["frmEditItem"] = f =>
                     {
@@ -331,18 +331,18 @@ namespace Main.Tests
                     Tool(form, "修 改");
                     Assert.Equal("商品资料成功修改！", Last());
                     Assert.True(shown);
-                    Assert.NotNull(Scalar("select 1 from ImageTable where ImgName='T10I01.jpg'"));
-                    Assert.Equal(9.5, Convert.ToDouble(Scalar("select CustomerItemUnitPrice from CustomerItemUnitPriceTable where ItemNo='T10I01' and CustomerNo='C002'")));
+                    Assert.NotNull(Scalar("select 1 from ImageTable where ImgName='TMI01.jpg'"));
+                    Assert.Equal(9.5, Convert.ToDouble(Scalar("select CustomerItemUnitPrice from CustomerItemUnitPriceTable where ItemNo='TMI01' and CustomerNo='C002'")));
 
                     Tool(form, "删 除");
-                    Assert.Null(Scalar("select 1 from ItemTable where ItemNo='T10I01'"));
+                    Assert.Null(Scalar("select 1 from ItemTable where ItemNo='TMI01'"));
                 });
             }
             finally
             {
                 Environment.SetEnvironmentVariable("TEMP", temp);
                 File.Delete(jpg);
-                File.Delete(Path.Combine(Path.GetTempPath(), "Imgs", "T10I01.jpg"));
+                File.Delete(Path.Combine(Path.GetTempPath(), "Imgs", "TMI01.jpg"));
             }
         }
 
@@ -393,7 +393,7 @@ namespace Main.Tests
                 Assert.Contains("已有单据使用", Last());
 
                 Assert.Equal(Convert.ToInt32(Scalar("select count(*) from ItemTable where CompanyID='001' and (ItemNo like '%合页%' or ItemName like '%合页%' or ItemDesc like '%合页%' or ItemQuick like '%合页%')")), Print(form));
-                Assert.Equal("导入商品", ImportOne(form, "ItemTable", "ItemName", new[] { "ItemTypeNo", "ItemNo", "ItemName" }, new[] { "02", "T10I91", "导入商品" }));
+                Assert.Equal("导入商品", ImportOne(form, "ItemTable", "ItemName", new[] { "ItemTypeNo", "ItemNo", "ItemName" }, new[] { "02", "TMI91", "导入商品" }));
             });
         }
 
@@ -403,7 +403,7 @@ namespace Main.Tests
             Ui.Run(() =>
             {
                 var form = Open("员工基本资料维护", "frmUser");
-                TypesAddedAndRenamed(form, "frmUserType", "仓储部", "T10D", "测试部门", "测试小组", "测试部门改");
+                TypesAddedAndRenamed(form, "frmUserType", "仓储部", "TMD", "测试部门", "测试小组", "测试部门改");
                 Tool(form, "删除分类");
                 Assert.Contains("存在子部门", Last());
 
@@ -411,23 +411,23 @@ namespace Main.Tests
                 dialogs["frmEditUser"] = f =>
                 {
                     Confirm(f, "已存在", "edit_UserNo", "001", "edit_UserName", "测试员工");
-                    Confirm(f, "新增成功", "edit_UserNo", "T10E01");
+                    Confirm(f, "新增成功", "edit_UserNo", "TME01");
                     f.DialogResult = DialogResult.Cancel;
                 };
                 Tool(form, "新 增");
-                Assert.Equal("T10D1", Scalar("select UserTypeNo from UserTable where UserNo='T10E01'"));
+                Assert.Equal("TMD1", Scalar("select UserTypeNo from UserTable where UserNo='TME01'"));
                 SelectType(form, "测试小组");
                 Tool(form, "删除分类");
                 Assert.Contains("存在用户信息", Last());
 
-                SelectRow(form, "UserNo", "T10E01");
+                SelectRow(form, "UserNo", "TME01");
                 Tool(form, "删 除");
-                Assert.Null(Scalar("select 1 from UserTable where UserNo='T10E01'"));
+                Assert.Null(Scalar("select 1 from UserTable where UserNo='TME01'"));
                 SelectType(form, "测试小组");
                 Tool(form, "删除分类");
                 SelectType(form, "测试部门改");
                 Tool(form, "删除分类");
-                Assert.Null(Scalar("select 1 from UserTypeTable where UserTypeNo like 'T10D%'"));
+                Assert.Null(Scalar("select 1 from UserTypeTable where UserTypeNo like 'TMD%'"));
             });
         }
 
@@ -452,12 +452,12 @@ namespace Main.Tests
                 Assert.Equal("计：1笔", Count(form));
 
                 object birthday = ImportOne(form, "UserTable", "UserBirthDay", new[] { "UserTypeNo", "UserNo", "UserName", "UserBirthDay", "UserComeInDate" },
-                    new[] { "03", "T10E91", "导入员工", "1995-02-03", "2024-05-06" }, () =>
+                    new[] { "03", "TME91", "导入员工", "1995-02-03", "2024-05-06" }, () =>
                     {
                         // In service (在职) when the sheet doesn't say: still listed with 忽略离职员工 ticked.
                         F<CheckEdit>(form, "chk_Stop").Checked = true;
                         Press(form, "查询");
-                        Assert.Single(Rows(form).Select("UserNo = 'T10E91'"));
+                        Assert.Single(Rows(form).Select("UserNo = 'TME91'"));
                     });
                 Assert.Equal("1995-02-03", Convert.ToDateTime(birthday).ToString("yyyy-MM-dd"));
             });
@@ -469,7 +469,7 @@ namespace Main.Tests
             Func<bool> listed = () =>
             {
                 bool found = false;
-                dialogs["frmEditItem"] = f => { found = F<ComboBoxEdit>(f, "edt_ItemUnit").Properties.Items.Cast<object>().Contains("T10桶"); f.DialogResult = DialogResult.Cancel; };
+                dialogs["frmEditItem"] = f => { found = F<ComboBoxEdit>(f, "edt_ItemUnit").Properties.Items.Cast<object>().Contains("TM桶"); f.DialogResult = DialogResult.Cancel; };
                 var items = Open("商品基本资料维护", "frmItem");
                 Tool(items, "新 增");
                 items.Close();
@@ -488,20 +488,20 @@ namespace Main.Tests
                 list.SelectedIndex = 12; // ItemUnitTable
                 Assert.Equal(new[] { "商品单位", "序号" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
                 var value = F<TextBox>(form, "edt_Value");
-                value.Text = "T10桶";
+                value.Text = "TM桶";
                 Press(form, "新增");
                 Assert.Equal("", Last());
-                value.Text = "T10桶";
+                value.Text = "TM桶";
                 Press(form, "新增");
                 Assert.Contains("可能已存在", Last());
                 Do(() => Ui.Click(main, "刷新本地数据字典"));
                 said.Clear();
                 Assert.True(listed());
 
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ItemUnit"].Value == "T10桶").Cells["ItemUnit"];
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ItemUnit"].Value == "TM桶").Cells["ItemUnit"];
                 Press(form, "删除");
-                Assert.Equal("确定要删除【T10桶】吗？", Last());
-                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["ItemUnit"].Value == "T10桶");
+                Assert.Equal("确定要删除【TM桶】吗？", Last());
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["ItemUnit"].Value == "TM桶");
                 Do(() => Ui.Click(main, "刷新本地数据字典"));
                 Assert.False(listed());
             });
@@ -518,22 +518,22 @@ namespace Main.Tests
                 Action<string, string> fill = (name, note) =>
                 {
                     F<TextBox>(form, "edt_Name").Text = name;
-                    F<TextBox>(form, "edt_OpenID").Text = "oT10-OPENID";
+                    F<TextBox>(form, "edt_OpenID").Text = "oTM-OPENID";
                     F<TextBox>(form, "edt_Note").Text = note;
                 };
                 fill("测试微信", "第一次");
                 Press(form, "新增");
                 Assert.Equal("", Last());
-                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["SalesWechatOpenID"].Value == "oT10-OPENID");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["SalesWechatOpenID"].Value == "oTM-OPENID");
                 fill("另一个名称", "重复");
                 Press(form, "新增");
-                Assert.Contains("OpenID【oT10-OPENID】已存在", Last());
+                Assert.Contains("OpenID【oTM-OPENID】已存在", Last());
                 fill("测试微信改", "第二次");
                 Press(form, "修改");
-                Assert.Equal("测试微信改/第二次", Scalar("select SalesWechatName || '/' || SalesWechatNote from SalesWechatTable where SalesWechatOpenID='oT10-OPENID'"));
+                Assert.Equal("测试微信改/第二次", Scalar("select SalesWechatName || '/' || SalesWechatNote from SalesWechatTable where SalesWechatOpenID='oTM-OPENID'"));
                 fill("测试微信改", "");
                 Press(form, "删除");
-                Assert.Null(Scalar("select 1 from SalesWechatTable where SalesWechatOpenID='oT10-OPENID'"));
+                Assert.Null(Scalar("select 1 from SalesWechatTable where SalesWechatOpenID='oTM-OPENID'"));
                 Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["SalesWechatOpenID"].Value == "oEXAMPLE-OPENID-0001");
             });
         }

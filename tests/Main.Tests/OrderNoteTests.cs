@@ -79,7 +79,7 @@ namespace Main.Tests
         /// </summary>
         static string Files()
         {
-            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainTests11-" + Guid.NewGuid().ToString("N"))).FullName;
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "MainTestsFiles-" + Guid.NewGuid().ToString("N"))).FullName;
             LastFolder(dir);
             return dir;
         }
@@ -198,13 +198,13 @@ namespace Main.Tests
                 string copy = No;
                 Assert.NotEqual(first, copy);
                 Click("修改");
-                F<Control>(form, "edt_SalesMasterNote").Text = "改过11";
+                F<Control>(form, "edt_SalesMasterNote").Text = "改过";
                 Assert.Empty(Click("保存"));
-                Assert.Equal("改过11", Scalar("select SalesMasterNote from " + Master(caption) + " where SalesNo=@p0", copy));
+                Assert.Equal("改过", Scalar("select SalesMasterNote from " + Master(caption) + " where SalesNo=@p0", copy));
                 Click("修改");
                 F<Control>(form, "edt_SalesMasterNote").Text = "不要";
                 Click("取消");
-                Assert.Equal("改过11", Scalar("select SalesMasterNote from " + Master(caption) + " where SalesNo=@p0", copy));
+                Assert.Equal("改过", Scalar("select SalesMasterNote from " + Master(caption) + " where SalesNo=@p0", copy));
                 var said = Click("删除");
                 Assert.Contains("确定要删除", Assert.Single(said));
                 Assert.Null(Scalar("select SalesNo from " + Master(caption) + " where SalesNo=@p0", copy));
@@ -390,7 +390,7 @@ namespace Main.Tests
         {
             Ui.Run(() =>
             {
-                UserClass.FWechatAppID = "oCOMPANY-11"; // as the start loads it from the company's settings
+                UserClass.FWechatAppID = "oCOMPANY"; // as the start loads it from the company's settings
                 Open(Note);
                 SaveNew(2);
                 string note = No;
@@ -405,7 +405,7 @@ namespace Main.Tests
                 Assert.Equal(2L, count(second));
                 Assert.Equal(1L, (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0 and OpenID='oEXAMPLE-OPENID-0001' and NoticeText like '%不锈钢螺丝%'", note));
                 Assert.Equal(2L, (long)Scalar("select count(*) from WechatNoticeTable where SalesNo=@p0 and NoticeText like '%+86-21-5555&0101%'", second));
-                Assert.Equal("YOUR_WECHAT_TEMPLATE_ID", Scalar("select TemplateID from WechatNoticeTable where SalesNo=@p0 and OpenID='oCOMPANY-11'", note));
+                Assert.Equal("YOUR_WECHAT_TEMPLATE_ID", Scalar("select TemplateID from WechatNoticeTable where SalesNo=@p0 and OpenID='oCOMPANY'", note));
             });
         }
 
@@ -442,7 +442,7 @@ namespace Main.Tests
         [Theory, InlineData(Order), InlineData(Note)]
         public void AttachmentIsUploadedSavedAsAndDeleted(string caption)
         {
-            string dir = Files(), src = Path.Combine(dir, "plan11-" + (IsOrder(caption) ? "o" : "n") + ".txt"), copy = Path.Combine(dir, "copy.txt");
+            string dir = Files(), src = Path.Combine(dir, "attachment-" + (IsOrder(caption) ? "o" : "n") + ".txt"), copy = Path.Combine(dir, "copy.txt");
             System.IO.File.WriteAllText(src, "附档内容");
             try
             {

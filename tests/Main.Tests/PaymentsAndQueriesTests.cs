@@ -94,8 +94,8 @@ namespace Main.Tests
         [Fact]
         public void PaymentsOfEachKindAreEnteredEditedDeletedNavigatedAndPrinted()
         {
-            Customer("T12A", 300, 400);
-            Execute("update CustomerTable set CustomerPaymentType='月结30天' where CustomerNo='T12A'");
+            Customer("TPA", 300, 400);
+            Execute("update CustomerTable set CustomerPaymentType='月结30天' where CustomerNo='TPA'");
             Ui.Run(() =>
             {
                 Form pay = Open("收款单资料维护", "frmSalesPayment");
@@ -109,72 +109,72 @@ namespace Main.Tests
                 Assert.Equal("客户编号不能为空！", Assert.Single(Save(pay)));
 
                 // 预收 of 500, then changed to 400.
-                ChooseCustomer(pay, "T12A");
+                ChooseCustomer(pay, "TPA");
                 price.Value = 500;
                 Assert.Empty(Save(pay));
                 string yf = no.Text;
                 // Stored in the seeded rows' date format.
                 Assert.Matches(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}$", Convert.ToString(Scalar("select PaymentDate || '' from PaymentMasterTable where PaymentNo='" + yf + "'")));
-                Assert.Equal(500m, Owed("T12A", "CustomerYF"));
+                Assert.Equal(500m, Owed("TPA", "CustomerYF"));
                 Press(pay, "修改");
                 price.Value = 400;
                 Assert.Empty(Save(pay));
-                Assert.Equal(400m, Owed("T12A", "CustomerYF"));
+                Assert.Equal(400m, Owed("TPA", "CustomerYF"));
 
                 // 应收: the unpaid notes come into the lines; 120 set against the first.
                 Press(pay, "新增");
                 status.SelectedItem = "应收";
-                ChooseCustomer(pay, "T12A");
+                ChooseCustomer(pay, "TPA");
                 var lines = (DataTable)Get<DataGridView>(pay, "grd_Detail").DataSource;
-                Assert.Equal(new[] { "T12A-1", "T12A-2" }, lines.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()));
+                Assert.Equal(new[] { "TPA-1", "TPA-2" }, lines.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()));
                 Assert.Equal(300m, lines.Rows[0]["SalesNoPaymentPrice"]);
-                SetLine(pay, "T12A-1", 120);
+                SetLine(pay, "TPA-1", 120);
                 Assert.Empty(Save(pay));
                 string ys = no.Text;
                 Assert.Equal(120m, price.Value);
-                Assert.Equal(120m, Paid("T12A-1"));
-                Assert.Equal(580m, Owed("T12A", "CustomerYS"));
+                Assert.Equal(120m, Paid("TPA-1"));
+                Assert.Equal(580m, Owed("TPA", "CustomerYS"));
                 // Edited: 100 on the first and 50 on the second.
                 Press(pay, "修改");
-                SetLine(pay, "T12A-1", 100);
-                SetLine(pay, "T12A-2", 50);
+                SetLine(pay, "TPA-1", 100);
+                SetLine(pay, "TPA-2", 50);
                 Assert.Empty(Save(pay));
                 Assert.Equal(150m, price.Value);
-                Assert.Equal(100m, Paid("T12A-1"));
-                Assert.Equal(50m, Paid("T12A-2"));
+                Assert.Equal(100m, Paid("TPA-1"));
+                Assert.Equal(50m, Paid("TPA-2"));
 
                 // 预收冲应收, the customer typed (Tab validates it): its name and payment type are filled, and the
                 // prepayment left (400) is offered; more than a note lacks, or than is prepaid, is refused.
                 Press(pay, "新增");
                 status.SelectedItem = "预收冲应收";
                 var customer = Get<TextBox>(pay, "edt_CustomerNo");
-                customer.Text = "T12A";
+                customer.Text = "TPA";
                 typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(customer, new object[] { EventArgs.Empty });
-                Assert.Equal("测试客户T12A", Get<TextBox>(pay, "edt_CustomerName").Text);
+                Assert.Equal("测试客户TPA", Get<TextBox>(pay, "edt_CustomerName").Text);
                 Assert.Equal("月结30天", Get<Control>(pay, "edt_PaymentType").Text);
                 Assert.Equal(400m, Get<NumericUpDown>(pay, "edt_CustomerYF").Value);
-                SetLine(pay, "T12A-2", 360);
+                SetLine(pay, "TPA-2", 360);
                 Assert.Contains("未收金额", Assert.Single(Save(pay)));
-                SetLine(pay, "T12A-2", 250);
-                SetLine(pay, "T12A-1", 200);
+                SetLine(pay, "TPA-2", 250);
+                SetLine(pay, "TPA-1", 200);
                 Assert.Contains("预收款余额不足", Assert.Single(Save(pay)));
-                SetLine(pay, "T12A-2", 150);
+                SetLine(pay, "TPA-2", 150);
                 Assert.Empty(Save(pay));
                 string cx = no.Text;
                 Assert.Equal("月结30天", Scalar("select PaymentType from PaymentMasterTable where PaymentNo='" + cx + "'"));
-                Assert.Equal(300m, Paid("T12A-1"));
-                Assert.Equal(200m, Paid("T12A-2"));
-                Assert.Equal(200m, Owed("T12A", "CustomerYS"));
-                Assert.Equal(50m, Owed("T12A", "CustomerYF"));
+                Assert.Equal(300m, Paid("TPA-1"));
+                Assert.Equal(200m, Paid("TPA-2"));
+                Assert.Equal(200m, Owed("TPA", "CustomerYS"));
+                Assert.Equal(50m, Owed("TPA", "CustomerYF"));
                 // Edited down to 100 on the first only.
                 Press(pay, "修改");
                 Assert.Equal(400m, Get<NumericUpDown>(pay, "edt_CustomerYF").Value);
-                SetLine(pay, "T12A-1", 100);
-                SetLine(pay, "T12A-2", 0);
+                SetLine(pay, "TPA-1", 100);
+                SetLine(pay, "TPA-2", 0);
                 Assert.Empty(Save(pay));
-                Assert.Equal(200m, Paid("T12A-1"));
-                Assert.Equal(50m, Paid("T12A-2"));
-                Assert.Equal(300m, Owed("T12A", "CustomerYF"));
+                Assert.Equal(200m, Paid("TPA-1"));
+                Assert.Equal(50m, Paid("TPA-2"));
+                Assert.Equal(300m, Owed("TPA", "CustomerYF"));
 
                 // Navigated: last, first, next.
                 Press(pay, "末笔");
@@ -188,7 +188,7 @@ namespace Main.Tests
                 Ui.Answer(() => Press(pay, "查询"), f =>
                 {
                     Get<CheckBox>(f, "chk_CustomerNo").Checked = true;
-                    Get<Control>(f, "edt_CustomerNo").Text = "T12A";
+                    Get<Control>(f, "edt_CustomerNo").Text = "TPA";
                     Get<CheckBox>(f, "chk_PaymentStatus").Checked = true;
                     Get<Control>(f, "edt_PaymentStatus").Text = "应收";
                     f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
@@ -198,41 +198,41 @@ namespace Main.Tests
                 // Printed: the report holds the payment's lines.
                 DataTable printed = null;
                 Ui.Answer(() => Press(pay, "打印"), f => { printed = ((frmReportForm)f).dt; f.DialogResult = DialogResult.Cancel; });
-                Assert.Equal(new[] { "T12A-1", "T12A-2" }, printed.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()));
+                Assert.Equal(new[] { "TPA-1", "TPA-2" }, printed.Rows.Cast<DataRow>().Select(r => r["SalesNo"].ToString()));
 
                 // Deleted: each puts the notes and the customer back.
                 Assert.Empty(Ui.Answer(() => Press(pay, "删除"), DialogResult.OK).Skip(1));
-                Assert.Equal(100m, Paid("T12A-1"));
-                Assert.Equal(0m, Paid("T12A-2"));
+                Assert.Equal(100m, Paid("TPA-1"));
+                Assert.Equal(0m, Paid("TPA-2"));
                 foreach (string p in new[] { cx, yf })
                 {
                     pay.GetType().GetMethod("ShowPayment", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pay, new object[] { p });
                     Assert.Empty(Ui.Answer(() => Press(pay, "删除"), DialogResult.OK).Skip(1));
                 }
-                Assert.Equal(0m, Paid("T12A-1"));
-                Assert.Equal(700m, Owed("T12A", "CustomerYS"));
-                Assert.Equal(0m, Owed("T12A", "CustomerYF"));
-                Assert.Null(Scalar("select 1 from PaymentMasterTable where CustomerNo='T12A'"));
+                Assert.Equal(0m, Paid("TPA-1"));
+                Assert.Equal(700m, Owed("TPA", "CustomerYS"));
+                Assert.Equal(0m, Owed("TPA", "CustomerYF"));
+                Assert.Null(Scalar("select 1 from PaymentMasterTable where CustomerNo='TPA'"));
                 pay.Close();
             });
         }
 
-        /// <summary>The test's own customer T12Q: two 送货单 (300 and 200, one line each), orders of 400 and 100 and two 预收 (100 and 50).</summary>
+        /// <summary>The test's own customer TPQ: two 送货单 (300 and 200, one line each), orders of 400 and 100 and two 预收 (100 and 50).</summary>
         void QueryData()
         {
-            Customer("T12Q", 300, 200);
-            Execute("update SalesMasterTable set SalesTotalQuantity=case SalesNo when 'T12Q-1' then 10 else 5 end, SalesTotalPrice=SalesTruePrice where SalesCustomerNo='T12Q'");
+            Customer("TPQ", 300, 200);
+            Execute("update SalesMasterTable set SalesTotalQuantity=case SalesNo when 'TPQ-1' then 10 else 5 end, SalesTotalPrice=SalesTruePrice where SalesCustomerNo='TPQ'");
             Execute("insert into SalesDetailTable (CompanyID, SalesNo, Itm, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values" +
-                " ('001', 'T12Q-1', 1, 'A001', '不锈钢螺丝', 10, 30, 300), ('001', 'T12Q-2', 1, 'A001', '不锈钢螺丝', 5, 40, 200)");
+                " ('001', 'TPQ-1', 1, 'A001', '不锈钢螺丝', 10, 30, 300), ('001', 'TPQ-2', 1, 'A001', '不锈钢螺丝', 5, 40, 200)");
             Execute("insert into SpeakforMasterTable (CompanyID, SalesNo, SalesDate, SalesStatus, SalesPerson, SalesCustomerNo, CustomerName, SalesTotalQuantity, SalesTotalPrice, SalesTruePrice)" +
-                " values ('001', 'T12Q-O1', '2025-03-01 09:00:00', '未打印', '001', 'T12Q', '测试客户T12Q', 20, 400, 400), ('001', 'T12Q-O2', '2025-03-03 09:00:00', '未打印', '001', 'T12Q', '测试客户T12Q', 10, 100, 100)");
-            Execute("insert into SpeakforDetailTable (CompanyID, SalesNo, Itm, SalesSEQ, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values ('001', 'T12Q-O1', 1, 1, 'A001', '不锈钢螺丝', 20, 20, 400), ('001', 'T12Q-O2', 1, 1, 'A001', '不锈钢螺丝', 10, 10, 100)");
+                " values ('001', 'TPQ-O1', '2025-03-01 09:00:00', '未打印', '001', 'TPQ', '测试客户TPQ', 20, 400, 400), ('001', 'TPQ-O2', '2025-03-03 09:00:00', '未打印', '001', 'TPQ', '测试客户TPQ', 10, 100, 100)");
+            Execute("insert into SpeakforDetailTable (CompanyID, SalesNo, Itm, SalesSEQ, ItemNo, ItemName, Quantity, UnitPrice, SalesPrice) values ('001', 'TPQ-O1', 1, 1, 'A001', '不锈钢螺丝', 20, 20, 400), ('001', 'TPQ-O2', 1, 1, 'A001', '不锈钢螺丝', 10, 10, 100)");
             Execute("insert into PaymentMasterTable (CompanyID, PaymentNo, PaymentDate, CustomerNo, PaymentStatus, PaymentPerson, PaymentPrice) values" +
-                " ('001', 'T12Q-P1', '2025-03-02 11:00:00', 'T12Q', '预收', '001', 100), ('001', 'T12Q-P0', '2025-03-01 00:00:00', 'T12Q', '预收', '001', 50)");
+                " ('001', 'TPQ-P1', '2025-03-02 11:00:00', 'TPQ', '预收', '001', 100), ('001', 'TPQ-P0', '2025-03-01 00:00:00', 'TPQ', '预收', '001', 50)");
         }
 
         /// <summary>
-        /// Runs the screen's 查询 with the customer criterion T12Q (frmDocQuery or frmPaymentQuery), after a 确定
+        /// Runs the screen's 查询 with the customer criterion TPQ (frmDocQuery or frmPaymentQuery), after a 确定
         /// refused for the empty customer number with a date range in 2000 ticked, which then is unticked.
         /// </summary>
         static void Query(frmFindBase find) =>
@@ -245,7 +245,7 @@ namespace Main.Tests
                 Get<CheckBox>(f, payment ? "chk_CustomerNo" : "chCustomerNo").Checked = true;
                 Assert.Contains("客户编号不可为空", Assert.Single(Ui.Answer(ok, DialogResult.OK)));
                 Get<CheckBox>(f, "chDocDate").Checked = false;
-                Get<Control>(f, payment ? "edt_CustomerNo" : "txtCustomerNo").Text = "T12Q";
+                Get<Control>(f, payment ? "edt_CustomerNo" : "txtCustomerNo").Text = "TPQ";
                 ok();
             });
 
@@ -263,7 +263,7 @@ namespace Main.Tests
                 ("送货单汇总(依业务员)", 1, "SalesTotalPrice", "500.00", null, null), ("客户收款表", 2, "PaymentPrice", "150.00", "frmSalesPayment", "PaymentNo"),
                 ("客户收款/应收统计表", 1, "SalesNoPaymentPrice", "500.00", null, null),
             };
-            string xls = Path.Combine(Path.GetTempPath(), "t12-export.xls");
+            string xls = Path.Combine(Path.GetTempPath(), "payments-export.xls");
             Ui.Run(() =>
             {
                 foreach (var s in screens)
@@ -278,7 +278,7 @@ namespace Main.Tests
                     if (s.Caption == "客户收款/应收统计表") Assert.Equal(15m, Convert.ToDecimal(view.GetDataRow(0)["SalesTotalQuantity"]));
                     if (s.Caption == "客户收款表")
                     {
-                        // 收款日期 shows one way, whatever the time of day (T12Q-P1 at 11:00, T12Q-P0 at midnight).
+                        // 收款日期 shows one way, whatever the time of day (TPQ-P1 at 11:00, TPQ-P0 at midnight).
                         var grid = All(find).OfType<DataGridView>().First();
                         int date = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "PaymentDate").Index;
                         Assert.Equal(new[] { new DateTime(2025, 3, 1).ToString("d"), new DateTime(2025, 3, 2).ToString("d") },
@@ -323,14 +323,14 @@ namespace Main.Tests
         [Fact]
         public void BatchSalesQueriesByPagesChangesTheTickedNotesStatusAndPreviewsThem()
         {
-            Customer("T12B", Enumerable.Repeat(10m, 101).ToArray());
+            Customer("TPB", Enumerable.Repeat(10m, 101).ToArray());
             Ui.Run(() =>
             {
                 Form batch = Open("送货单批次处理", "frmBatchSales");
                 Ui.Answer(() => Press(batch, "查询"), f =>
                 {
                     Get<CheckBox>(f, "chCustomerNo").Checked = true;
-                    Get<Control>(f, "txtCustomerNo").Text = "T12B";
+                    Get<Control>(f, "txtCustomerNo").Text = "TPB";
                     f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
                 });
                 var grid = Get<DataGridView>(batch, "grd_Sales");
@@ -356,7 +356,7 @@ namespace Main.Tests
                     status.Text = "已审核";
                     f.GetType().GetMethod("btnOK_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
                 });
-                Assert.Equal(2L, Scalar("select count(*) from SalesMasterTable where SalesCustomerNo='T12B' and SalesStatus='已审核'"));
+                Assert.Equal(2L, Scalar("select count(*) from SalesMasterTable where SalesCustomerNo='TPB' and SalesStatus='已审核'"));
                 Assert.Equal("已审核", Scalar("select SalesStatus from SalesMasterTable where SalesNo='" + ticked[1] + "'"));
 
                 // 批量预览: one report of the ticked notes.

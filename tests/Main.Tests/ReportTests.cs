@@ -50,7 +50,7 @@ namespace Main.Tests
             var ws = new Main.SolriTro.SolriTroSoapClient();
             DataTable list = UserClass.Compress.DeCompressdt(ws.GetReportList(ServerFixture.Author(), "001", "送货单", ref Unused));
             foreach (DataRow r in list.Rows)
-                if (r["ReportName"].ToString().StartsWith("T13")) ws.DeleteReport(ServerFixture.Author(), "001", "送货单", r["ReportName"].ToString(), ref Unused, ref Unused);
+                if (r["ReportName"].ToString().StartsWith("TR")) ws.DeleteReport(ServerFixture.Author(), "001", "送货单", r["ReportName"].ToString(), ref Unused, ref Unused);
             Ui.Run(() => Ui.Answer(() => main.Close(), DialogResult.OK));
         }
 
@@ -85,7 +85,7 @@ namespace Main.Tests
             (DataTable)Find<DataGridView>(r, g => g.Name == "lb_ReportNameItemTable").DataSource;
 
         static List<string> Names(frmReportForm r) =>
-            Reports(r).Rows.Cast<DataRow>().Select(x => x["ReportName"].ToString()).Where(n => n.StartsWith("T13")).OrderBy(n => n).ToList();
+            Reports(r).Rows.Cast<DataRow>().Select(x => x["ReportName"].ToString()).Where(n => n.StartsWith("TR")).OrderBy(n => n).ToList();
 
         static void Choose(frmReportForm r, string name)
         {
@@ -113,11 +113,11 @@ namespace Main.Tests
             List<string> listed = null;
             Manager(r =>
             {
-                foreach (string name in new[] { "T13甲", "T13乙", "T13甲" }) said.AddRange(Add(r, name));
+                foreach (string name in new[] { "TR甲", "TR乙", "TR甲" }) said.AddRange(Add(r, name));
                 listed = Names(r);
             });
             Assert.Equal("报表名称已存在！", Assert.Single(said));
-            Assert.Equal(new[] { "T13乙", "T13甲" }, listed);
+            Assert.Equal(new[] { "TR乙", "TR甲" }, listed);
         }
 
         [Fact]
@@ -126,20 +126,20 @@ namespace Main.Tests
             var said = new List<string>();
             Manager(r =>
             {
-                Add(r, "T13丙");
-                Add(r, "T13丁");
-                Choose(r, "T13丙");
-                said.AddRange(Press(r, "改名", f => { Find<TextBox>(f, t => true).Text = "T13戊"; ((Button)f.AcceptButton).PerformClick(); }));
-                Choose(r, "T13丁");
+                Add(r, "TR丙");
+                Add(r, "TR丁");
+                Choose(r, "TR丙");
+                said.AddRange(Press(r, "改名", f => { Find<TextBox>(f, t => true).Text = "TR戊"; ((Button)f.AcceptButton).PerformClick(); }));
+                Choose(r, "TR丁");
                 said.AddRange(Press(r, "删除"));
-                Choose(r, "T13戊");
+                Choose(r, "TR戊");
                 said.AddRange(Press(r, "设为默认"));
             });
-            Assert.Equal("确定要删除报表【T13丁】吗？", Assert.Single(said));
+            Assert.Equal("确定要删除报表【TR丁】吗？", Assert.Single(said));
             Manager(r =>
             {
-                Assert.Equal(new[] { "T13戊" }, Names(r));
-                Assert.Equal("Y", Reports(r).Select("ReportName='T13戊'")[0]["ReportDefault"]);
+                Assert.Equal(new[] { "TR戊" }, Names(r));
+                Assert.Equal("Y", Reports(r).Select("ReportName='TR戊'")[0]["ReportDefault"]);
                 // Captioned, and 默认 in view beside the name.
                 DataGridView g = Find<DataGridView>(r, x => x.Name == "lb_ReportNameItemTable");
                 Assert.DoesNotContain(g.Columns.Cast<DataGridViewColumn>(), c => c.Visible && c.HeaderText == c.DataPropertyName);
@@ -163,11 +163,11 @@ namespace Main.Tests
             List<string> listed = null;
             Manager(r =>
             {
-                Add(r, "T13设计");
-                Choose(r, "T13设计");
+                Add(r, "TR设计");
+                Choose(r, "TR设计");
                 Press(r, "设计", f =>
                 {
-                    Find<TextBox>(f, t => t.Name == "txt_Title").Text = "T13出货单";
+                    Find<TextBox>(f, t => t.Name == "txt_Title").Text = "TR出货单";
                     // The columns by their captions: 单据编号 is SalesNo, 商品名称 ItemName.
                     var list = Find<CheckedListBox>(f, l => true);
                     listed = list.Items.Cast<object>().Select(list.GetItemText).ToList();
@@ -189,7 +189,7 @@ namespace Main.Tests
             Assert.Contains("单据编号", listed);
             Assert.DoesNotContain("SalesNo", listed);
             // The template names the fields; each page as the plain drawing would show that title and those two columns, ItemName first.
-            Assert.EndsWith("T13出货单\r\nItemName\r\nSalesNo", System.Text.Encoding.UTF8.GetString((byte[])server.Scalar("select ReportFileName from ReportTable where ReportName='T13设计'")));
+            Assert.EndsWith("TR出货单\r\nItemName\r\nSalesNo", System.Text.Encoding.UTF8.GetString((byte[])server.Scalar("select ReportFileName from ReportTable where ReportName='TR设计'")));
             var expected = new Bitmap(1169, 827);
             using (Graphics g = Graphics.FromImage(expected))
             using (Font title = new Font(font.FontFamily, 14, FontStyle.Bold))
@@ -197,7 +197,7 @@ namespace Main.Tests
             using (var sf = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter })
             {
                 g.Clear(Color.White);
-                g.DrawString("T13出货单", title, Brushes.Black, 60, 60);
+                g.DrawString("TR出货单", title, Brushes.Black, 60, 60);
                 float y = 60 + title.GetHeight(g) + 6, w = 1049 / 2f, h = small.GetHeight(g) + 4;
                 string[] header = { "商品名称", "单据编号" };
                 for (int i = 0; i < 2; i++)
