@@ -122,7 +122,7 @@ namespace Main.forms
             Type type = row.Table.Columns[field].DataType;
             if (value is string && type != typeof(string))
             {
-                value = ((string)value).Trim() == "" ? (object)DBNull.Value : Convert.ChangeType(((string)value).Trim(), type);
+                value = ((string)value).Trim() == "" ? DBNull.Value : Convert.ChangeType(((string)value).Trim(), type);
             }
             row[field] = value;
         }

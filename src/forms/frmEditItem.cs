@@ -152,7 +152,7 @@ namespace Main.forms
             edt_ItemDefine5.Text = dataRow["ItemDefine5"].ToString();
             edt_ItemDefine6.Text = dataRow["ItemDefine6"].ToString();
 
-            edt_SalesUnitPriceType.SelectedIndex = (int)(Convert.ToInt32 (dataRow["SalesUnitPriceType"]) - 1); 
+            edt_SalesUnitPriceType.SelectedIndex = Convert.ToInt32 (dataRow["SalesUnitPriceType"]) - 1; 
 
             if (Convert.ToBoolean(dataRow["ItemDescUnitPrice"]) == true)
             {

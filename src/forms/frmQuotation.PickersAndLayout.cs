@@ -134,7 +134,7 @@ namespace Main.forms
         private void btn_Zero_Click(object sender, EventArgs e)
         {
             decimal dSaleTrue = GetSalesTruePrice();
-            edt_SalesFreePrice.Value = dSaleTrue - (decimal)(int)(dSaleTrue);
+            edt_SalesFreePrice.Value = dSaleTrue - (int)(dSaleTrue);
             edt_SalesTruePrice.Value = GetSalesTruePrice() - edt_SalesFreePrice.Value;
         }
     }

@@ -130,7 +130,7 @@ namespace Main.forms
             // a payable amount of 1234.00. The int cast truncates toward zero, so -12.30 gives
             // -0.30 and leaves -12.00. An amount beyond the int range makes the cast throw an
             // OverflowException.
-            edt_SalesFreePrice.Value = dSaleTrue - (decimal)(int)(dSaleTrue);
+            edt_SalesFreePrice.Value = dSaleTrue - (int)(dSaleTrue);
             // The payable amount is always the total minus the discount, the same rule the
             // discount editor's Leave handler applies after a manual edit.
             edt_SalesTruePrice.Value = GetSalesTruePrice() - edt_SalesFreePrice.Value;

@@ -635,7 +635,7 @@ namespace Brireren.PublicClass
 
                 if (UpdateDate != myUpdateDate)
                 {
-                    DataTable myReport = (DataTable)Compress.DeCompressdt(ws.GetReportList(BrirerenAu,FCompanyID,ReportType,ref ErrMsg));
+                    DataTable myReport = Compress.DeCompressdt(ws.GetReportList(BrirerenAu,FCompanyID,ReportType,ref ErrMsg));
                     sqlcmd.CommandText = "Delete From ReportTable Where CompanyID = @C1 and ReportType = @C2";
                     sqlparam = new OleDbParameter[2] { new OleDbParameter("@C1", OleDbType.VarChar, 50),
                             new OleDbParameter("@C2", OleDbType.VarChar, 50)
