@@ -14,7 +14,7 @@ namespace Main.forms
         public string strQueryType = string.Empty;
         /// <summary>
         /// Built only by appending pieces that each start with " and". The caller has to place it
-        /// after a condition that already exists. This form never clears it.
+        /// after a condition that already exists. Each OK press restarts it from its value at Load.
         /// </summary>
         public string SQL = string.Empty;
         /// <summary>
@@ -36,6 +36,9 @@ namespace Main.forms
         /// Read only in Load. It controls whether the source-number criterion is visible.
         /// </summary>
         public bool SalesSearchDetailFlag = false;
+
+        private string sqlAtLoad = string.Empty;
+        private string sqlProAtLoad = string.Empty;
 
         public frmDocQuery()
         {
@@ -68,76 +71,76 @@ namespace Main.forms
         /// </summary>
         private void frmDocQuery_Load(object sender, EventArgs e)
         {
-            string dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesContact");
-            if (dep != "")
+            string caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesContact");
+            if (caption != "")
             {
-                chContant.Text = dep;
+                chContant.Text = caption;
             }
-            string dep2 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesInvoiceNo");
-            if (dep2 != "")
+            string caption2 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesInvoiceNo");
+            if (caption2 != "")
             {
-                chFPNo.Text = dep2;
+                chFPNo.Text = caption2;
             }
-            string dep3 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesOtherNo");
-            if (dep3 != "")
+            string caption3 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesOtherNo");
+            if (caption3 != "")
             {
-                chRelationNo.Text = dep3;
+                chRelationNo.Text = caption3;
             }
-            string dep4 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesBatchNo");
-            if (dep4 != "")
+            string caption4 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesBatchNo");
+            if (caption4 != "")
             {
-                chBatchNo.Text = dep4;
+                chBatchNo.Text = caption4;
             }
             // This caption comes from SalesCustomerOrderNo, which is also the column the
             // chableDate criterion filters on.
-            string dep5 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCustomerOrderNo");
-            if (dep5 != "")
+            string caption5 = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCustomerOrderNo");
+            if (caption5 != "")
             {
-                chableDate.Text = dep5;
+                chableDate.Text = caption5;
             }
 
-            dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesPaymentType");
-            if (dep != "")
+            caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesPaymentType");
+            if (caption != "")
             {
-                chk_SalesPaymentType.Text = dep;
+                chk_SalesPaymentType.Text = caption;
             }
 
-            dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesType");
-            if (dep != "")
+            caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesType");
+            if (caption != "")
             {
-                chJHFS.Text = dep;
+                chJHFS.Text = caption;
             }
 
-            dep = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCarType");
-            if (dep != "")
+            caption = Brireren.PublicClass.UserClass.GetFieldChineseName("SalesCarType");
+            if (caption != "")
             {
-                chDealcondition.Text = dep;
+                chDealcondition.Text = caption;
             }
             
-            string dep6 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemNo");
-            if (dep6 != "")
+            string caption6 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemNo");
+            if (caption6 != "")
             {
-                chItemNo.Text = dep6;
+                chItemNo.Text = caption6;
             }
-            string dep7 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemName");
-            if (dep7 != "")
+            string caption7 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemName");
+            if (caption7 != "")
             {
-                chItemName.Text = dep7;
+                chItemName.Text = caption7;
             }
-            string dep8 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDesc");
-            if (dep8 != "")
+            string caption8 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDesc");
+            if (caption8 != "")
             {
-                chXHGG.Text = dep8;
+                chXHGG.Text = caption8;
             }
-            string dep9 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDefine1");
-            if (dep9 != "")
+            string caption9 = Brireren.PublicClass.UserClass.GetFieldChineseName("ItemDefine1");
+            if (caption9 != "")
             {
-                chItemDefine1.Text = dep9;
+                chItemDefine1.Text = caption9;
             }
-            string dep10 = Brireren.PublicClass.UserClass.GetFieldChineseName("CustomerOrderNo");
-            if (dep10 != "")
+            string caption10 = Brireren.PublicClass.UserClass.GetFieldChineseName("CustomerOrderNo");
+            if (caption10 != "")
             {
-                chOrderNo.Text = dep10;
+                chOrderNo.Text = caption10;
             }
             // The delivery-quantity options are visible only for this search type. Hidden boxes
             // stay unticked unless set in code, so they add nothing to the filter.
@@ -203,6 +206,8 @@ namespace Main.forms
             // focused control does when KeyPreview is on. The designer does not set it, so it is
             // set here.
             this.KeyPreview = true;
+            sqlAtLoad = SQL;
+            sqlProAtLoad = SQL_pro;
         }
         //单据日期
         private void chDocDate_CheckedChanged(object sender, EventArgs e)
@@ -311,6 +316,8 @@ namespace Main.forms
         //确定
         private void btnOK_Click(object sender, EventArgs e)
         {
+            SQL = sqlAtLoad;
+            SQL_pro = sqlProAtLoad;
             //单据日期
             if (chDocDate.Checked)
             {
@@ -1081,38 +1088,38 @@ namespace Main.forms
                 txtDealPerson.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.P && e.Control)
+            if (e.KeyCode == Keys.P && e.Control && chItemNo.Visible)
             {
                 chItemNo.Checked = true;
                 txtItemNo.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.Q && e.Control)
+            if (e.KeyCode == Keys.Q && e.Control && chItemName.Visible)
             {
                 chItemName.Checked = true;
                 txtItemName.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.R && e.Control)
+            if (e.KeyCode == Keys.R && e.Control && chXHGG.Visible)
             {
                 chXHGG.Checked = true;
                 txtXHGG.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.S && e.Control)
+            if (e.KeyCode == Keys.S && e.Control && chItemDefine1.Visible)
             {
                 chItemDefine1.Checked = true;
                 txtItemDefine1.Focus();
                 return;
             }
-            if (e.KeyCode == Keys.T && e.Control)
+            if (e.KeyCode == Keys.T && e.Control && chOrderNo.Visible)
             {
                 chOrderNo.Checked = true;
                 txtOrderNo.Focus();
                 return;
             }
             // The source-number criterion uses Ctrl+W.
-            if (e.KeyCode == Keys.W && e.Control)
+            if (e.KeyCode == Keys.W && e.Control && chk_SpeakforNo.Visible)
             {
                 chk_SpeakforNo.Checked = true;
                 edt_SpeakforNo.Focus();

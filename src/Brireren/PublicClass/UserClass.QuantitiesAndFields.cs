@@ -7,6 +7,7 @@ using Jet.OleDb;
 using System.Data.SqlClient;
 using System.Data;
 using System.Security.Cryptography;
+using System.Text.RegularExpressions;
 namespace Brireren.PublicClass
 {
 	public partial class UserClass
@@ -157,13 +158,10 @@ namespace Brireren.PublicClass
             try
             {
                 string[] items=ItemDesc.Split('*');
-                string strMigong = ComputeGS;
-                for (int i = 0; i <= items.Length - 1; i++)
-                {
-                    strMigong = strMigong.Replace(Convert.ToChar(65 + i).ToString(), items[i].ToString());
-                }
+                string formula = ComputeGS;
+                formula = Regex.Replace(formula, ".", m => { int k = m.Value[0] - 'A'; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
 
-                sqlstr = "Select format(" + strMigong + ",\"0.00000000\") AS FieldNo"; 
+                sqlstr = "Select format(" + formula + ",\"0.00000000\") AS FieldNo"; 
                 OleDbConnection sqlconn = new OleDbConnection(FConStr.ToString());
                 if (sqlconn.State == ConnectionState.Closed)
                 {
@@ -218,13 +216,10 @@ namespace Brireren.PublicClass
             try
             {
                 string[] items = ItemDesc.Split('*');
-                string strMigong = FComputeGS;
-                for (int i = 0; i <= items.Length - 1; i++)
-                {
-                    strMigong = strMigong.Replace(Convert.ToChar(65 + i).ToString(), items[i].ToString());
-                }
+                string formula = FComputeGS;
+                formula = Regex.Replace(formula, ".", m => { int k = m.Value[0] - 'A'; return (k >= 0 && k < items.Length) ? items[k].ToString() : m.Value; }, RegexOptions.Singleline);
 
-                sqlstr = "Select format(" + strMigong + ",\"0.00000000\") AS FieldNo";
+                sqlstr = "Select format(" + formula + ",\"0.00000000\") AS FieldNo";
                 OleDbConnection sqlconn = new OleDbConnection(FConStr.ToString());
                 if (sqlconn.State == ConnectionState.Closed)
                 {
@@ -532,13 +527,13 @@ namespace Brireren.PublicClass
                     myResult = DateTime.Now.AddDays(-2).ToString("yyyy-MM-dd");
                     break;
                 case "本周":
-                    beginDate = DateTime.Now.AddDays(1 - Convert.ToInt32(DateTime.Now.DayOfWeek.ToString("d"))).ToString("yyyy-MM-dd");
+                    beginDate = DateTime.Now.AddDays(-((Convert.ToInt32(DateTime.Now.DayOfWeek.ToString("d")) + 6) % 7)).ToString("yyyy-MM-dd");
                     endDate = Convert.ToDateTime(beginDate).AddDays(6).ToString("yyyy-MM-dd");
                     myResult = beginDate + "," + endDate;
                     break;
                 case "上周":
-                    beginDate = DateTime.Now.AddDays(1 - Convert.ToInt32(DateTime.Now.DayOfWeek) - 7).ToString("yyyy-MM-dd");
-                    endDate = DateTime.Now.AddDays(1 - Convert.ToInt32(DateTime.Now.DayOfWeek) - 7).AddDays(6).ToString("yyyy-MM-dd");
+                    beginDate = DateTime.Now.AddDays(-((Convert.ToInt32(DateTime.Now.DayOfWeek) + 6) % 7) - 7).ToString("yyyy-MM-dd");
+                    endDate = DateTime.Now.AddDays(-((Convert.ToInt32(DateTime.Now.DayOfWeek) + 6) % 7) - 7).AddDays(6).ToString("yyyy-MM-dd");
                     myResult = beginDate + "," + endDate;
                     break;
                 case "本月":
@@ -640,7 +635,7 @@ namespace Brireren.PublicClass
 
                 if (UpdateDate != myUpdateDate)
                 {
-                    DataTable myReport = (DataTable)Compress.DeCompressdt(ws.GetReportList(BrirerenAu,FCompanyID,ReportType,ref ErrMsg));
+                    DataTable myReport = Compress.DeCompressdt(ws.GetReportList(BrirerenAu,FCompanyID,ReportType,ref ErrMsg));
                     sqlcmd.CommandText = "Delete From ReportTable Where CompanyID = @C1 and ReportType = @C2";
                     sqlparam = new OleDbParameter[2] { new OleDbParameter("@C1", OleDbType.VarChar, 50),
                             new OleDbParameter("@C2", OleDbType.VarChar, 50)
