@@ -17,11 +17,10 @@ namespace Main.forms
         /// </summary>
         public string SQL_pro = string.Empty;
         /// <summary>
-        /// 首次确定前的SQL与SQL_pro取值
+        /// 窗体载入时的SQL与SQL_pro取值
         /// </summary>
-        private string baseSQL;
-        private string baseSQL_pro;
-        private bool baseCaptured;
+        private string baseSQL = string.Empty;
+        private string baseSQL_pro = string.Empty;
 
         /// <summary>
         /// 初始化构造函数
@@ -43,6 +42,8 @@ namespace Main.forms
             edt_PaymentStatus.Properties.Items.Add("预收");
             edt_PaymentStatus.Properties.Items.Add("应收");
             edt_PaymentStatus.Properties.Items.Add("预收冲应收");
+            baseSQL = this.SQL;
+            baseSQL_pro = this.SQL_pro;
         }
         /// <summary>
         /// 单据日期选择事件
@@ -304,13 +305,7 @@ namespace Main.forms
             // Each checked criterion adds one clause to both SQL and SQL_pro. Clauses start with "
             // and ", so the caller places them after an existing condition. The first checked
             // field left empty gets focus and ends the build before DialogResult is set. Each
-            // click starts again from the values SQL and SQL_pro held before the first click.
-            if (!baseCaptured)
-            {
-                baseSQL = this.SQL;
-                baseSQL_pro = this.SQL_pro;
-                baseCaptured = true;
-            }
+            // click starts again from the values SQL and SQL_pro held at Load.
             this.SQL = baseSQL;
             this.SQL_pro = baseSQL_pro;
             if (chDocDate.Checked)
