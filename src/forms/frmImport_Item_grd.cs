@@ -309,8 +309,8 @@ namespace Main.forms
                                 dtNew.Columns[dsOrgin.Rows[i][0].ToString().Trim()].ColumnName = dsOrgin.Rows[i][1].ToString().Trim();
                             }
                             // isNotEmpty collects the chosen captions as a comma-joined list, for
-                            // example "商品编号,数量,". The column filter below tests names against it
-                            // with a substring match.
+                            // example "商品编号,数量,". The column filter below looks each name up in
+                            // it as a whole entry, between commas.
                             isNotEmpty += dsOrgin.Rows[i][1].ToString().Trim() + ",";
                             dsCompare.Rows.Add(dataRow);
                         }
@@ -319,7 +319,7 @@ namespace Main.forms
                     for (int i = 0; i < dtNew.Columns.Count; i++)
                     {
                         String strColumnName = dtNew.Columns[i].ToString().Trim();
-                        if (!isNotEmpty.Contains(strColumnName))
+                        if (!("," + isNotEmpty).Contains("," + strColumnName + ","))
                         {
                             dtNew.Columns.Remove(dtNew.Columns[i]);
                             i--;
@@ -661,17 +661,16 @@ namespace Main.forms
                                     dataRowReturn["UnitWeight"] = iUnitWeight;
                                 }
 
-                                // Without a catalogue match, quantity is applied to the weight
-                                // only when the mapped sheet has a Weight column. Otherwise Weight
-                                // equals the unit weight. For example, quantity 3 and unit weight
-                                // 0.5 give 1.5 with that column and 0.5 without it.
+                                // Without a catalogue match, the weight is quantity times the
+                                // sheet's unit weight, whether or not a Weight column is mapped.
+                                // For example, quantity 3 and unit weight 0.5 give 1.5.
                                 if (dtNew.Columns.Contains("Weight"))
                                 {
                                     dataRowReturn["Weight"] = iQuantity * iUnitWeight;
                                 }
                                 else
                                 {
-                                    dataRowReturn["Weight"] = iUnitWeight;
+                                    dataRowReturn["Weight"] = iQuantity * iUnitWeight;
                                 }
                                 //单位成本
                                 if (dtNew.Columns.Contains("UnitCostPrice"))
@@ -681,15 +680,14 @@ namespace Main.forms
                                 }
 
                                 // CostPrice follows the same rule as Weight. Quantity 3 and unit
-                                // cost 12.0 give 36.0 when a CostPrice column is mapped, and 12.0
-                                // when it is not.
+                                // cost 12.0 give 36.0.
                                 if (dtNew.Columns.Contains("CostPrice"))
                                 {
                                     dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
                                 }
                                 else
                                 {
-                                    dataRowReturn["CostPrice"] = iUnitCostPrice;
+                                    dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
                                 }
 
                                  dataRowReturn["Discount"] = iDiscount;
@@ -1084,7 +1082,7 @@ namespace Main.forms
                                 }
                                 else
                                 {
-                                    dataRowReturn["Weight"] = iUnitWeight;
+                                    dataRowReturn["Weight"] = iQuantity * iUnitWeight;
                                 }
                                 //单位成本
                                 if (dtNew.Columns.Contains("UnitCostPrice"))
@@ -1099,13 +1097,13 @@ namespace Main.forms
                                 }
                                 else
                                 {
-                                    dataRowReturn["CostPrice"] = iUnitCostPrice;
+                                    dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
                                 }
 
                                 dataRowReturn["Discount"] = iDiscount;
 
                                 //单价
-                                double iUnitPrice = Double.Parse(UserClass.GetUnitPrice(dtNew.Rows[i]["ItemNo"].ToString().Trim(), strCustomerNO, UserClass.FGetUnitPriceType).ToString(UserClass.GetUnitPriceString()));
+                                double iUnitPrice = Double.Parse(UserClass.GetUnitPrice(dataRowReturn["ItemNo"].ToString().Trim(), strCustomerNO, UserClass.FGetUnitPriceType).ToString(UserClass.GetUnitPriceString()));
                                 dataRowReturn["UnitPrice"] = iUnitPrice;
                                 dataRowReturn["DiscountUnitPrice"] = (iDiscount / 100 * iUnitPrice).ToString(UserClass.GetUnitPriceString());
                                 dataRowReturn["Rate"] = UserClass.FTaxRate;

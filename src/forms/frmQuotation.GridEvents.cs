@@ -130,9 +130,10 @@ namespace Main.forms
                             }
                         }
                         // This runs once per row, including rows without an item name. The net
-                        // amount is the grid's SalesPrice summary minus the free amount.
-                        edt_SalesTruePrice.Value = Convert.ToDecimal(gd_View.Columns["SalesPrice"].SummaryText) - edt_SalesFreePrice.Value;
+                        // amount is the grid's SalesPrice summary minus the free amount, read
+                        // after EndEdit so that it holds this row's new amount.
                         Row.EndEdit();
+                        edt_SalesTruePrice.Value = Convert.ToDecimal(gd_View.Columns["SalesPrice"].SummaryText) - edt_SalesFreePrice.Value;
                     }
                 }
             }
@@ -287,8 +288,8 @@ namespace Main.forms
                             Row["CostPrice"] = (Convert.ToDouble(Row["AllQuantity"]) * Convert.ToDouble(Row["UnitCostPrice"])).ToString(UserClass.GetPriceString());
                         }
                     }
-                    edt_SalesTruePrice.Value = Convert.ToDecimal(gd_View.Columns["SalesPrice"].SummaryText) - edt_SalesFreePrice.Value;
                     Row.EndEdit();
+                    edt_SalesTruePrice.Value = Convert.ToDecimal(gd_View.Columns["SalesPrice"].SummaryText) - edt_SalesFreePrice.Value;
                 }
             }
             finally

@@ -156,11 +156,10 @@ namespace Main.forms
                             // the next import unless the user has typed a name into them.
                             if (string.IsNullOrEmpty(MainDataTable.Rows[i]["ItemName"].ToString()))
                             {
-                                // Deleting through the default view works like DataRow.Delete. A
-                                // row added since the last AcceptChanges is removed outright,
-                                // while an unchanged row is only marked Deleted and so still
-                                // appears among the table's changes.
-                                MainDataTable.DefaultView.Delete(i);
+                                // i indexes Rows, so the row is removed from Rows outright, as
+                                // 删除 does. A row only marked Deleted would stay in Rows, where
+                                // the binding position and the save loop would still meet it.
+                                MainDataTable.Rows.RemoveAt(i);
                             }
                         }
                     }
@@ -932,8 +931,8 @@ namespace Main.forms
                 if (MessageBox.Show("确定要删除当前明细吗?", "提示信息", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     // Rows.RemoveAt acts like Delete followed by AcceptChanges on that row. The
-                    // row disappears without being left in a Deleted state, unlike the view delete
-                    // used during import.
+                    // row disappears without being left in a Deleted state, as in the import's
+                    // cleanup, so the binding position stays a Rows index.
                     MainDataTable.Rows.RemoveAt(MainBindingSource.Position);
                     // 如果已经没有记录了，再插入一条记录
                     if (MainDataTable.Rows.Count == 0)

@@ -56,10 +56,9 @@ namespace Main.forms
                     if (MainDataTable.Rows.Count > 0)
                     {
                         // Walks backwards because each delete shifts later rows down one place; a
-                        // forward loop would skip the row after every deleted one. The index is
-                        // used both on the view (to delete) and on Rows (to test), so the two must
-                        // list the same rows in the same order, which holds while the default view
-                        // has no sort or filter.
+                        // forward loop would skip the row after every deleted one. The row is
+                        // removed from Rows outright, as 删除 does, so no Deleted row is left for
+                        // the binding position or the save to meet.
                         for (int i = MainDataTable.Rows.Count - 1; i >= 0; i--)			
                         {
                             // DBNull.ToString() gives "", so a line whose ItemName was never set
@@ -69,7 +68,7 @@ namespace Main.forms
                             // lines are appended after them.
                             if (string.IsNullOrEmpty(MainDataTable.Rows[i]["ItemName"].ToString()))
                             {
-                                MainDataTable.DefaultView.Delete(i);
+                                MainDataTable.Rows.RemoveAt(i);
                             }
                         }
                     }

@@ -224,10 +224,10 @@ namespace Main.forms
                         }
                         // Net sale total is the SalesPrice column summary minus the free amount.
                         // It is refreshed on every row, including rows skipped for an empty
-                        // ItemName.
+                        // ItemName, after EndEdit so that it holds this row's new amount.
+                        dRow.EndEdit();
                         this.edt_SalesTruePrice.Value = Convert.ToDecimal(gd_View.Columns["SalesPrice"].SummaryText) -
                                                         this.edt_SalesFreePrice.Value;
-                        dRow.EndEdit();
                     }
                 }
             }

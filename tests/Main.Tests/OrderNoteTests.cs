@@ -439,6 +439,74 @@ namespace Main.Tests
             finally { NoFiles(dir); }
         }
 
+        /// <summary>Lines imported into a saved document whose first line was cleared: that line goes, and 删除 then takes the line shown.</summary>
+        [Theory, InlineData(Order), InlineData(Note)]
+        public void ImportOverASavedDocumentDropsItsClearedLine(string caption)
+        {
+            string dir = Files(), xls = Path.Combine(dir, "lines.xls");
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Open(caption);
+                    NewWithLine(6);
+                    Type(1, "ItemNo", "A002");
+                    Assert.Empty(Click("保存"));
+                    string no = No;
+                    Click("数据导出", ("DialogForm", File(xls)));
+                    Click("查询", (IsOrder(caption) ? "frmFindSpeakforGo" : "frmFindSalesGo", f => { F<TextBox>(f, "edt_SalesNo").Text = no; Ok(f); }));
+                    Assert.Empty(Click("修改"));
+                    Type(0, "ItemName", "");
+                    Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
+                    {
+                        Assert.Empty(Do(() => F<Button>(f, "Btn_SelectExcel").PerformClick(), ("DialogForm", File(xls))));
+                        F<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo_end").EditValue = 1;
+                        Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
+                    })));
+                    View.FocusedRowHandle = 0;   // 铝合金合页
+                    Menu("mem_Del");
+                    Assert.Equal(new object[] { "A001" }, Lines.Select("ItemName <> ''").Select(r => r["ItemNo"]));
+                    Assert.Empty(Click("保存"));
+                    Assert.Equal(1L, Scalar("select count(*) from " + Master(caption).Replace("Master", "Detail") + " where SalesNo=@p0", no));
+                });
+            }
+            finally { NoFiles(dir); }
+        }
+
+        /// <summary>导入 by name of an item not in the catalogue, from a sheet with no 商品编号 or 重量 and an unmapped 名称 column.</summary>
+        [Fact]
+        public void ImportByNameOfANewItemWeighsAndCostsItsQuantity()
+        {
+            string dir = Files(), xls = Path.Combine(dir, "new.xls");
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("Sheet1");
+            string[][] cells = { new[] { "商品名称", "数量", "单重", "成本单价", "名称" }, new[] { "新品螺母", "3", "0.5", "12", "备注" } };
+            for (int r = 0; r < 2; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < 5; c++) row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            using (var s = System.IO.File.Create(xls)) book.Write(s);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    Open(Note);
+                    Click("新增");
+                    Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
+                    {
+                        Assert.Empty(Do(() => F<Button>(f, "Btn_SelectExcel").PerformClick(), ("DialogForm", File(xls))));
+                        F<DevExpress.XtraEditors.RadioGroup>(f, "RaImport").SelectedIndex = 2;   // 依据商品名称
+                        Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
+                    })));
+                    var line = Assert.Single(Lines.Select("ItemName <> ''"));
+                    Assert.Equal(1.5m, Convert.ToDecimal(line["Weight"]));
+                    Assert.Equal(36m, Convert.ToDecimal(line["CostPrice"]));
+                });
+            }
+            finally { NoFiles(dir); }
+        }
+
         [Theory, InlineData(Order), InlineData(Note)]
         public void AttachmentIsUploadedSavedAsAndDeleted(string caption)
         {

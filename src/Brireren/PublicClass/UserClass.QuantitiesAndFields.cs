@@ -636,6 +636,9 @@ namespace Brireren.PublicClass
                 if (UpdateDate != myUpdateDate)
                 {
                     DataTable myReport = Compress.DeCompressdt(ws.GetReportList(BrirerenAu,FCompanyID,ReportType,ref ErrMsg));
+                    // No table is the server's failure (its ErrMsg): the catch rolls back, so the local reports stay.
+                    if (myReport == null)
+                        throw new Exception(ErrMsg);
                     sqlcmd.CommandText = "Delete From ReportTable Where CompanyID = @C1 and ReportType = @C2";
                     sqlparam = new OleDbParameter[2] { new OleDbParameter("@C1", OleDbType.VarChar, 50),
                             new OleDbParameter("@C2", OleDbType.VarChar, 50)
