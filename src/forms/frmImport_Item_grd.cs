@@ -662,16 +662,9 @@ namespace Main.forms
                                 }
 
                                 // Without a catalogue match, the weight is quantity times the
-                                // sheet's unit weight, whether or not a Weight column is mapped.
-                                // For example, quantity 3 and unit weight 0.5 give 1.5.
-                                if (dtNew.Columns.Contains("Weight"))
-                                {
-                                    dataRowReturn["Weight"] = iQuantity * iUnitWeight;
-                                }
-                                else
-                                {
-                                    dataRowReturn["Weight"] = iQuantity * iUnitWeight;
-                                }
+                                // sheet's unit weight, as it is with one. For example, quantity 3
+                                // and unit weight 0.5 give 1.5.
+                                dataRowReturn["Weight"] = iQuantity * iUnitWeight;
                                 //单位成本
                                 if (dtNew.Columns.Contains("UnitCostPrice"))
                                 {
@@ -681,14 +674,7 @@ namespace Main.forms
 
                                 // CostPrice follows the same rule as Weight. Quantity 3 and unit
                                 // cost 12.0 give 36.0.
-                                if (dtNew.Columns.Contains("CostPrice"))
-                                {
-                                    dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
-                                }
-                                else
-                                {
-                                    dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
-                                }
+                                dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
 
                                  dataRowReturn["Discount"] = iDiscount;
 
@@ -1076,14 +1062,7 @@ namespace Main.forms
                                     dataRowReturn["UnitWeight"] = iUnitWeight;
                                 }
 
-                                if (dtNew.Columns.Contains("Weight"))
-                                {
-                                    dataRowReturn["Weight"] = iQuantity * iUnitWeight;
-                                }
-                                else
-                                {
-                                    dataRowReturn["Weight"] = iQuantity * iUnitWeight;
-                                }
+                                dataRowReturn["Weight"] = iQuantity * iUnitWeight;
                                 //单位成本
                                 if (dtNew.Columns.Contains("UnitCostPrice"))
                                 {
@@ -1091,14 +1070,7 @@ namespace Main.forms
                                     dataRowReturn["UnitCostPrice"] = iUnitCostPrice;
                                 }
 
-                                if (dtNew.Columns.Contains("CostPrice"))
-                                {
-                                    dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
-                                }
-                                else
-                                {
-                                    dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
-                                }
+                                dataRowReturn["CostPrice"] = iQuantity * iUnitCostPrice;
 
                                 dataRowReturn["Discount"] = iDiscount;
 

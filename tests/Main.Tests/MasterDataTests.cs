@@ -165,14 +165,7 @@ namespace Main.Tests
         object ImportOne(Form form, string table, string field, string[] headers, string[] values, Action listed = null)
         {
             string xls = Path.Combine(Path.GetTempPath(), "TM-" + Guid.NewGuid().ToString("N") + ".xls");
-            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = book.CreateSheet("Sheet1");
-            foreach (var line in new[] { headers, values })
-            {
-                var row = sheet.CreateRow(sheet.PhysicalNumberOfRows);
-                for (int c = 0; c < line.Length; c++) row.CreateCell(c).SetCellValue(line[c]);
-            }
-            using (var fs = File.Create(xls)) book.Write(fs);
+            Ui.Sheet(xls, headers, values);
             string key = " from " + table + " where " + headers[1] + "=@p0";
             try
             {

@@ -94,6 +94,18 @@ namespace Main.Tests
             f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
         };
 
+        /// <summary>查询 by document number: the document as saved.</summary>
+        List<string> Find(string caption, string no) =>
+            Click("查询", (IsOrder(caption) ? "frmFindSpeakforGo" : "frmFindSalesGo", f => { F<TextBox>(f, "edt_SalesNo").Text = no; Ok(f); }));
+
+        /// <summary>数据导入 of xls: the file picked in frmImport_Item_grd, set applied there, then 导入.</summary>
+        List<string> Import(string xls, Action<Form> set) => Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
+        {
+            Assert.Empty(Do(() => F<Button>(f, "Btn_SelectExcel").PerformClick(), ("DialogForm", File(xls))));
+            set(f);
+            Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
+        }));
+
         void Open(string caption)
         {
             Ui.Click(main, caption); Ui.Pump();
@@ -133,7 +145,7 @@ namespace Main.Tests
                 Open(caption);
                 Assert.Equal(Scalar("select max(SalesNo) from " + Master(caption) + " where CompanyID='001'"), No);
                 string seeded = IsOrder(caption) ? "SO20240105001" : "BJ20240108001";
-                Assert.Empty(Click("查询", (IsOrder(caption) ? "frmFindSpeakforGo" : "frmFindSalesGo", f => { F<TextBox>(f, "edt_SalesNo").Text = seeded; Ok(f); })));
+                Assert.Empty(Find(caption, seeded));
                 Assert.Equal(seeded, No);
                 Assert.NotEmpty(Lines.Select("ItemName <> ''"));
                 Click("下一笔");
@@ -217,7 +229,7 @@ namespace Main.Tests
             Ui.Run(() =>
             {
                 Open(Order);
-                Click("查询", ("frmFindSpeakforGo", f => { F<TextBox>(f, "edt_SalesNo").Text = "SO20240105001"; Ok(f); }));
+                Find(Order, "SO20240105001");
                 Assert.Contains("未交数量才可以删除单据", Assert.Single(Click("删除")));
                 Assert.NotNull(Scalar("select SalesNo from SpeakforMasterTable where SalesNo='SO20240105001'"));
             });
@@ -229,7 +241,7 @@ namespace Main.Tests
             Ui.Run(() =>
             {
                 Open(Note);
-                Click("查询", ("frmFindSalesGo", f => { F<TextBox>(f, "edt_SalesNo").Text = "BJ20240108001"; Ok(f); }));
+                Find(Note, "BJ20240108001");
                 Assert.Contains("已有收款记录", Assert.Single(Click("修改")));
                 Assert.Contains("已有收款", Assert.Single(Click("删除")));
                 Assert.NotNull(Scalar("select SalesNo from SalesMasterTable where SalesNo='BJ20240108001'"));
@@ -425,12 +437,7 @@ namespace Main.Tests
                     Assert.Empty(Click("数据导出", ("DialogForm", File(xls))));
                     Open(into);
                     Click("新增");
-                    Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
-                    {
-                        Assert.Empty(Do(() => F<Button>(f, "Btn_SelectExcel").PerformClick(), ("DialogForm", File(xls))));
-                        F<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo_end").EditValue = 1;   // the saved line, not the empty ones after it
-                        Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
-                    })));
+                    Assert.Empty(Import(xls, f => F<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo_end").EditValue = 1));   // the saved line, not the empty ones after it
                     var line = Assert.Single(Lines.Select("ItemName <> ''"));
                     Assert.Equal("A001", line["ItemNo"]);
                     Assert.Equal(6m, Convert.ToDecimal(line["Quantity"]));
@@ -454,15 +461,10 @@ namespace Main.Tests
                     Assert.Empty(Click("保存"));
                     string no = No;
                     Click("数据导出", ("DialogForm", File(xls)));
-                    Click("查询", (IsOrder(caption) ? "frmFindSpeakforGo" : "frmFindSalesGo", f => { F<TextBox>(f, "edt_SalesNo").Text = no; Ok(f); }));
+                    Find(caption, no);
                     Assert.Empty(Click("修改"));
                     Type(0, "ItemName", "");
-                    Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
-                    {
-                        Assert.Empty(Do(() => F<Button>(f, "Btn_SelectExcel").PerformClick(), ("DialogForm", File(xls))));
-                        F<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo_end").EditValue = 1;
-                        Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
-                    })));
+                    Assert.Empty(Import(xls, f => F<DevExpress.XtraEditors.ComboBoxEdit>(f, "combo_end").EditValue = 1));
                     View.FocusedRowHandle = 0;   // 铝合金合页
                     Menu("mem_Del");
                     Assert.Equal(new object[] { "A001" }, Lines.Select("ItemName <> ''").Select(r => r["ItemNo"]));
@@ -478,27 +480,14 @@ namespace Main.Tests
         public void ImportByNameOfANewItemWeighsAndCostsItsQuantity()
         {
             string dir = Files(), xls = Path.Combine(dir, "new.xls");
-            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = book.CreateSheet("Sheet1");
-            string[][] cells = { new[] { "商品名称", "数量", "单重", "成本单价", "名称" }, new[] { "新品螺母", "3", "0.5", "12", "备注" } };
-            for (int r = 0; r < 2; r++)
-            {
-                var row = sheet.CreateRow(r);
-                for (int c = 0; c < 5; c++) row.CreateCell(c).SetCellValue(cells[r][c]);
-            }
-            using (var s = System.IO.File.Create(xls)) book.Write(s);
+            Ui.Sheet(xls, new[] { "商品名称", "数量", "单重", "成本单价", "名称" }, new[] { "新品螺母", "3", "0.5", "12", "备注" });
             try
             {
                 Ui.Run(() =>
                 {
                     Open(Note);
                     Click("新增");
-                    Assert.Empty(Click("数据导入", ("DialogForm", File(xls)), ("frmImport_Item_grd", f =>
-                    {
-                        Assert.Empty(Do(() => F<Button>(f, "Btn_SelectExcel").PerformClick(), ("DialogForm", File(xls))));
-                        F<DevExpress.XtraEditors.RadioGroup>(f, "RaImport").SelectedIndex = 2;   // 依据商品名称
-                        Assert.Empty(Do(() => F<Button>(f, "simpleButton2").PerformClick()));
-                    })));
+                    Assert.Empty(Import(xls, f => F<DevExpress.XtraEditors.RadioGroup>(f, "RaImport").SelectedIndex = 2));   // 依据商品名称
                     var line = Assert.Single(Lines.Select("ItemName <> ''"));
                     Assert.Equal(1.5m, Convert.ToDecimal(line["Weight"]));
                     Assert.Equal(36m, Convert.ToDecimal(line["CostPrice"]));

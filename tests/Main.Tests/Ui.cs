@@ -33,6 +33,19 @@ namespace Main.Tests
             if (error != null) throw new Exception(error.Message, error);
         }
 
+        /// <summary>Writes a one-sheet .xls at path: each line a row, its values as text.</summary>
+        public static void Sheet(string path, params string[][] lines)
+        {
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("Sheet1");
+            foreach (var line in lines)
+            {
+                var row = sheet.CreateRow(sheet.PhysicalNumberOfRows);
+                for (int c = 0; c < line.Length; c++) row.CreateCell(c).SetCellValue(line[c]);
+            }
+            using (var fs = System.IO.File.Create(path)) book.Write(fs);
+        }
+
         /// <summary>Lets the window process what is waiting (loads, repaints).</summary>
         public static void Pump() { for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(5); } }
 
